@@ -1,0 +1,820 @@
+using System;
+using ProtoBuf.Meta;
+using System.Collections.Generic;
+
+namespace Assets.Code.Serializer
+{
+    public sealed partial class ProtoSerializer : TypeModel
+    {
+        private static Model.Proto.PlayerInfo Read(Model.Proto.PlayerInfo instance, global::ProtoBuf.ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo, source);
+                                instance = playerInfo;
+                            }
+                            List<Model.Proto.Resource> resources = instance.resources;
+                            if (resources == null)
+                            {
+                                resources = new List<Model.Proto.Resource>();
+                            }
+                            int num2 = source.FieldNumber;
+                            do
+                            {
+                                List<Model.Proto.Resource> list = resources;
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                Model.Proto.Resource item = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
+                            }
+                            while (source.TryReadFieldHeader(num2));
+                            continue;
+                        }
+                    case 2:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo2 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo2, source);
+                                instance = playerInfo2;
+                            }
+                            Model.Proto.Backpack backpack = instance.backpack;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            Model.Proto.Backpack backpack2 = Assets.Code.Serializer.ProtoSerializer.Read(backpack, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            Model.Proto.Backpack backpack3 = backpack2;
+                            if (backpack3 != null)
+                            {
+                                instance.backpack = backpack3;
+                            }
+                            continue;
+                        }
+                    case 3:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo3 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo3, source);
+                                instance = playerInfo3;
+                            }
+                            Model.Proto.Equipment equipment = instance.equipment;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            Model.Proto.Equipment equipment2 = Assets.Code.Serializer.ProtoSerializer.Read(equipment, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            Model.Proto.Equipment equipment3 = equipment2;
+                            if (equipment3 != null)
+                            {
+                                instance.equipment = equipment3;
+                            }
+                            continue;
+                        }
+                    case 4:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo4 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo4, source);
+                                instance = playerInfo4;
+                            }
+                            List<Model.Proto.Quest> storyQuests = instance.storyQuests;
+                            if (storyQuests == null)
+                            {
+                                storyQuests = new List<Model.Proto.Quest>();
+                            }
+                            int num3 = source.FieldNumber;
+                            do
+                            {
+                                List<Model.Proto.Quest> list2 = storyQuests;
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                Model.Proto.Quest item2 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list2.Add(item2);
+                            }
+                            while (source.TryReadFieldHeader(num3));
+                            continue;
+                        }
+                    case 7:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo5 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo5, source);
+                                instance = playerInfo5;
+                            }
+                            List<Model.Proto.Quest> achievementQuest = instance.achievementQuest;
+                            if (achievementQuest == null)
+                            {
+                                achievementQuest = new List<Model.Proto.Quest>();
+                            }
+                            int num4 = source.FieldNumber;
+                            do
+                            {
+                                List<Model.Proto.Quest> list3 = achievementQuest;
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                Model.Proto.Quest item3 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list3.Add(item3);
+                            }
+                            while (source.TryReadFieldHeader(num4));
+                            continue;
+                        }
+                    case 8:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo6 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo6, source);
+                                instance = playerInfo6;
+                            }
+                            List<Model.Proto.Achievement> achievements = instance.achievements;
+                            if (achievements == null)
+                            {
+                                achievements = new List<Model.Proto.Achievement>();
+                            }
+                            int num5 = source.FieldNumber;
+                            do
+                            {
+                                List<Model.Proto.Achievement> list4 = achievements;
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                Model.Proto.Achievement item4 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list4.Add(item4);
+                            }
+                            while (source.TryReadFieldHeader(num5));
+                            continue;
+                        }
+                    case 9:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo7 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo7, source);
+                                instance = playerInfo7;
+                            }
+                            string text = source.ReadString();
+                            if (text != null)
+                            {
+                                instance.currentFishery = text;
+                            }
+                            instance.currentFisherySpecified = true;
+                            continue;
+                        }
+                    case 10:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo8 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo8, source);
+                                instance = playerInfo8;
+                            }
+                            List<Model.Proto.Fishery> fisheries = instance.fisheries;
+                            if (fisheries == null)
+                            {
+                                fisheries = new List<Model.Proto.Fishery>();
+                            }
+                            int num6 = source.FieldNumber;
+                            do
+                            {
+                                List<Model.Proto.Fishery> list5 = fisheries;
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                Model.Proto.Fishery item5 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list5.Add(item5);
+                            }
+                            while (source.TryReadFieldHeader(num6));
+                            continue;
+                        }
+                    case 12:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo9 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo9, source);
+                                instance = playerInfo9;
+                            }
+                            int num2 = source.ReadInt32();
+                            instance.recordMinigameCombo = num2;
+                            instance.recordMinigameComboSpecified = true;
+                            continue;
+                        }
+                    case 13:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo10 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo10, source);
+                                instance = playerInfo10;
+                            }
+                            Model.Proto.FreeReward freeReward = instance.freeReward;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            Model.Proto.FreeReward freeReward2 = Assets.Code.Serializer.ProtoSerializer.Read(freeReward, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            Model.Proto.FreeReward freeReward3 = freeReward2;
+                            if (freeReward3 != null)
+                            {
+                                instance.freeReward = freeReward3;
+                            }
+                            continue;
+                        }
+                    case 14:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo11 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo11, source);
+                                instance = playerInfo11;
+                            }
+                            Model.Proto.Tutorial tutorial = instance.tutorial;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            Model.Proto.Tutorial tutorial2 = Assets.Code.Serializer.ProtoSerializer.Read(tutorial, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            Model.Proto.Tutorial tutorial3 = tutorial2;
+                            if (tutorial3 != null)
+                            {
+                                instance.tutorial = tutorial3;
+                            }
+                            continue;
+                        }
+                    case 15:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo12 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo12, source);
+                                instance = playerInfo12;
+                            }
+                            Model.Proto.PlayerGeneralInfo generalInfo = instance.generalInfo;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            Model.Proto.PlayerGeneralInfo playerGeneralInfo = Assets.Code.Serializer.ProtoSerializer.Read(generalInfo, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            Model.Proto.PlayerGeneralInfo playerGeneralInfo2 = playerGeneralInfo;
+                            if (playerGeneralInfo2 != null)
+                            {
+                                instance.generalInfo = playerGeneralInfo2;
+                            }
+                            continue;
+                        }
+                    case 16:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo13 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo13, source);
+                                instance = playerInfo13;
+                            }
+                            Model.Proto.Lure favouriteLure = instance.favouriteLure;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            Model.Proto.Lure lure = Assets.Code.Serializer.ProtoSerializer.Read(favouriteLure, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            Model.Proto.Lure lure2 = lure;
+                            if (lure2 != null)
+                            {
+                                instance.favouriteLure = lure2;
+                            }
+                            continue;
+                        }
+                    case 17:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo14 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo14, source);
+                                instance = playerInfo14;
+                            }
+                            int num2 = source.ReadInt32();
+                            instance.caughtFishAmount = num2;
+                            instance.caughtFishAmountSpecified = true;
+                            continue;
+                        }
+                    case 18:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo15 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo15, source);
+                                instance = playerInfo15;
+                            }
+                            int num2 = source.ReadInt32();
+                            instance.uniqueLureAmount = num2;
+                            instance.uniqueLureAmountSpecified = true;
+                            continue;
+                        }
+                    case 19:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo16 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo16, source);
+                                instance = playerInfo16;
+                            }
+                            string text = source.ReadString();
+                            if (text != null)
+                            {
+                                instance.lastUnlockedFishery = text;
+                            }
+                            instance.lastUnlockedFisherySpecified = true;
+                            continue;
+                        }
+                    case 20:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo17 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo17, source);
+                                instance = playerInfo17;
+                            }
+                            Model.Proto.FishInstance bestFish = instance.bestFish;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            Model.Proto.FishInstance fishInstance = Assets.Code.Serializer.ProtoSerializer.Read(bestFish, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            Model.Proto.FishInstance fishInstance2 = fishInstance;
+                            if (fishInstance2 != null)
+                            {
+                                instance.bestFish = fishInstance2;
+                            }
+                            continue;
+                        }
+                    case 21:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo18 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo18, source);
+                                instance = playerInfo18;
+                            }
+                            Model.Proto.TimedBoosterInfo timedBoosterInfo = instance.timedBoosterInfo;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            Model.Proto.TimedBoosterInfo timedBoosterInfo2 = Assets.Code.Serializer.ProtoSerializer.Read(timedBoosterInfo, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            Model.Proto.TimedBoosterInfo timedBoosterInfo3 = timedBoosterInfo2;
+                            if (timedBoosterInfo3 != null)
+                            {
+                                instance.timedBoosterInfo = timedBoosterInfo3;
+                            }
+                            continue;
+                        }
+                    case 22:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo19 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo19, source);
+                                instance = playerInfo19;
+                            }
+                            Model.Proto.DuelsInfo duelsInfo = instance.duelsInfo;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            Model.Proto.DuelsInfo duelsInfo2 = Assets.Code.Serializer.ProtoSerializer.Read(duelsInfo, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            Model.Proto.DuelsInfo duelsInfo3 = duelsInfo2;
+                            if (duelsInfo3 != null)
+                            {
+                                instance.duelsInfo = duelsInfo3;
+                            }
+                            continue;
+                        }
+                    case 23:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo20 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo20, source);
+                                instance = playerInfo20;
+                            }
+                            Model.Proto.DuelBoosterInfo duelBoosterInfo = instance.duelBoosterInfo;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            Model.Proto.DuelBoosterInfo duelBoosterInfo2 = Assets.Code.Serializer.ProtoSerializer.Read(duelBoosterInfo, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            Model.Proto.DuelBoosterInfo duelBoosterInfo3 = duelBoosterInfo2;
+                            if (duelBoosterInfo3 != null)
+                            {
+                                instance.duelBoosterInfo = duelBoosterInfo3;
+                            }
+                            continue;
+                        }
+                    case 24:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo21 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo21, source);
+                                instance = playerInfo21;
+                            }
+                            List<Model.Proto.OfferedBundle> offeredBundles = instance.offeredBundles;
+                            if (offeredBundles == null)
+                            {
+                                offeredBundles = new List<Model.Proto.OfferedBundle>();
+                            }
+                            int num7 = source.FieldNumber;
+                            do
+                            {
+                                List<Model.Proto.OfferedBundle> list6 = offeredBundles;
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                Model.Proto.OfferedBundle item6 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list6.Add(item6);
+                            }
+                            while (source.TryReadFieldHeader(num7));
+                            continue;
+                        }
+                    case 25:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo22 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo22, source);
+                                instance = playerInfo22;
+                            }
+                            List<string> offerPacksInfos = instance.offerPacksInfos;
+                            if (offerPacksInfos == null)
+                            {
+                                offerPacksInfos = new List<string>();
+                            }
+                            int num8 = source.FieldNumber;
+                            do
+                            {
+                                offerPacksInfos.Add(source.ReadString());
+                            }
+                            while (source.TryReadFieldHeader(num8));
+                            continue;
+                        }
+                    case 26:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo23 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo23, source);
+                                instance = playerInfo23;
+                            }
+                            List<string> availableRewardedAds = instance.availableRewardedAds;
+                            if (availableRewardedAds == null)
+                            {
+                                availableRewardedAds = new List<string>();
+                            }
+                            int num9 = source.FieldNumber;
+                            do
+                            {
+                                availableRewardedAds.Add(source.ReadString());
+                            }
+                            while (source.TryReadFieldHeader(num9));
+                            continue;
+                        }
+                    case 27:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo24 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo24, source);
+                                instance = playerInfo24;
+                            }
+                            List<Model.Proto.FishInstance> fishRecords = instance.fishRecords;
+                            if (fishRecords == null)
+                            {
+                                fishRecords = new List<Model.Proto.FishInstance>();
+                            }
+                            int num10 = source.FieldNumber;
+                            do
+                            {
+                                List<Model.Proto.FishInstance> list7 = fishRecords;
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                Model.Proto.FishInstance item7 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list7.Add(item7);
+                            }
+                            while (source.TryReadFieldHeader(num10));
+                            continue;
+                        }
+                    case 28:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo25 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo25, source);
+                                instance = playerInfo25;
+                            }
+                            List<Model.Proto.WindowIntroduction> windowIntroductions = instance.windowIntroductions;
+                            if (windowIntroductions == null)
+                            {
+                                windowIntroductions = new List<Model.Proto.WindowIntroduction>();
+                            }
+                            int num11 = source.FieldNumber;
+                            do
+                            {
+                                List<Model.Proto.WindowIntroduction> list8 = windowIntroductions;
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                Model.Proto.WindowIntroduction item8 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list8.Add(item8);
+                            }
+                            while (source.TryReadFieldHeader(num11));
+                            continue;
+                        }
+                    case 29:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo26 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo26, source);
+                                instance = playerInfo26;
+                            }
+                            bool rewardedAdsEnabled = source.ReadBoolean();
+                            instance.rewardedAdsEnabled = rewardedAdsEnabled;
+                            continue;
+                        }
+                    case 30:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo27 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo27, source);
+                                instance = playerInfo27;
+                            }
+                            Model.Proto.ExtendedGearsInfo extendedGears = instance.extendedGears;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            Model.Proto.ExtendedGearsInfo extendedGearsInfo = Assets.Code.Serializer.ProtoSerializer.Read(extendedGears, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            Model.Proto.ExtendedGearsInfo extendedGearsInfo2 = extendedGearsInfo;
+                            if (extendedGearsInfo2 != null)
+                            {
+                                instance.extendedGears = extendedGearsInfo2;
+                            }
+                            continue;
+                        }
+                    case 31:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo28 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo28, source);
+                                instance = playerInfo28;
+                            }
+                            List<Model.Proto.ActivationElementCollectionInfo> activationElements = instance.activationElements;
+                            if (activationElements == null)
+                            {
+                                activationElements = new List<Model.Proto.ActivationElementCollectionInfo>();
+                            }
+                            int num12 = source.FieldNumber;
+                            do
+                            {
+                                List<Model.Proto.ActivationElementCollectionInfo> list9 = activationElements;
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                Model.Proto.ActivationElementCollectionInfo item9 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list9.Add(item9);
+                            }
+                            while (source.TryReadFieldHeader(num12));
+                            continue;
+                        }
+                    case 32:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo29 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo29, source);
+                                instance = playerInfo29;
+                            }
+                            List<Model.Proto.TimeLimitedLureInfo> timeLimitedLureInfo = instance.timeLimitedLureInfo;
+                            if (timeLimitedLureInfo == null)
+                            {
+                                timeLimitedLureInfo = new List<Model.Proto.TimeLimitedLureInfo>();
+                            }
+                            int num13 = source.FieldNumber;
+                            do
+                            {
+                                List<Model.Proto.TimeLimitedLureInfo> list10 = timeLimitedLureInfo;
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                Model.Proto.TimeLimitedLureInfo item10 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list10.Add(item10);
+                            }
+                            while (source.TryReadFieldHeader(num13));
+                            continue;
+                        }
+                    case 33:
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerInfo playerInfo30 = new Model.Proto.PlayerInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo30, source);
+                                instance = playerInfo30;
+                            }
+                            string text = source.ReadString();
+                            if (text != null)
+                            {
+                                instance.zendeskTag = text;
+                            }
+                            instance.zendeskTagSpecified = true;
+                            continue;
+                        }
+                }
+                if (instance == null)
+                {
+                    Model.Proto.PlayerInfo playerInfo = new Model.Proto.PlayerInfo();
+                    global::ProtoBuf.ProtoReader.NoteObject(playerInfo, source);
+                    instance = playerInfo;
+                }
+                source.AppendExtensionData(instance);
+            }
+            if (instance == null)
+            {
+                Model.Proto.PlayerInfo playerInfo = new Model.Proto.PlayerInfo();
+                global::ProtoBuf.ProtoReader.NoteObject(playerInfo, source);
+                instance = playerInfo;
+            }
+            return instance;
+        }
+
+        private static void Write(Model.Proto.PlayerLastActivityInfo instance, global::ProtoBuf.ProtoWriter dest)
+        {
+            if (instance.GetType() != typeof(Model.Proto.PlayerLastActivityInfo))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(Model.Proto.PlayerLastActivityInfo), instance.GetType());
+            }
+            string text = instance.playerId;
+            if (text != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+            }
+            uint secondsAgo = instance.secondsAgo;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(secondsAgo, dest);
+            string state = instance.state;
+            if (state != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(state, dest);
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+
+        private static Model.Proto.PlayerLastActivityInfo Read(Model.Proto.PlayerLastActivityInfo instance, global::ProtoBuf.ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                if (num != 1)
+                {
+                    if (num != 2)
+                    {
+                        if (num != 3)
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerLastActivityInfo playerLastActivityInfo = new Model.Proto.PlayerLastActivityInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerLastActivityInfo, source);
+                                instance = playerLastActivityInfo;
+                            }
+                            source.AppendExtensionData(instance);
+                        }
+                        else
+                        {
+                            if (instance == null)
+                            {
+                                Model.Proto.PlayerLastActivityInfo playerLastActivityInfo2 = new Model.Proto.PlayerLastActivityInfo();
+                                global::ProtoBuf.ProtoReader.NoteObject(playerLastActivityInfo2, source);
+                                instance = playerLastActivityInfo2;
+                            }
+                            string text = source.ReadString();
+                            if (text != null)
+                            {
+                                instance.state = text;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        if (instance == null)
+                        {
+                            Model.Proto.PlayerLastActivityInfo playerLastActivityInfo3 = new Model.Proto.PlayerLastActivityInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(playerLastActivityInfo3, source);
+                            instance = playerLastActivityInfo3;
+                        }
+                        uint secondsAgo = source.ReadUInt32();
+                        instance.secondsAgo = secondsAgo;
+                    }
+                }
+                else
+                {
+                    if (instance == null)
+                    {
+                        Model.Proto.PlayerLastActivityInfo playerLastActivityInfo4 = new Model.Proto.PlayerLastActivityInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(playerLastActivityInfo4, source);
+                        instance = playerLastActivityInfo4;
+                    }
+                    string text = source.ReadString();
+                    if (text != null)
+                    {
+                        instance.playerId = text;
+                    }
+                }
+            }
+            if (instance == null)
+            {
+                Model.Proto.PlayerLastActivityInfo playerLastActivityInfo = new Model.Proto.PlayerLastActivityInfo();
+                global::ProtoBuf.ProtoReader.NoteObject(playerLastActivityInfo, source);
+                instance = playerLastActivityInfo;
+            }
+            return instance;
+        }
+
+        private static void Write(Model.Proto.PlayerProfileReply instance, global::ProtoBuf.ProtoWriter dest)
+        {
+            if (instance.GetType() != typeof(Model.Proto.PlayerProfileReply))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(Model.Proto.PlayerProfileReply), instance.GetType());
+            }
+            bool result = instance.result;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(result, dest);
+            Model.Proto.PlayerInfo profile = instance.profile;
+            if (profile != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(profile, dest);
+                Write(profile, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+
+        private static Model.Proto.PlayerProfileReply Read(Model.Proto.PlayerProfileReply instance, global::ProtoBuf.ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                if (num != 1)
+                {
+                    if (num != 2)
+                    {
+                        if (instance == null)
+                        {
+                            Model.Proto.PlayerProfileReply playerProfileReply = new Model.Proto.PlayerProfileReply();
+                            global::ProtoBuf.ProtoReader.NoteObject(playerProfileReply, source);
+                            instance = playerProfileReply;
+                        }
+                        source.AppendExtensionData(instance);
+                    }
+                    else
+                    {
+                        if (instance == null)
+                        {
+                            Model.Proto.PlayerProfileReply playerProfileReply2 = new Model.Proto.PlayerProfileReply();
+                            global::ProtoBuf.ProtoReader.NoteObject(playerProfileReply2, source);
+                            instance = playerProfileReply2;
+                        }
+                        Model.Proto.PlayerInfo profile = instance.profile;
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        Model.Proto.PlayerInfo playerInfo = Assets.Code.Serializer.ProtoSerializer.Read(profile, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        Model.Proto.PlayerInfo playerInfo2 = playerInfo;
+                        if (playerInfo2 != null)
+                        {
+                            instance.profile = playerInfo2;
+                        }
+                    }
+                }
+                else
+                {
+                    if (instance == null)
+                    {
+                        Model.Proto.PlayerProfileReply playerProfileReply3 = new Model.Proto.PlayerProfileReply();
+                        global::ProtoBuf.ProtoReader.NoteObject(playerProfileReply3, source);
+                        instance = playerProfileReply3;
+                    }
+                    bool result = source.ReadBoolean();
+                    instance.result = result;
+                }
+            }
+            if (instance == null)
+            {
+                Model.Proto.PlayerProfileReply playerProfileReply = new Model.Proto.PlayerProfileReply();
+                global::ProtoBuf.ProtoReader.NoteObject(playerProfileReply, source);
+                instance = playerProfileReply;
+            }
+            return instance;
+        }
+
+        private static void Write(Model.Proto.PlayerProfileRequest instance, global::ProtoBuf.ProtoWriter dest)
+        {
+            if (instance.GetType() != typeof(Model.Proto.PlayerProfileRequest))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(Model.Proto.PlayerProfileRequest), instance.GetType());
+            }
+            string text = instance.id;
+            if (text != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+    }
+}
