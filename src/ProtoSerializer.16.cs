@@ -831,7 +831,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                             // Each item is read into a fresh DictStringItemMsg through Read(null,
                             // ...), so items are never merged with one another. For example, three
                             // consecutive field-4 frames yield three new items.
-                            objs.Add(Read(null, reader));
+                            objs.Add(Read((DictStringItemMsg)null, reader));
                             ProtoReader.EndSubItem(token1, reader);
                         } while (reader.TryReadFieldHeader(num3));
 

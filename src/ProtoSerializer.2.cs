@@ -39,7 +39,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					List<ChallengeRankingEntry> list2 = list;
 					val = ProtoReader.StartSubItem(reader);
-					ChallengeRankingEntry value = Read(null, reader);
+					ChallengeRankingEntry value = Read((ChallengeRankingEntry)null, reader);
 					ProtoReader.EndSubItem(val, reader);
 					list2.Add(value);
 				}
@@ -97,7 +97,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRankingEntry), ((object)obj).GetType());
 		}
 		int place = obj.place;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(place, writer);
 		PlayerGeneralInfo playerInfo = obj.playerInfo;
 		if (playerInfo != null)
@@ -108,7 +108,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.EndSubItem(val, writer);
 		}
 		int points = obj.points;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(points, writer);
 		ExtendedGearSimpleInfo gearInfo = obj.gearInfo;
 		if (gearInfo != null)
@@ -389,10 +389,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeScoreUpdatedMessage), ((object)obj).GetType());
 		}
 		int place = obj.place;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(place, writer);
 		int score = obj.score;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(score, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -444,7 +444,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeStatusReply), ((object)obj).GetType());
 		}
 		State state = obj.state;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (state)
 		{
 		case State.NOT_AVAILABLE:
@@ -472,19 +472,19 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj.timeToEndSpecified)
 		{
 			int timeToEnd = obj.timeToEnd;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(timeToEnd, writer);
 		}
 		if (obj.placeSpecified)
 		{
 			int place = obj.place;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(place, writer);
 		}
 		if (obj.timeToAutoClaimSpecified)
 		{
 			int timeToAutoClaim = obj.timeToAutoClaim;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(timeToAutoClaim, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -579,7 +579,7 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(ChallengeStatusReply.State obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
 		case State.NOT_AVAILABLE:

@@ -22,7 +22,7 @@ using ProtoBuf.Meta;
 /// so decoding a SettingsMsg passes through sibling overloads for AssetBundleEntryMsg, MinMaxMsg,
 /// ReelTypeMsg and the other nested types.
 /// </summary>
-public sealed class ProtoSerializer : TypeModel
+public sealed partial class ProtoSerializer : TypeModel
 {
 	
 	/// <summary>
@@ -234,7 +234,7 @@ public sealed class ProtoSerializer : TypeModel
 						token = ProtoReader.StartSubItem(reader);
 						// Passing null means no existing element is merged into, so consecutive
 						// entries are not combined with each other.
-						ReelTypeSpeedMsg reelTypeSpeedMsg = ProtoSerializer.Read(null, reader);
+						ReelTypeSpeedMsg reelTypeSpeedMsg = ProtoSerializer.Read((ReelTypeSpeedMsg)null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						list2.Add(reelTypeSpeedMsg);
 					}
@@ -755,7 +755,7 @@ public sealed class ProtoSerializer : TypeModel
 						token = ProtoReader.StartSubItem(reader);
 						// Each probability entry is decoded by its own overload with no instance
 						// to merge into.
-						FishRankInBoosterProbabilityMsg fishRankInBoosterProbabilityMsg = ProtoSerializer.Read(null, reader);
+						FishRankInBoosterProbabilityMsg fishRankInBoosterProbabilityMsg = ProtoSerializer.Read((FishRankInBoosterProbabilityMsg)null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						list5.Add(fishRankInBoosterProbabilityMsg);
 					}
@@ -896,7 +896,7 @@ public sealed class ProtoSerializer : TypeModel
 					{
 						List<LastActivityLevelMsg> list7 = list6;
 						token = ProtoReader.StartSubItem(reader);
-						LastActivityLevelMsg lastActivityLevelMsg = ProtoSerializer.Read(null, reader);
+						LastActivityLevelMsg lastActivityLevelMsg = ProtoSerializer.Read((LastActivityLevelMsg)null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						list7.Add(lastActivityLevelMsg);
 					}
@@ -1164,7 +1164,7 @@ public sealed class ProtoSerializer : TypeModel
 					{
 						List<DifficultyMsg> list10 = list9;
 						token = ProtoReader.StartSubItem(reader);
-						DifficultyMsg difficultyMsg = ProtoSerializer.Read(null, reader);
+						DifficultyMsg difficultyMsg = ProtoSerializer.Read((DifficultyMsg)null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						list10.Add(difficultyMsg);
 					}
@@ -1457,7 +1457,7 @@ public sealed class ProtoSerializer : TypeModel
 					{
 						List<ReelTypeMsg> list12 = list11;
 						token = ProtoReader.StartSubItem(reader);
-						ReelTypeMsg reelTypeMsg = ProtoSerializer.Read(null, reader);
+						ReelTypeMsg reelTypeMsg = ProtoSerializer.Read((ReelTypeMsg)null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						list12.Add(reelTypeMsg);
 					}

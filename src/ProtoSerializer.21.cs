@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using Assets.Code.Model.Proto;
-using ProtoBuf.Serializers;
 
 public sealed partial class ProtoSerializer : TypeModel {
   private static Assets.Code.Model.Proto.FishAggression Read(Assets.Code.Model.Proto.FishAggression value, ProtoReader reader) {

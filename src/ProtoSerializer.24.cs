@@ -21,7 +21,7 @@ public sealed partial class ProtoSerializer : TypeModel
             if (obj.instanceIdSpecified)
             {
             ulong val = obj.instanceId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
             }
             if (obj.gearIdSpecified)
@@ -224,7 +224,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                 foreach (var item in val2)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint,dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant,dest);
                     switch (item)
                     {
                         case  global::Assets.Code.Model.Proto.LockedFeatureType.Clans :
@@ -285,13 +285,13 @@ public sealed partial class ProtoSerializer : TypeModel
             if (obj.unreadInboxMessagesCountSpecified)
             {
             uint val5 = obj.unreadInboxMessagesCount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val5, dest);
             }
             if (obj.waitingInvitationCountSpecified)
             {
             uint val6 = obj.waitingInvitationCount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val6, dest);
             }
                 List<global::Assets.Code.Model.Proto.FacebookStoreProductInfo> val7 = obj.facebookStoreProducts;
@@ -330,7 +330,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             int value = source.ReadInt32();
                             switch (value)
@@ -448,10 +448,10 @@ public sealed partial class ProtoSerializer : TypeModel
         {
             if(obj.GetType() != typeof(global::Assets.Code.Model.Proto.NameChangePossibilityUpdate)) ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.NameChangePossibilityUpdate), obj.GetType());
                 	bool val = obj.changePossible;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
                 	bool val2 = obj.changeForced;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }

@@ -75,7 +75,7 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(OperatingSystemType value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value)
 		{
 			case OperatingSystemType.NONE_OS:
@@ -156,7 +156,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ParametrizedTranslation), value.GetType());
 		}
 		bool isSet = value.isSet;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(isSet, dest);
 		string translationId = value.translationId;
 		bool flag = translationId != null;
@@ -513,7 +513,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PerkSlot), value.GetType());
 		}
 		int slotIndex = value.slotIndex;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(slotIndex, dest);
 		PerkInSlot perkInfo = value.perkInfo;
 		bool flag = perkInfo != null;
@@ -640,7 +640,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteString(country, dest);
 		}
 		int rank = value.rank;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(rank, dest);
 		bool flag4 = value.facebookUserIdSpecified;
 		if (flag4)
@@ -654,7 +654,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 		}
 		int throphies = value.throphies;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(throphies, dest);
 		string leagueId = value.leagueId;
 		bool flag6 = leagueId != null;
@@ -664,7 +664,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteString(leagueId, dest);
 		}
 		int level = value.level;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(level, dest);
 		bool flag7 = value.clanNameSpecified;
 		if (flag7)
@@ -681,28 +681,28 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (flag9)
 		{
 			int clanBadge = value.clanBadge;
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(clanBadge, dest);
 		}
 		bool flag10 = value.clanIdSpecified;
 		if (flag10)
 		{
 			long clanId = value.clanId;
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(clanId, dest);
 		}
 		bool flag11 = value.prestigePointsSpecified;
 		if (flag11)
 		{
 			int prestigePoints = value.prestigePoints;
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(prestigePoints, dest);
 		}
 		bool flag12 = value.playerIdSpecified;
 		if (flag12)
 		{
 			int playerId = value.playerId;
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(playerId, dest);
 		}
 		ProtoWriter.AppendExtensionData(value, dest);

@@ -306,7 +306,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if (instance.recordMinigameComboSpecified)
         {
             int recordMinigameCombo = instance.recordMinigameCombo;
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt32(recordMinigameCombo, dest);
         }
         FreeReward freeReward = instance.freeReward;
@@ -344,13 +344,13 @@ public sealed partial class ProtoSerializer : TypeModel
         if (instance.caughtFishAmountSpecified)
         {
             int caughtFishAmount = instance.caughtFishAmount;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
             ProtoWriter.WriteInt32(caughtFishAmount, dest);
         }
         if (instance.uniqueLureAmountSpecified)
         {
             int uniqueLureAmount = instance.uniqueLureAmount;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
             ProtoWriter.WriteInt32(uniqueLureAmount, dest);
         }
         if (instance.lastUnlockedFisherySpecified)
@@ -451,7 +451,7 @@ public sealed partial class ProtoSerializer : TypeModel
             }
         }
         bool rewardedAdsEnabled = instance.rewardedAdsEnabled;
-        ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(rewardedAdsEnabled, dest);
         ExtendedGearsInfo extendedGears = instance.extendedGears;
         if (extendedGears != null)

@@ -108,7 +108,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					{
 						List<ShopAdditionalItemsGroupMessage> list3 = list2;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ShopAdditionalItemsGroupMessage item = ProtoSerializer.Read(null, reader);
+						ShopAdditionalItemsGroupMessage item = ProtoSerializer.Read((ShopAdditionalItemsGroupMessage)null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						list3.Add(item);
 					}
@@ -133,7 +133,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					List<ShopAdditionalItemsGroupMessage> list5 = list4;
 					SubItemToken token2 = ProtoReader.StartSubItem(reader);
-					ShopAdditionalItemsGroupMessage item2 = ProtoSerializer.Read(null, reader);
+					ShopAdditionalItemsGroupMessage item2 = ProtoSerializer.Read((ShopAdditionalItemsGroupMessage)null, reader);
 					ProtoReader.EndSubItem(token2, reader);
 					list5.Add(item2);
 				}

@@ -27,7 +27,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		bool num = a.result;
 		// The boolean is always written, even when false, so field 1 is present in every reply;
 		// true encodes as bytes 0x08 0x01, a header of (1<<3)|0 followed by the value 1.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteBoolean(num, b);
 		// Extension data comes after the known fields and writes back the unknown fields that Read
 		// captured, so they survive a read and write cycle unchanged.
@@ -90,7 +90,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		int num = a.index;
 		// index is written as an Int32 varint, so 3 becomes 0x08 0x03; a negative index takes ten
 		// bytes, because Int32 varints are sign-extended to 64 bits.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(num, b);
 		ProtoWriter.AppendExtensionData(a, b);
 	}
@@ -137,7 +137,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static void Write(Store a, ProtoWriter b)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		// Comparing with 0 tests the enum's zero value, which Read maps back to FWStore.
 		if (a != 0)
 		{
@@ -248,7 +248,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		int num = a.completedQuestsAmount;
 		// completedQuestsAmount is always written, zero included.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt32(num, b);
 		CurrentStoryQuestInfo currentQuest = a.currentQuest;
 		// A null currentQuest leaves field 2 out entirely, so a Read into an existing object keeps
@@ -339,10 +339,10 @@ public sealed partial class ProtoSerializer : TypeModel
 		// basePoints and scReward are always written as fields 2 and 3; this writer never uses
 		// field numbers 4 or 6.
 		int basePoints = a.basePoints;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoWriter.WriteInt32(basePoints, b);
 		int scReward = a.scReward;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 		ProtoWriter.WriteInt32(scReward, b);
 		List<SuccessFinishFishingInfo.Badge> badges = a.badges;
 		if (badges != null)
@@ -352,7 +352,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			// becomes 0x28 0x01 0x28 0x03, because (5<<3)|0 is 0x28.
 			foreach (SuccessFinishFishingInfo.Badge current in list)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 				// Each badge is written as its own numeric value, 0 through 4; any other value
 				// throws and aborts the write partway through the list.
 				if (current != 0)
@@ -394,7 +394,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 		}
 		int bonusComboPoints = a.bonusComboPoints;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
 		ProtoWriter.WriteInt32(bonusComboPoints, b);
 		ClaimableReward bossReward = a.bossReward;
 		if (bossReward != null)
@@ -417,7 +417,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (a.placeInRankingSpecified)
 		{
 			int placeInRanking = a.placeInRanking;
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
 			ProtoWriter.WriteInt32(placeInRanking, b);
 		}
 		// details goes last among the known fields as field 11, written only when non-null,
@@ -624,7 +624,7 @@ public sealed partial class ProtoSerializer : TypeModel
 								// HasSubValue becomes false once the block is used up; for
 								// example, 0x2A 0x02 0x01 0x03 decodes to badges 1 and 3.
 								SubItemToken token4 = ProtoReader.StartSubItem(b);
-								while (ProtoReader.HasSubValue(WireType.Varint, b))
+								while (ProtoReader.HasSubValue(WireType.Variant, b))
 								{
 									List<SuccessFinishFishingInfo.Badge> packedBadgeList = list;
 									int num3 = b.ReadInt32();
@@ -725,7 +725,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static void Write(SuccessFinishFishingInfo.Badge a, ProtoWriter b)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		if (a != 0)
 		{
 			if (a != (SuccessFinishFishingInfo.Badge)1)

@@ -162,7 +162,7 @@ public sealed partial class ProtoSerializer : TypeModel
       ProtoWriter.WriteString(id, dest);
     }
     int amount = obj.amount;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(amount, dest);
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
   }
@@ -218,10 +218,10 @@ public sealed partial class ProtoSerializer : TypeModel
     if ((object) obj.GetType() != typeof (Assets.Code.Model.Proto.ClaimableRewardPart))
       TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.ClaimableRewardPart), obj.GetType());
     int id = obj.id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(id, dest);
     bool isClaimed = obj.isClaimed;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(isClaimed, dest);
     Assets.Code.Model.Proto.ClaimableRewardBoosterInfo boosterInfo = obj.boosterInfo;
     if (boosterInfo != null)
@@ -550,7 +550,7 @@ public sealed partial class ProtoSerializer : TypeModel
     if ((object) obj.GetType() != typeof (Assets.Code.Model.Proto.ClaimableRewardResourceItem))
       TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.ClaimableRewardResourceItem), obj.GetType());
     Assets.Code.Model.Proto.ResourceType type = obj.type;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (type)
     {
       case Assets.Code.Model.Proto.ResourceType.RESOURCE_COIN:
@@ -567,7 +567,7 @@ public sealed partial class ProtoSerializer : TypeModel
         break;
     }
     int amount = obj.amount;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(amount, dest);
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
   }
@@ -640,7 +640,7 @@ public sealed partial class ProtoSerializer : TypeModel
     if ((object) obj.GetType() != typeof (Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures))
       TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures), obj.GetType());
     int draftId = obj.draftId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(draftId, dest);
     List<string> lures = obj.lures;
     if (lures != null)
@@ -652,7 +652,7 @@ public sealed partial class ProtoSerializer : TypeModel
       }
     }
     int amount = obj.amount;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(amount, dest);
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
   }

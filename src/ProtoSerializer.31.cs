@@ -421,7 +421,7 @@ public sealed partial class ProtoSerializer : TypeModel
         return obj;
     }
 
-    protected int GetKeyImpl(Type type)
+    protected override int GetKeyImpl(Type type)
     {
         int result;
         if (ProtoSerializer.knownTypes.TryGetValue(type, out result))
@@ -429,7 +429,7 @@ public sealed partial class ProtoSerializer : TypeModel
         return -1;
     }
 
-    protected internal bool SerializeDateTimeKind()
+    protected override bool SerializeDateTimeKind()
     {
         return false;
     }

@@ -10,7 +10,6 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 using Assets.Code.Model.Proto;
 using Assets.Code.Model.Proto.Content;
 

@@ -9,7 +9,6 @@
  * read-then-write round trip.
  */
 using ProtoBuf;
-using ProtoBuf.Serializers;
 using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;

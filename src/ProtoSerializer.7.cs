@@ -2922,8 +2922,8 @@ public sealed partial class ProtoSerializer : TypeModel {
         while (source.TryReadFieldHeader(field129));
         continue;
       }
-      // Field 130 fills the instance field talranor with EventTargetTypeMsg elements. The local
-      // eventTargetTypeTable is this block's name for that list.
+      // Field 130 fills zombieman, the name the writer uses, with EventTargetTypeMsg elements. The
+      // local eventTargetTypeTable is this block's name for that list.
       if (num != 130) {
       } else {
         if ((object) instance == null) {
@@ -2931,7 +2931,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
-        List<Assets.Code.Model.Proto.Content.EventTargetTypeMsg> eventTargetTypeTable = instance.talranor;
+        List<Assets.Code.Model.Proto.Content.EventTargetTypeMsg> eventTargetTypeTable = instance.zombieman;
         if (eventTargetTypeTable == null)
           eventTargetTypeTable = new List<Assets.Code.Model.Proto.Content.EventTargetTypeMsg>();
         int field130 = source.FieldNumber;

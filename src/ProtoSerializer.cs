@@ -13,7 +13,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ApplyToClanRequest), value.GetType());
 		}
 		long num = value.clanId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num, dest);
 		string text = value.message;
 		if (text != null)
@@ -224,7 +224,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 		}
 		ulong num = value.rodInstanceId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(num, dest);
 		string text = value.extendedGearId;
 		if (text != null)
@@ -593,7 +593,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteString(text, dest);
 		}
 		int num = value.amount;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -660,10 +660,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteString(text, dest);
 		}
 		uint num = value.amount;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(num, dest);
 		bool flag = value.equippable;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(flag, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -733,7 +733,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(BuyReply), value.GetType());
 		}
 		bool flag = value.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(flag, dest);
 		ClaimableReward value2 = value.reward;
 		if (value2 != null)

@@ -8,8 +8,6 @@
  * throw on unknown values, and store unknown fields as extension data.
  */
 #pragma warning disable CS1591, CS0612, CS3021
-namespace ProtoSerializer
-{
     public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -654,6 +652,5 @@ namespace ProtoSerializer
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

@@ -2,8 +2,7 @@ using System;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
 
-namespace Assets.Code.Serializer
-{
+using Model = Assets.Code.Model;
     public sealed partial class ProtoSerializer : TypeModel
     {
         private static Model.Proto.PlayerInfo Read(Model.Proto.PlayerInfo instance, global::ProtoBuf.ProtoReader source)
@@ -31,7 +30,7 @@ namespace Assets.Code.Serializer
                             {
                                 List<Model.Proto.Resource> list = resources;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                Model.Proto.Resource item = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                Model.Proto.Resource item = Read((Model.Proto.Resource)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list.Add(item);
                             }
@@ -48,7 +47,7 @@ namespace Assets.Code.Serializer
                             }
                             Model.Proto.Backpack backpack = instance.backpack;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            Model.Proto.Backpack backpack2 = Assets.Code.Serializer.ProtoSerializer.Read(backpack, source);
+                            Model.Proto.Backpack backpack2 = Read(backpack, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             Model.Proto.Backpack backpack3 = backpack2;
                             if (backpack3 != null)
@@ -67,7 +66,7 @@ namespace Assets.Code.Serializer
                             }
                             Model.Proto.Equipment equipment = instance.equipment;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            Model.Proto.Equipment equipment2 = Assets.Code.Serializer.ProtoSerializer.Read(equipment, source);
+                            Model.Proto.Equipment equipment2 = Read(equipment, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             Model.Proto.Equipment equipment3 = equipment2;
                             if (equipment3 != null)
@@ -94,7 +93,7 @@ namespace Assets.Code.Serializer
                             {
                                 List<Model.Proto.Quest> list2 = storyQuests;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                Model.Proto.Quest item2 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                Model.Proto.Quest item2 = Read((Model.Proto.Quest)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list2.Add(item2);
                             }
@@ -119,7 +118,7 @@ namespace Assets.Code.Serializer
                             {
                                 List<Model.Proto.Quest> list3 = achievementQuest;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                Model.Proto.Quest item3 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                Model.Proto.Quest item3 = Read((Model.Proto.Quest)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list3.Add(item3);
                             }
@@ -144,7 +143,7 @@ namespace Assets.Code.Serializer
                             {
                                 List<Model.Proto.Achievement> list4 = achievements;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                Model.Proto.Achievement item4 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                Model.Proto.Achievement item4 = Read((Model.Proto.Achievement)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list4.Add(item4);
                             }
@@ -185,7 +184,7 @@ namespace Assets.Code.Serializer
                             {
                                 List<Model.Proto.Fishery> list5 = fisheries;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                Model.Proto.Fishery item5 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                Model.Proto.Fishery item5 = Read((Model.Proto.Fishery)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list5.Add(item5);
                             }
@@ -215,7 +214,7 @@ namespace Assets.Code.Serializer
                             }
                             Model.Proto.FreeReward freeReward = instance.freeReward;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            Model.Proto.FreeReward freeReward2 = Assets.Code.Serializer.ProtoSerializer.Read(freeReward, source);
+                            Model.Proto.FreeReward freeReward2 = Read(freeReward, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             Model.Proto.FreeReward freeReward3 = freeReward2;
                             if (freeReward3 != null)
@@ -234,7 +233,7 @@ namespace Assets.Code.Serializer
                             }
                             Model.Proto.Tutorial tutorial = instance.tutorial;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            Model.Proto.Tutorial tutorial2 = Assets.Code.Serializer.ProtoSerializer.Read(tutorial, source);
+                            Model.Proto.Tutorial tutorial2 = Read(tutorial, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             Model.Proto.Tutorial tutorial3 = tutorial2;
                             if (tutorial3 != null)
@@ -253,7 +252,7 @@ namespace Assets.Code.Serializer
                             }
                             Model.Proto.PlayerGeneralInfo generalInfo = instance.generalInfo;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            Model.Proto.PlayerGeneralInfo playerGeneralInfo = Assets.Code.Serializer.ProtoSerializer.Read(generalInfo, source);
+                            Model.Proto.PlayerGeneralInfo playerGeneralInfo = Read(generalInfo, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             Model.Proto.PlayerGeneralInfo playerGeneralInfo2 = playerGeneralInfo;
                             if (playerGeneralInfo2 != null)
@@ -272,7 +271,7 @@ namespace Assets.Code.Serializer
                             }
                             Model.Proto.Lure favouriteLure = instance.favouriteLure;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            Model.Proto.Lure lure = Assets.Code.Serializer.ProtoSerializer.Read(favouriteLure, source);
+                            Model.Proto.Lure lure = Read(favouriteLure, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             Model.Proto.Lure lure2 = lure;
                             if (lure2 != null)
@@ -333,7 +332,7 @@ namespace Assets.Code.Serializer
                             }
                             Model.Proto.FishInstance bestFish = instance.bestFish;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            Model.Proto.FishInstance fishInstance = Assets.Code.Serializer.ProtoSerializer.Read(bestFish, source);
+                            Model.Proto.FishInstance fishInstance = Read(bestFish, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             Model.Proto.FishInstance fishInstance2 = fishInstance;
                             if (fishInstance2 != null)
@@ -352,7 +351,7 @@ namespace Assets.Code.Serializer
                             }
                             Model.Proto.TimedBoosterInfo timedBoosterInfo = instance.timedBoosterInfo;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            Model.Proto.TimedBoosterInfo timedBoosterInfo2 = Assets.Code.Serializer.ProtoSerializer.Read(timedBoosterInfo, source);
+                            Model.Proto.TimedBoosterInfo timedBoosterInfo2 = Read(timedBoosterInfo, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             Model.Proto.TimedBoosterInfo timedBoosterInfo3 = timedBoosterInfo2;
                             if (timedBoosterInfo3 != null)
@@ -371,7 +370,7 @@ namespace Assets.Code.Serializer
                             }
                             Model.Proto.DuelsInfo duelsInfo = instance.duelsInfo;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            Model.Proto.DuelsInfo duelsInfo2 = Assets.Code.Serializer.ProtoSerializer.Read(duelsInfo, source);
+                            Model.Proto.DuelsInfo duelsInfo2 = Read(duelsInfo, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             Model.Proto.DuelsInfo duelsInfo3 = duelsInfo2;
                             if (duelsInfo3 != null)
@@ -390,7 +389,7 @@ namespace Assets.Code.Serializer
                             }
                             Model.Proto.DuelBoosterInfo duelBoosterInfo = instance.duelBoosterInfo;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            Model.Proto.DuelBoosterInfo duelBoosterInfo2 = Assets.Code.Serializer.ProtoSerializer.Read(duelBoosterInfo, source);
+                            Model.Proto.DuelBoosterInfo duelBoosterInfo2 = Read(duelBoosterInfo, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             Model.Proto.DuelBoosterInfo duelBoosterInfo3 = duelBoosterInfo2;
                             if (duelBoosterInfo3 != null)
@@ -417,7 +416,7 @@ namespace Assets.Code.Serializer
                             {
                                 List<Model.Proto.OfferedBundle> list6 = offeredBundles;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                Model.Proto.OfferedBundle item6 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                Model.Proto.OfferedBundle item6 = Read((Model.Proto.OfferedBundle)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list6.Add(item6);
                             }
@@ -484,7 +483,7 @@ namespace Assets.Code.Serializer
                             {
                                 List<Model.Proto.FishInstance> list7 = fishRecords;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                Model.Proto.FishInstance item7 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                Model.Proto.FishInstance item7 = Read((Model.Proto.FishInstance)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list7.Add(item7);
                             }
@@ -509,7 +508,7 @@ namespace Assets.Code.Serializer
                             {
                                 List<Model.Proto.WindowIntroduction> list8 = windowIntroductions;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                Model.Proto.WindowIntroduction item8 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                Model.Proto.WindowIntroduction item8 = Read((Model.Proto.WindowIntroduction)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list8.Add(item8);
                             }
@@ -538,7 +537,7 @@ namespace Assets.Code.Serializer
                             }
                             Model.Proto.ExtendedGearsInfo extendedGears = instance.extendedGears;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            Model.Proto.ExtendedGearsInfo extendedGearsInfo = Assets.Code.Serializer.ProtoSerializer.Read(extendedGears, source);
+                            Model.Proto.ExtendedGearsInfo extendedGearsInfo = Read(extendedGears, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             Model.Proto.ExtendedGearsInfo extendedGearsInfo2 = extendedGearsInfo;
                             if (extendedGearsInfo2 != null)
@@ -565,7 +564,7 @@ namespace Assets.Code.Serializer
                             {
                                 List<Model.Proto.ActivationElementCollectionInfo> list9 = activationElements;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                Model.Proto.ActivationElementCollectionInfo item9 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                Model.Proto.ActivationElementCollectionInfo item9 = Read((Model.Proto.ActivationElementCollectionInfo)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list9.Add(item9);
                             }
@@ -590,7 +589,7 @@ namespace Assets.Code.Serializer
                             {
                                 List<Model.Proto.TimeLimitedLureInfo> list10 = timeLimitedLureInfo;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                Model.Proto.TimeLimitedLureInfo item10 = Assets.Code.Serializer.ProtoSerializer.Read(null, source);
+                                Model.Proto.TimeLimitedLureInfo item10 = Read((Model.Proto.TimeLimitedLureInfo)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list10.Add(item10);
                             }
@@ -772,7 +771,7 @@ namespace Assets.Code.Serializer
                         }
                         Model.Proto.PlayerInfo profile = instance.profile;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        Model.Proto.PlayerInfo playerInfo = Assets.Code.Serializer.ProtoSerializer.Read(profile, source);
+                        Model.Proto.PlayerInfo playerInfo = Read(profile, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         Model.Proto.PlayerInfo playerInfo2 = playerInfo;
                         if (playerInfo2 != null)
@@ -817,4 +816,3 @@ namespace Assets.Code.Serializer
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}

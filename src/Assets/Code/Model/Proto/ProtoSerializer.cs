@@ -14,8 +14,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace Assets.Code.Model.Proto
-{
+using Assets.Code.Model.Proto;
     public sealed partial class ProtoSerializer : TypeModel
     {
 		
@@ -935,4 +934,3 @@ namespace Assets.Code.Model.Proto
 			return object_;
 		}
 	}
-}

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Assets.Code.Model.Proto
-{
+using Assets.Code.Model.Proto;
     public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
         private static Assets.Code.Model.Proto.NameChangePossibilityUpdate Read(Assets.Code.Model.Proto.NameChangePossibilityUpdate obj, global::ProtoBuf.ProtoReader reader)
@@ -34,7 +33,7 @@ namespace Assets.Code.Model.Proto
             
             bool val = obj.result;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -126,7 +125,7 @@ namespace Assets.Code.Model.Proto
             
             bool val = obj.isRestartForced;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -171,22 +170,22 @@ namespace Assets.Code.Model.Proto
             }
             int i32 = obj.purchaseCount;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(i32, writer);
             }
             i32 = obj.purchaseLimit;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(i32, writer);
             }
             i32 = obj.timeToExpire;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(i32, writer);
             }
             Assets.Code.Model.Proto.OfferedBundle.Type @enum = obj.type;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 switch (@enum)
             {
                 case Assets.Code.Model.Proto.OfferedBundle.Type.Main: global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.OfferedBundle.Type.Main, writer);break;
@@ -258,7 +257,7 @@ namespace Assets.Code.Model.Proto
 
         private static void Write(Assets.Code.Model.Proto.OfferedBundle.Type obj, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 
             switch (obj)
             {
@@ -351,7 +350,7 @@ namespace Assets.Code.Model.Proto
             
             Assets.Code.Model.Proto.OpenClanChestReply.Status _status = obj.status;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 switch (_status)
             {
                 case Assets.Code.Model.Proto.OpenClanChestReply.Status.Success: global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.OpenClanChestReply.Status.Success, writer);break;
@@ -422,7 +421,7 @@ namespace Assets.Code.Model.Proto
 
         private static void Write(Assets.Code.Model.Proto.OpenClanChestReply.Status obj, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 
             switch (obj)
             {
@@ -474,12 +473,12 @@ namespace Assets.Code.Model.Proto
             
             int i32 = obj.index;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(i32, writer);
             }
             i32 = obj.timeToOpen;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(i32, writer);
             }
             var list = obj.prices;
@@ -493,6 +492,5 @@ namespace Assets.Code.Model.Proto
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

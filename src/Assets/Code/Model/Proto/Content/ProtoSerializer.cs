@@ -1,4 +1,3 @@
-namespace Assets.Code.Model.Proto.Content {
   public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     
     private static global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg Read(global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg instance, global::ProtoBuf.ProtoReader reader)
@@ -56,7 +55,7 @@ namespace Assets.Code.Model.Proto.Content {
             }
             global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg largeIconEntry = instance.largeIconAssetBundleEntry;
             global::ProtoBuf.SubItemToken largeIconToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg largeIconRead = global::Assets.Code.Model.Proto.Content.ProtoSerializer.Read(largeIconEntry, reader);
+            global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg largeIconRead = Read(largeIconEntry, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(largeIconToken, reader);
             if (largeIconRead != null)
               instance.largeIconAssetBundleEntry = largeIconRead;
@@ -70,7 +69,7 @@ namespace Assets.Code.Model.Proto.Content {
             }
             global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg modelEntry = instance.modelAssetBundleEntry;
             global::ProtoBuf.SubItemToken modelToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg modelRead = global::Assets.Code.Model.Proto.Content.ProtoSerializer.Read(modelEntry, reader);
+            global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg modelRead = Read(modelEntry, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(modelToken, reader);
             if (modelRead != null)
               instance.modelAssetBundleEntry = modelRead;
@@ -121,7 +120,7 @@ namespace Assets.Code.Model.Proto.Content {
             }
             global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg smallIconEntry = instance.smallIconAssetBundleEntry;
             global::ProtoBuf.SubItemToken smallIconToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg smallIconRead = global::Assets.Code.Model.Proto.Content.ProtoSerializer.Read(smallIconEntry, reader);
+            global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg smallIconRead = Read(smallIconEntry, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(smallIconToken, reader);
             if (smallIconRead != null)
               instance.smallIconAssetBundleEntry = smallIconRead;
@@ -299,7 +298,7 @@ namespace Assets.Code.Model.Proto.Content {
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken priceToken = global::ProtoBuf.ProtoWriter.StartSubItem(price, writer);
-          global::Assets.Code.Model.Proto.Content.ProtoSerializer.Write(price, writer);
+          Write(price, writer);
           global::ProtoBuf.ProtoWriter.EndSubItem(priceToken, writer);
         }
       }
@@ -340,7 +339,7 @@ namespace Assets.Code.Model.Proto.Content {
             do
             {
               global::ProtoBuf.SubItemToken priceToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              global::Assets.Code.Model.Proto.Content.StorePurchasePriceMsg price = global::Assets.Code.Model.Proto.Content.ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.StorePurchasePriceMsg) null, reader);
+              global::Assets.Code.Model.Proto.Content.StorePurchasePriceMsg price = Read((global::Assets.Code.Model.Proto.Content.StorePurchasePriceMsg) null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(priceToken, reader);
               prices.Add(price);
             }
@@ -412,7 +411,7 @@ namespace Assets.Code.Model.Proto.Content {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken levelRangeToken;
         levelRangeToken = global::ProtoBuf.ProtoWriter.StartSubItem(levelRange, writer);
-        global::Assets.Code.Model.Proto.Content.ProtoSerializer.Write(levelRange, writer);
+        Write(levelRange, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(levelRangeToken, writer);
       }
       if (value.postTimeSpecified)
@@ -456,7 +455,7 @@ namespace Assets.Code.Model.Proto.Content {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken tutorToken;
         tutorToken = global::ProtoBuf.ProtoWriter.StartSubItem(tutor, writer);
-        global::Assets.Code.Model.Proto.Content.ProtoSerializer.Write(tutor, writer);
+        Write(tutor, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(tutorToken, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -503,7 +502,7 @@ namespace Assets.Code.Model.Proto.Content {
             }
             global::Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg levelRange = instance.playerLevelRange;
             global::ProtoBuf.SubItemToken levelRangeToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg levelRangeRead = global::Assets.Code.Model.Proto.Content.ProtoSerializer.Read(levelRange, reader);
+            global::Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg levelRangeRead = Read(levelRange, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(levelRangeToken, reader);
             if (levelRangeRead != null)
               instance.playerLevelRange = levelRangeRead;
@@ -567,7 +566,7 @@ namespace Assets.Code.Model.Proto.Content {
             }
             global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg tutor = instance.tutor;
             global::ProtoBuf.SubItemToken tutorToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg tutorRead = global::Assets.Code.Model.Proto.Content.ProtoSerializer.Read(tutor, reader);
+            global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg tutorRead = Read(tutor, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(tutorToken, reader);
             if (tutorRead != null)
               instance.tutor = tutorRead;
@@ -613,7 +612,7 @@ namespace Assets.Code.Model.Proto.Content {
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken priceToken = global::ProtoBuf.ProtoWriter.StartSubItem(price, writer);
-          global::Assets.Code.Model.Proto.Content.ProtoSerializer.Write(price, writer);
+          Write(price, writer);
           global::ProtoBuf.ProtoWriter.EndSubItem(priceToken, writer);
         }
       }
@@ -655,7 +654,7 @@ namespace Assets.Code.Model.Proto.Content {
             do
             {
               global::ProtoBuf.SubItemToken priceToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              global::Assets.Code.Model.Proto.Content.PriceModelMsg price = global::Assets.Code.Model.Proto.Content.ProtoSerializer.Read((global::Assets.Code.Model.Proto.Content.PriceModelMsg) null, reader);
+              global::Assets.Code.Model.Proto.Content.PriceModelMsg price = Read((global::Assets.Code.Model.Proto.Content.PriceModelMsg) null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(priceToken, reader);
               prices.Add(price);
             }
@@ -680,4 +679,3 @@ namespace Assets.Code.Model.Proto.Content {
       return instance;
     }
   }
-}

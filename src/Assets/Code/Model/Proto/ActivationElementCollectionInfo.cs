@@ -1,0 +1,10 @@
+namespace Assets.Code.Model.Proto
+{
+    public class ActivationElementCollectionInfo : ProtoBuf.Extensible
+    {
+        public enum Type
+        {
+
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Assets.Code.Model.Proto
+{
+    public class ClaimFrontendTutorialMinistepReply : ProtoBuf.Extensible
+    {
+        public bool result;
+    }
+}

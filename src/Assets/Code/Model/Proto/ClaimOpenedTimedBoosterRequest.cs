@@ -1,0 +1,7 @@
+namespace Assets.Code.Model.Proto
+{
+    public class ClaimOpenedTimedBoosterRequest : ProtoBuf.Extensible
+    {
+        public int index;
+    }
+}

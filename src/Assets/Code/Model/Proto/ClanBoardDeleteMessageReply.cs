@@ -1,0 +1,10 @@
+namespace Assets.Code.Model.Proto
+{
+    public class ClanBoardDeleteMessageReply : ProtoBuf.Extensible
+    {
+        public enum DeleteMessageResult
+        {
+
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Assets.Code.Model.Proto
+{
+    public class ClanMembersAchievements : ProtoBuf.Extensible
+    {
+        public enum Type
+        {
+
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Assets.Code.Model.Proto.Content
+{
+    public class TutorialAfterPlayerStateMsg : ProtoBuf.Extensible
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Assets.Code.Model.Proto
+{
+    public class FinishFishingRequest : ProtoBuf.Extensible
+    {
+        public enum FishingResult
+        {
+
+        }
+    }
+}

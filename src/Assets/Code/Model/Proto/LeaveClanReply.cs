@@ -1,0 +1,10 @@
+namespace Assets.Code.Model.Proto
+{
+    public class LeaveClanReply : ProtoBuf.Extensible
+    {
+        public enum Status
+        {
+
+        }
+    }
+}

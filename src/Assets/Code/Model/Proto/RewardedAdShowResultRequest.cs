@@ -1,0 +1,10 @@
+namespace Assets.Code.Model.Proto
+{
+    public class RewardedAdShowResultRequest : ProtoBuf.Extensible
+    {
+        public enum AdShowResult
+        {
+
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Assets.Code.Model.Proto
+{
+    public class SkipTutorialRequest : ProtoBuf.Extensible
+    {
+        public string id;
+    }
+}

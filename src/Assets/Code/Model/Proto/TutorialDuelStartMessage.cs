@@ -1,0 +1,9 @@
+namespace Assets.Code.Model.Proto
+{
+    public class TutorialDuelStartMessage : ProtoBuf.Extensible
+    {
+        public TutorialDuelOpponentInfo opponentProfile;
+        public string fisheryId;
+        public InDuelInfo inDuelInfo;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Assets.Code.Model.Proto
+{
+    public class WorldFishRankingRequest : ProtoBuf.Extensible
+    {
+        public string fishId;
+    }
+}

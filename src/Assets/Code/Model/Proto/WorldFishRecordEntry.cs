@@ -1,0 +1,8 @@
+namespace Assets.Code.Model.Proto
+{
+    public class WorldFishRecordEntry : ProtoBuf.Extensible
+    {
+        public string fishId;
+        public WorldFishRecord worldRecord;
+    }
+}
