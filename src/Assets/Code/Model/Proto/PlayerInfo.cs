@@ -4,7 +4,7 @@ namespace Assets.Code.Model.Proto
 {
     public class PlayerInfo : ProtoBuf.Extensible
     {
-        public List<global::Assets.Code.Model.Proto.Resource> resources = new List<global::Assets.Code.Model.Proto.Resource>();
+        public List<Resource> resources = new List<Resource>();
         public Backpack backpack;
         public Equipment equipment;
         public List<Quest> storyQuests = new List<Quest>();
