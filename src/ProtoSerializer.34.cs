@@ -73,6 +73,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		case 36:
 			Write((ChallengeFish)value, dest);
 			break;
+		case 39:
+			Write((ChallengeRanking)value, dest);
+			break;
 		case 40:
 			Write((ChallengeRankingEntry)value, dest);
 			break;
@@ -222,6 +225,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			break;
 		case 115:
 			Write((ClanEventGoalProgressInfo)value, dest);
+			break;
+		case 116:
+			Write((ClanEventInfo)value, dest);
 			break;
 		case 117:
 			Write((ClanEventInfo.Status)value, dest);
@@ -454,6 +460,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		case 277:
 			Write((GoalMsg)value, dest);
 			break;
+		case 278:
+			Write((GratificationComboMessageMsg)value, dest);
+			break;
 		case 279:
 			Write((GuaranteedLureMsg)value, dest);
 			break;
@@ -493,6 +502,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		case 292:
 			Write((LevelMsg)value, dest);
 			break;
+		case 294:
+			Write((ListItemRefMsg)value, dest);
+			break;
 		case 295:
 			Write((LockFeatureMsg)value, dest);
 			break;
@@ -528,6 +540,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			break;
 		case 307:
 			Write((LureUpgradeMsg)value, dest);
+			break;
+		case 308:
+			Write((MatchingParamsMsg)value, dest);
 			break;
 		case 309:
 			Write((MinigameComboMsg)value, dest);
@@ -880,6 +895,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		case 502:
 			Write((FinishFishingRequest.FishingResult)value, dest);
 			break;
+		case 503:
+			Write((FishAggression)value, dest);
+			break;
 		case 504:
 			Write((FishCollection)value, dest);
 			break;
@@ -1198,6 +1216,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		case 722:
 			Write((TutorialDuelOpponentInfo)value, dest);
 			break;
+		case 723:
+			Write((TutorialDuelStartMessage)value, dest);
+			break;
 		case 724:
 			Write((UnequipBuffReply)value, dest);
 			break;
@@ -1283,6 +1304,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			return Read((BoostersForFishery)value, source);
 		case 28:
 			return Read((Buff)value, source);
+		case 29:
+			return Read((BuyReply)value, source);
 		case 32:
 			return _32(value, source);
 		case 34:
@@ -1379,6 +1402,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			return Read((ClaimFrontendTutorialMinistepRequest)value, source);
 		case 83:
 			return Read((ClaimOpenedTimedBoosterReply)value, source);
+		case 84:
+			return Read((ClaimOpenedTimedBoosterRequest)value, source);
 		case 93:
 			return _93(value, source);
 		case 97:
@@ -1973,6 +1998,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			return Read((PlayerLastActivityInfo)value, source);
 		case 629:
 			return Read((PlayerProfileReply)value, source);
+		case 630:
+			return Read((PlayerProfileRequest)value, source);
 		case 631:
 			return Read((Price)value, source);
 		case 635:
@@ -2003,6 +2030,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			return _691(value, source);
 		case 692:
 			return Read((ShopItem)value, source);
+		case 693:
+			return Read((ShortEventRewardsMessage)value, source);
 		case 699:
 			return _699(value, source);
 		case 700:
@@ -2035,6 +2064,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			return _713(value, source);
 		case 714:
 			return Read((TimedBooster)value, source);
+		case 715:
+			return Read((TimedBoosterInfo)value, source);
 		case 716:
 			return Read((TimedBoosterInstantOpenPrice)value, source);
 		case 718:
