@@ -3,8 +3,6 @@
  * type in knownTypes, and each key goes to that type's static Write or Read overload. An enum key
  * reads through its _N helper.
  */
-using System;
-using System.Collections.Generic;
 using Assets.Code.Model.Proto;
 using ProtoBuf;
 using ProtoBuf.Meta;

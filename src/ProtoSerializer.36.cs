@@ -3,9 +3,6 @@
  * names. Each keeps every field it meets as extension data, and Write puts them back, so such a
  * message passes through unchanged.
  */
-using System;
-using System.Collections.Generic;
-using Assets.Code.Model.Proto;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using Assets.Code.Model.Proto.Content;

@@ -4,7 +4,6 @@
  * present half field for field (field numbers, wire types, enum numbers, Specified flags, lists
  * and nested sub-items through the nested type's own overload), in the style of its neighbours.
  */
-using System;
 using System.Collections.Generic;
 using Assets.Code.Model.Proto;
 using Assets.Code.Model.Proto.Content;
