@@ -41,6 +41,8 @@ public class ModelJobTests
         // PlayerInfo has no field 5 (it always writes field 29); a message whose fields nothing names keeps all of them.
         Assert.Equal("08 00 12 05 E8 01 00 28 05", Wire.Hex(Wire.Encode(Wire.Decode<PlayerProfileReply>(Wire.Bytes("12 02 28 05")))));
         Assert.Equal("08 01 12 01 61", Wire.Hex(Wire.Encode(Wire.Decode<Achievement>(Wire.Bytes("08 01 12 01 61")))));
+        // So does a message of the key table that no code names (field 900, varint 5).
+        Assert.Equal("A0 38 05", Wire.Hex(Wire.Encode(Wire.Decode<ConnectReply>(Wire.Bytes("A0 38 05")))));
     }
 
     [Fact]
