@@ -564,6 +564,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							if (list == null)
 							{
 								list = new List<SuccessFinishFishingInfo.Badge>();
+								a.badges = list;
 							}
 							// Field 5 may arrive unpacked, as one varint per header, or packed, as
 							// a single length-delimited block; the wire type of the current header
