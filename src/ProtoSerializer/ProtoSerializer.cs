@@ -275,7 +275,7 @@
                             // items already in it; otherwise they go into a newly created list.
                             var tmp = obj.possibleTags;
                             if (tmp == null)
-                                tmp = new System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.TagsCandidateMsg>();
+                                obj.possibleTags = tmp = new System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.TagsCandidateMsg>();
                             // fieldNumber holds 4 so the do-while keeps consuming consecutive
                             // field-4 entries. TryReadFieldHeader reads the next header only if it
                             // carries that same number; otherwise it leaves the header for the
@@ -316,7 +316,7 @@
                         {
                             var tmp = obj.raritiesList;
                             if (tmp == null)
-                                tmp = new System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.RarityEnumProto>();
+                                obj.raritiesList = tmp = new System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.RarityEnumProto>();
                             // A repeated enum may arrive in either of two encodings. In the packed
                             // form, one length-delimited field-6 entry (wire type String, tag
                             // 0x32) carries all varints back to back. In the unpacked form there
@@ -591,7 +591,7 @@
                             // consumed by the do-while, as with possibleTags.
                             var tmp2 = obj.levels;
                             if (tmp2 == null)
-                                tmp2 = new System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.RodLevelMsg>();
+                                obj.levels = tmp2 = new System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.RodLevelMsg>();
                             var fieldNumber = source.FieldNumber;
                             do
                             {
