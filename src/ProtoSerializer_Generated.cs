@@ -195,9 +195,9 @@ public sealed partial class ProtoSerializer : TypeModel
                         value = created;
                     }
                     // Elements are added to the list the object already holds. A null list is
-                    // replaced here by a new local list for this run of elements.
+                    // replaced here by a new list that is stored on the object.
                     var messages = value.gratificationMessages;
-                    if (messages == null) messages = new List<Assets.Code.Model.Proto.Content.GratificationComboMessageMsg>();
+                    if (messages == null) value.gratificationMessages = messages = new List<Assets.Code.Model.Proto.Content.GratificationComboMessageMsg>();
                     // The field number is captured so the do-while can keep reading while the next
                     // header repeats it. A run such as 1,1,1 is consumed in one pass, and a later,
                     // non-adjacent field 1 enters this case again.
