@@ -125,7 +125,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 // Each upgrade entry is a separate field-9 record on the wire. The do-while reads
                 // the entry whose header the outer loop already consumed.
                 value = instance.listOfUpgrades;
-                if (value == null) {value = new List<string>();}
+                if (value == null) {instance.listOfUpgrades = value = new List<string>();}
                 {
                     // TryReadFieldHeader consumes the next header only if it repeats this field
                     // number. Otherwise it leaves the header for the outer loop. A run such as 9,
@@ -145,7 +145,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 if (instance == null) {instance = new Assets.Code.Model.Proto.Content.LureMsg(); ProtoReader.NoteObject(instance, source);}
                 List<Assets.Code.Model.Proto.Content.LockMsg> value;
                 value = instance.locks;
-                if (value == null) {value = new List<Assets.Code.Model.Proto.Content.LockMsg>();}
+                if (value == null) {instance.locks = value = new List<Assets.Code.Model.Proto.Content.LockMsg>();}
                 {
                     int fieldNumberRepeating = source.FieldNumber;
                     var newVal2 = value;
@@ -429,7 +429,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 if (instance == null) {instance = new Assets.Code.Model.Proto.Content.LureShopParamMsg(); ProtoReader.NoteObject(instance, source);}
                 List<Assets.Code.Model.Proto.Content.LureShopParamRangeMsg> value;
                 value = instance.ranges;
-                if (value == null) {value = new List<Assets.Code.Model.Proto.Content.LureShopParamRangeMsg>();}
+                if (value == null) {instance.ranges = value = new List<Assets.Code.Model.Proto.Content.LureShopParamRangeMsg>();}
                 {
                     // Consecutive field-2 records are read in one pass. Each one becomes a newly
                     // created LureShopParamRangeMsg, because null is passed to Read. Records
@@ -520,7 +520,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 if (instance == null) {instance = new Assets.Code.Model.Proto.Content.LureShopParamRangeMsg(); ProtoReader.NoteObject(instance, source);}
                 List<string> value;
                 value = instance.slotParams;
-                if (value == null) {value = new List<string>();}
+                if (value == null) {instance.slotParams = value = new List<string>();}
                 {
                     // Reads a run of field-2 strings. It stops at the first header with another
                     // number or at the end of the sub-item, leaving that header for the outer
@@ -634,7 +634,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 if (instance == null) {instance = new Assets.Code.Model.Proto.Content.LureShopParamScheduleMsg(); ProtoReader.NoteObject(instance, source);}
                 List<Assets.Code.Model.Proto.Content.ScheduledLureShopParamMsg> value;
                 value = instance.drafts;
-                if (value == null) {value = new List<Assets.Code.Model.Proto.Content.ScheduledLureShopParamMsg>();}
+                if (value == null) {instance.drafts = value = new List<Assets.Code.Model.Proto.Content.ScheduledLureShopParamMsg>();}
                 {
                     // Runs of field-1 records become consecutive drafts. Each StartSubItem is
                     // matched by an EndSubItem, so a draft cannot read past its own length.

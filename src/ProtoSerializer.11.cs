@@ -127,7 +127,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             }
             // An existing list is reused, so parameters read here are added after any that are
             // already present.
-            List<Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg> offerPackTriggerParamMsgList = obj.@params ?? new List<Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg>();
+            List<Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg> offerPackTriggerParamMsgList = obj.@params ??= new List<Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg>();
             // The field number is kept so that TryReadFieldHeader below only accepts further
             // entries of this same repeated field.
             int fieldNumber = reader.FieldNumber;
@@ -694,7 +694,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
               obj = (Assets.Code.Model.Proto.Content.PackElementMsg) subItem;
             }
             // Extra parameters are added after any already in an existing list.
-            List<Assets.Code.Model.Proto.Content.ExtraPackParameterMsg> extraPackParameterMsgList = obj.packParameters ?? new List<Assets.Code.Model.Proto.Content.ExtraPackParameterMsg>();
+            List<Assets.Code.Model.Proto.Content.ExtraPackParameterMsg> extraPackParameterMsgList = obj.packParameters ??= new List<Assets.Code.Model.Proto.Content.ExtraPackParameterMsg>();
             // The field number is saved so the do/while loop below only keeps reading while the
             // next header is also field 4.
             int fieldNumber = reader.FieldNumber;

@@ -51,7 +51,7 @@
                             // merging never clears earlier entries.
                             System.Collections.Generic.List<Assets.Code.Model.Proto.Content.PackElementMsg> list = a.packElements;
                             if(null == list) {
-                                list = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.PackElementMsg>();
+                                a.packElements = list = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.PackElementMsg>();
                             }
                             // Remembers the field number so the loop below can keep taking headers
                             // only while they repeat this exact number.
@@ -192,7 +192,7 @@
                             // them, in stream order.
                             System.Collections.Generic.List<Assets.Code.Model.Proto.Content.TranslationParameterMsg> list = a.parameters;
                             if(null == list) {
-                                list = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.TranslationParameterMsg>();
+                                a.parameters = list = new System.Collections.Generic.List<Assets.Code.Model.Proto.Content.TranslationParameterMsg>();
                             }
                             // Saved so TryReadFieldHeader continues only while the following
                             // headers are also field 1.
@@ -399,7 +399,7 @@
                             // are appended after any the message already holds.
                             list = a.perks;
                             if(null == list) {
-                                list = new System.Collections.Generic.List<string>();
+                                a.perks = list = new System.Collections.Generic.List<string>();
                             }
                             // Each pass adds one string. TryReadFieldHeader keeps the loop going
                             // only while the next header is field 1 again, so three adjacent perks
@@ -422,7 +422,7 @@
                             // strings are added in stream order.
                             list = a.shuffles;
                             if(null == list) {
-                                list = new System.Collections.Generic.List<string>();
+                                a.shuffles = list = new System.Collections.Generic.List<string>();
                             }
                             // The field number is re-captured for shuffles so this loop stops at
                             // the first header that is not field 2.

@@ -79,7 +79,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           // loop reads every consecutive one.
           System.Collections.Generic.List<ForcedPropertyMsg> collection = instance.properties;
           if (collection == null)
-            collection = new System.Collections.Generic.List<ForcedPropertyMsg>();
+            instance.properties = collection = new System.Collections.Generic.List<ForcedPropertyMsg>();
           // The field number is captured so that TryReadFieldHeader reads the next header only
           // when it is field 4 again; any other field is left for the outer loop.
           int fieldNumber = source.FieldNumber;
@@ -286,7 +286,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           }
           System.Collections.Generic.List<ClanEventRankingPlaceMsg> collection = instance.clanEventRankingMap;
           if (collection == null)
-            collection = new System.Collections.Generic.List<ClanEventRankingPlaceMsg>();
+            instance.clanEventRankingMap = collection = new System.Collections.Generic.List<ClanEventRankingPlaceMsg>();
           // TryReadFieldHeader stops the do-loop at the first header that is not field 1 and
           // leaves it unread for ReadFieldHeader.
           int fieldNumber = source.FieldNumber;
@@ -378,7 +378,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         System.Collections.Generic.List<SinglePriceModelMsg> collection = instance.prices;
         if (collection == null)
-          collection = new System.Collections.Generic.List<SinglePriceModelMsg>();
+          instance.prices = collection = new System.Collections.Generic.List<SinglePriceModelMsg>();
         // The field number is kept so that only directly following field-1 headers are taken into
         // this loop.
         int fieldNumber = source.FieldNumber;

@@ -138,7 +138,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         List<Assets.Code.Model.Proto.Content.ConditionMsg> list;
         if ((list = obj.conditions) == null) {
-          list = new List<Assets.Code.Model.Proto.Content.ConditionMsg> ();
+          obj.conditions = list = new List<Assets.Code.Model.Proto.Content.ConditionMsg> ();
         }
         int num = reader.FieldNumber;
         do {

@@ -816,7 +816,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                         List<DictStringItemMsg> variableValue9 = obj.parameters;
 
                         if (variableValue9 == null) {
-                            variableValue9 = new List<DictStringItemMsg>();
+                            obj.parameters = variableValue9 = new List<DictStringItemMsg>();
                         }
                         // The field number is captured so that TryReadFieldHeader can consume
                         // consecutive field-4 records in one pass. When the next header has a

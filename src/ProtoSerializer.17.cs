@@ -186,7 +186,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         List<RewardCategoryMsg> rewards = message.rewardsForFishery;
                         if (rewards == null)
                         {
-                            rewards = new List<RewardCategoryMsg>();
+                            message.rewardsForFishery = rewards = new List<RewardCategoryMsg>();
                         }
                         // The field number is captured first because TryReadFieldHeader compares
                         // the next header against it. It consumes that header only on a match, so
@@ -216,7 +216,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         List<RewardCategoryMsg> rewards = message.rewardsForLeague;
                         if (rewards == null)
                         {
-                            rewards = new List<RewardCategoryMsg>();
+                            message.rewardsForLeague = rewards = new List<RewardCategoryMsg>();
                         }
                         // Same run-reading loop as field 4, but for league categories under field
                         // 5.
@@ -354,7 +354,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         List<string> fisheries = message.fisheries;
                         if (fisheries == null)
                         {
-                            fisheries = new List<string>();
+                            message.fisheries = fisheries = new List<string>();
                         }
                         // Fishery entries are plain strings, so each iteration is one ReadString
                         // with no sub-item framing. The loop continues while the next header is
@@ -377,7 +377,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         List<GuaranteedRodMsg> guaranteedRods = message.guaranteedRods;
                         if (guaranteedRods == null)
                         {
-                            guaranteedRods = new List<GuaranteedRodMsg>();
+                            message.guaranteedRods = guaranteedRods = new List<GuaranteedRodMsg>();
                         }
                         int fieldNumber = reader.FieldNumber;
                         do
@@ -402,7 +402,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         List<RandomValueMsg> levels = message.levels;
                         if (levels == null)
                         {
-                            levels = new List<RandomValueMsg>();
+                            message.levels = levels = new List<RandomValueMsg>();
                         }
                         int fieldNumber = reader.FieldNumber;
                         do

@@ -26,7 +26,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                 instance = new global::Assets.Code.Model.Proto.Content.RodPropertiesBasketMsg();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            var val = instance.properties ?? new System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.RandomElementMsg>();
+            var val = instance.properties ??= new System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.RandomElementMsg>();
             int innerFieldNumber = source.FieldNumber;
             do {
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -232,7 +232,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                 instance = new global::Assets.Code.Model.Proto.Content.ScheduledChampionshipParamMsg();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            var val = instance.forced ?? new System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ForcedChampionshipInScheduleMsg>();
+            var val = instance.forced ??= new System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ForcedChampionshipInScheduleMsg>();
             int innerFieldNumber = source.FieldNumber;
             do {
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -330,7 +330,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                 instance = new global::Assets.Code.Model.Proto.Content.ScheduledLureShopParamMsg();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            var val = instance.forced ?? new System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ForcedLureShopParamMsg>();
+            var val = instance.forced ??= new System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ForcedLureShopParamMsg>();
             int innerFieldNumber = source.FieldNumber;
             do {
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);

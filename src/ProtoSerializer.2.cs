@@ -33,7 +33,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(obj = new ChallengeRanking(), reader);
 				}
-				list = obj.ranking ?? new List<ChallengeRankingEntry>();
+				list = obj.ranking ??= new List<ChallengeRankingEntry>();
 				num2 = reader.FieldNumber;
 				do
 				{

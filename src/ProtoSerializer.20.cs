@@ -212,11 +212,11 @@ public sealed partial class ProtoSerializer : TypeModel
 					}
 					// Repeated message field. Entries go into a local list that starts from the
 					// member's current list when there is one; when the member is null, a new list
-					// is made for this visit.
+					// is made and stored on the member.
 					List<ReelTypeSpeedMsg> list = obj.buttonReelTypeSpeeds;
 					if (list == null)
 					{
-						list = new List<ReelTypeSpeedMsg>();
+						obj.buttonReelTypeSpeeds = list = new List<ReelTypeSpeedMsg>();
 					}
 					// The field number is saved so that TryReadFieldHeader below continues only
 					// while the next tag repeats field 11. A different tag is left unread for the
@@ -617,7 +617,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					List<int> list3 = obj.failedCaughtFishSizes;
 					if (list3 == null)
 					{
-						list3 = new List<int>();
+						obj.failedCaughtFishSizes = list3 = new List<int>();
 					}
 					// WireType.String marks the packed form, a single length-delimited block
 					// holding many varints. For example, a block of length 3 containing the
@@ -746,7 +746,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					List<FishRankInBoosterProbabilityMsg> list4 = obj.fishRankInBoosterProbabilities;
 					if (list4 == null)
 					{
-						list4 = new List<FishRankInBoosterProbabilityMsg>();
+						obj.fishRankInBoosterProbabilities = list4 = new List<FishRankInBoosterProbabilityMsg>();
 					}
 					int fieldNumber3 = reader.FieldNumber;
 					do
@@ -889,7 +889,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					List<LastActivityLevelMsg> list6 = obj.lastActivitiesLevels;
 					if (list6 == null)
 					{
-						list6 = new List<LastActivityLevelMsg>();
+						obj.lastActivitiesLevels = list6 = new List<LastActivityLevelMsg>();
 					}
 					int fieldNumber4 = reader.FieldNumber;
 					do
@@ -1123,7 +1123,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					List<string> list8 = obj.minigameCongratulationTexts;
 					if (list8 == null)
 					{
-						list8 = new List<string>();
+						obj.minigameCongratulationTexts = list8 = new List<string>();
 					}
 					int fieldNumber5 = reader.FieldNumber;
 					do
@@ -1157,7 +1157,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					List<DifficultyMsg> list9 = obj.minigameDifficulties;
 					if (list9 == null)
 					{
-						list9 = new List<DifficultyMsg>();
+						obj.minigameDifficulties = list9 = new List<DifficultyMsg>();
 					}
 					int fieldNumber6 = reader.FieldNumber;
 					do
@@ -1450,7 +1450,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					List<ReelTypeMsg> list11 = obj.reelTypes;
 					if (list11 == null)
 					{
-						list11 = new List<ReelTypeMsg>();
+						obj.reelTypes = list11 = new List<ReelTypeMsg>();
 					}
 					int fieldNumber7 = reader.FieldNumber;
 					do

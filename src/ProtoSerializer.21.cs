@@ -131,7 +131,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           }
           List<Assets.Code.Model.Proto.FishInCollection> fishInCollections = value.fish;
           if (fishInCollections == null) {
-            fishInCollections = new List<Assets.Code.Model.Proto.FishInCollection>();
+            value.fish = fishInCollections = new List<Assets.Code.Model.Proto.FishInCollection>();
           }
           fieldNumber = reader.FieldNumber;
           do {
@@ -276,7 +276,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           }
           List<string> strs = value.caughtFish;
           if (strs == null) {
-            strs = new List<string>();
+            value.caughtFish = strs = new List<string>();
           }
           fieldNumber = reader.FieldNumber;
           do {
@@ -292,7 +292,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           }
           List<string> strs1 = value.caughtBosses;
           if (strs1 == null) {
-            strs1 = new List<string>();
+            value.caughtBosses = strs1 = new List<string>();
           }
           fieldNumber = reader.FieldNumber;
           do {
@@ -308,7 +308,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           }
           List<Assets.Code.Model.Proto.FishCollection> fishCollections = value.collections;
           if (fishCollections == null) {
-            fishCollections = new List<Assets.Code.Model.Proto.FishCollection>();
+            value.collections = fishCollections = new List<Assets.Code.Model.Proto.FishCollection>();
           }
           fieldNumber = reader.FieldNumber;
           do {

@@ -208,7 +208,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.LockitLanguage(), source);
-                    var tmp0 = obj.sentences ?? new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Lockit>();
+                    var tmp0 = obj.sentences ??= new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Lockit>();
                     // Handles a run of consecutive field 1 entries in one visit:
                     // TryReadFieldHeader consumes the next header only when it carries the same
                     // field number, and otherwise leaves it for the outer while. Entries
@@ -266,7 +266,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.LockitModel(), source);
-                    var tmp0 = obj.languages ?? new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.LockitLanguage>();
+                    var tmp0 = obj.languages ??= new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.LockitLanguage>();
                     do {
                         var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         tmp0.Add(Read((global::Assets.Code.Model.Proto.LockitLanguage)null, source));
@@ -484,7 +484,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     break;
                 case 4:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.LoginReply(), source);
-                    var tmp0 = obj.absinthePatches ?? new global::System.Collections.Generic.List<string>();
+                    var tmp0 = obj.absinthePatches ??= new global::System.Collections.Generic.List<string>();
                     // Reads one string per field 4 header and keeps going while the next header is
                     // field 4 again; for example, three adjacent patch entries are read in one
                     // visit to this case.
@@ -498,7 +498,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                     break;
                 case 6:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.LoginReply(), source);
-                    var tmp1 = obj.lockits ?? new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Lockit>();
+                    var tmp1 = obj.lockits ??= new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Lockit>();
                     do {
                         // EndSubItem checks that the nested read stopped exactly at the end of the
                         // sub-item, so an entry whose length does not match its content raises an

@@ -212,7 +212,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				List<AppLinkData> appLinkData = obj.appLinkData;
 				if (appLinkData == null)
 				{
-					appLinkData = new List<AppLinkData>();
+					obj.appLinkData = appLinkData = new List<AppLinkData>();
 				}
 				// The header for the first element is already consumed, so the do/while reads one
 				// element before checking. TryReadFieldHeader continues only while the next header
@@ -860,7 +860,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				List<string> lureIds = obj.lureIds;
 				if (lureIds == null)
 				{
-					lureIds = new List<string>();
+					obj.lureIds = lureIds = new List<string>();
 				}
 				// Uses the same repeated-field loop as the appLinkData case in LoginRequest,
 				// gathering consecutive field-1 entries in one pass and in wire order.

@@ -144,7 +144,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if(instance == null) { instance = new global::Assets.Code.Model.Proto.MultiMessageReply(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     List<global::Assets.Code.Model.Proto.SerializedMessage> val = instance.replies;
                     if (val == null)
-                        val = new List<global::Assets.Code.Model.Proto.SerializedMessage>();
+                        instance.replies = val = new List<global::Assets.Code.Model.Proto.SerializedMessage>();
                     int readerFieldNumber = source.FieldNumber;
                     do {
                         ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -190,7 +190,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if(instance == null) { instance = new global::Assets.Code.Model.Proto.MultiMessageRequest(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     List<global::Assets.Code.Model.Proto.SerializedMessage> val = instance.requests;
                     if (val == null)
-                        val = new List<global::Assets.Code.Model.Proto.SerializedMessage>();
+                        instance.requests = val = new List<global::Assets.Code.Model.Proto.SerializedMessage>();
                     int readerFieldNumber = source.FieldNumber;
                     do {
                         ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -326,7 +326,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if(instance == null) { instance = new global::Assets.Code.Model.Proto.MyProfileReply(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     List<global::Assets.Code.Model.Proto.LockedFeatureType> val2 = instance.lockedFeatures;
                     if (val2 == null)
-                        val2 = new List<global::Assets.Code.Model.Proto.LockedFeatureType>();
+                        instance.lockedFeatures = val2 = new List<global::Assets.Code.Model.Proto.LockedFeatureType>();
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -408,7 +408,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if(instance == null) { instance = new global::Assets.Code.Model.Proto.MyProfileReply(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     List<global::Assets.Code.Model.Proto.FacebookStoreProductInfo> val7 = instance.facebookStoreProducts;
                     if (val7 == null)
-                        val7 = new List<global::Assets.Code.Model.Proto.FacebookStoreProductInfo>();
+                        instance.facebookStoreProducts = val7 = new List<global::Assets.Code.Model.Proto.FacebookStoreProductInfo>();
                     int readerFieldNumber2 = source.FieldNumber;
                     do {
                         ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);

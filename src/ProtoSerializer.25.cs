@@ -43,7 +43,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						ProtoReader.NoteObject(openingTimedBoosterInfo3, source);
 						value = openingTimedBoosterInfo3;
 					}
-					List<TimedBoosterInstantOpenPrice> prices = value.prices ?? new List<TimedBoosterInstantOpenPrice>();
+					List<TimedBoosterInstantOpenPrice> prices = value.prices ??= new List<TimedBoosterInstantOpenPrice>();
 					int fieldNumber = source.FieldNumber;
 					do
 					{
@@ -224,7 +224,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						ProtoReader.NoteObject(parametrizedTranslation3, source);
 						value = parametrizedTranslation3;
 					}
-					List<ParametrizedTranslationParameter> parameters = value.parameters ?? new List<ParametrizedTranslationParameter>();
+					List<ParametrizedTranslationParameter> parameters = value.parameters ??= new List<ParametrizedTranslationParameter>();
 					int fieldNumber = source.FieldNumber;
 					do
 					{
@@ -475,7 +475,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							ProtoReader.NoteObject(perkInSlot2, source);
 							value = perkInSlot2;
 						}
-						List<PerkEffect> perkEffects = value.perkEffects ?? new List<PerkEffect>();
+						List<PerkEffect> perkEffects = value.perkEffects ??= new List<PerkEffect>();
 						int fieldNumber = source.FieldNumber;
 						do
 						{
@@ -584,7 +584,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						ProtoReader.NoteObject(perkSlot3, source);
 						value = perkSlot3;
 					}
-					List<string> shuffleIds = value.shuffleIds ?? new List<string>();
+					List<string> shuffleIds = value.shuffleIds ??= new List<string>();
 					int fieldNumber = source.FieldNumber;
 					do
 					{

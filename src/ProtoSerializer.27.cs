@@ -81,7 +81,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					List<string> list = message.boosters;
 					if (list == null)
 					{
-						list = new List<string>();
+						message.boosters = list = new List<string>();
 					}
 					int fieldNumber = reader.FieldNumber;
 					do
@@ -101,7 +101,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					List<ShopAdditionalItemsGroupMessage> list2 = message.premiumBoosters;
 					if (list2 == null)
 					{
-						list2 = new List<ShopAdditionalItemsGroupMessage>();
+						message.premiumBoosters = list2 = new List<ShopAdditionalItemsGroupMessage>();
 					}
 					int fieldNumber2 = reader.FieldNumber;
 					do
@@ -126,7 +126,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				List<ShopAdditionalItemsGroupMessage> list4 = message.lures;
 				if (list4 == null)
 				{
-					list4 = new List<ShopAdditionalItemsGroupMessage>();
+					message.lures = list4 = new List<ShopAdditionalItemsGroupMessage>();
 				}
 				int fieldNumber3 = reader.FieldNumber;
 				do

@@ -757,7 +757,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						List<Assets.Code.Model.Proto.FishAggression> fishAggressions = instance.fishAggressions;
 						if (fishAggressions == null)
 						{
-							fishAggressions = new List<Assets.Code.Model.Proto.FishAggression>();
+							instance.fishAggressions = fishAggressions = new List<Assets.Code.Model.Proto.FishAggression>();
 						}
 						int fieldNumber = source.FieldNumber;
 						do

@@ -373,7 +373,7 @@ public sealed partial class ProtoSerializer : TypeModel
           }
           List<Assets.Code.Model.Proto.ClaimableRewardItem> lures = obj.lures;
           if (lures == null)
-            lures = new List<Assets.Code.Model.Proto.ClaimableRewardItem>();
+            obj.lures = lures = new List<Assets.Code.Model.Proto.ClaimableRewardItem>();
           int field4 = source.FieldNumber;
           do
           {
@@ -393,7 +393,7 @@ public sealed partial class ProtoSerializer : TypeModel
           }
           List<Assets.Code.Model.Proto.ClaimableRewardItem> buffs = obj.buffs;
           if (buffs == null)
-            buffs = new List<Assets.Code.Model.Proto.ClaimableRewardItem>();
+            obj.buffs = buffs = new List<Assets.Code.Model.Proto.ClaimableRewardItem>();
           int field5 = source.FieldNumber;
           do
           {
@@ -413,7 +413,7 @@ public sealed partial class ProtoSerializer : TypeModel
           }
           List<Assets.Code.Model.Proto.ClaimableRewardResourceItem> resources = obj.resources;
           if (resources == null)
-            resources = new List<Assets.Code.Model.Proto.ClaimableRewardResourceItem>();
+            obj.resources = resources = new List<Assets.Code.Model.Proto.ClaimableRewardResourceItem>();
           int field6 = source.FieldNumber;
           do
           {
@@ -433,7 +433,7 @@ public sealed partial class ProtoSerializer : TypeModel
           }
           List<Assets.Code.Model.Proto.ClaimableRewardItem> extendedGears = obj.extendedGears;
           if (extendedGears == null)
-            extendedGears = new List<Assets.Code.Model.Proto.ClaimableRewardItem>();
+            obj.extendedGears = extendedGears = new List<Assets.Code.Model.Proto.ClaimableRewardItem>();
           int field7 = source.FieldNumber;
           do
           {
@@ -453,7 +453,7 @@ public sealed partial class ProtoSerializer : TypeModel
           }
           List<Assets.Code.Model.Proto.ClaimableRewardItem> premiumExtendedGears = obj.premiumExtendedGears;
           if (premiumExtendedGears == null)
-            premiumExtendedGears = new List<Assets.Code.Model.Proto.ClaimableRewardItem>();
+            obj.premiumExtendedGears = premiumExtendedGears = new List<Assets.Code.Model.Proto.ClaimableRewardItem>();
           int field8 = source.FieldNumber;
           do
           {
@@ -473,7 +473,7 @@ public sealed partial class ProtoSerializer : TypeModel
           }
           List<Assets.Code.Model.Proto.ClaimableRewardItem> timedBoosters = obj.timedBoosters;
           if (timedBoosters == null)
-            timedBoosters = new List<Assets.Code.Model.Proto.ClaimableRewardItem>();
+            obj.timedBoosters = timedBoosters = new List<Assets.Code.Model.Proto.ClaimableRewardItem>();
           int field9 = source.FieldNumber;
           do
           {
@@ -493,7 +493,7 @@ public sealed partial class ProtoSerializer : TypeModel
           }
           List<Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures> draftLures = obj.draftLures;
           if (draftLures == null)
-            draftLures = new List<Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures>();
+            obj.draftLures = draftLures = new List<Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures>();
           int field10 = source.FieldNumber;
           do
           {
@@ -513,7 +513,7 @@ public sealed partial class ProtoSerializer : TypeModel
           }
           List<Assets.Code.Model.Proto.Rod> rods = obj.rods;
           if (rods == null)
-            rods = new List<Assets.Code.Model.Proto.Rod>();
+            obj.rods = rods = new List<Assets.Code.Model.Proto.Rod>();
           int field11 = source.FieldNumber;
           do
           {

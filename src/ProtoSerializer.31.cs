@@ -117,7 +117,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (obj == null)
                             ProtoReader.NoteObject(obj = new WorldFishRankingReply(), reader);
-                        List<WorldFishRankingEntry> value_ = obj.entries ?? new List<WorldFishRankingEntry>();
+                        List<WorldFishRankingEntry> value_ = obj.entries ??= new List<WorldFishRankingEntry>();
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
@@ -353,7 +353,7 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 if (obj == null)
                     ProtoReader.NoteObject(obj = new WorldFishRecordReply(), reader);
-                List<WorldFishRecordEntry> value_ = obj.entries ?? new List<WorldFishRecordEntry>();
+                List<WorldFishRecordEntry> value_ = obj.entries ??= new List<WorldFishRecordEntry>();
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
@@ -402,7 +402,7 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 if (obj == null)
                     ProtoReader.NoteObject(obj = new WorldFishRecordRequest(), reader);
-                List<string> value_ = obj.fishIds ?? new List<string>();
+                List<string> value_ = obj.fishIds ??= new List<string>();
                 int fieldNumber = reader.FieldNumber;
                 do
                 {

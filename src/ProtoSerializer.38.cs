@@ -428,7 +428,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			List<GivenShortEventReward> list = message.rewards;
 			if (list == null)
 			{
-				list = new List<GivenShortEventReward>();
+				message.rewards = list = new List<GivenShortEventReward>();
 			}
 			int fieldNumber = reader.FieldNumber;
 			do
@@ -494,7 +494,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				List<TimedBooster> list = a.timedBoosters;
 				if (list == null)
 				{
-					list = new List<TimedBooster>();
+					a.timedBoosters = list = new List<TimedBooster>();
 				}
 				int fieldNumber = b.FieldNumber;
 				do

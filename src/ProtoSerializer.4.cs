@@ -66,7 +66,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     List<string> lures = instance.lures;
                     if (lures == null)
                     {
-                        lures = new List<string>();
+                        instance.lures = lures = new List<string>();
                     }
                     // The field number is captured so that TryReadFieldHeader only consumes the
                     // next header when it repeats this same field; any other header is left for

@@ -79,7 +79,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					list0 = object1.intervalProgresses;
 					if((object)(list0) == null)
 					{
-						list0 = new List<Assets.Code.Model.Proto.ClanEventIntervalInfo>();
+						object1.intervalProgresses = list0 = new List<Assets.Code.Model.Proto.ClanEventIntervalInfo>();
 					}
 					// Holds 4 here, so the loop below keeps consuming adjacent headers with the
 					// same number; a later, non-adjacent field 4 re-enters this case and appends
@@ -109,7 +109,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					list1 = object1.membersRanking;
 					if((object)(list1) == null)
 					{
-						list1 = new List<Assets.Code.Model.Proto.ClanEventPlayerEntryInfo>();
+						object1.membersRanking = list1 = new List<Assets.Code.Model.Proto.ClanEventPlayerEntryInfo>();
 					}
 					num2 = source.FieldNumber;
 					do {
@@ -173,7 +173,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					list3 = object1.bucketRanking;
 					if((object)(list3) == null)
 					{
-						list3 = new List<Assets.Code.Model.Proto.ClanEventRankingEntry>();
+						object1.bucketRanking = list3 = new List<Assets.Code.Model.Proto.ClanEventRankingEntry>();
 					}
 					num3 = source.FieldNumber;
 					do {
@@ -223,7 +223,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					list5 = object1.playerInfos;
 					if((object)(list5) == null)
 					{
-						list5 = new List<Assets.Code.Model.Proto.PlayerGeneralInfo>();
+						object1.playerInfos = list5 = new List<Assets.Code.Model.Proto.PlayerGeneralInfo>();
 					}
 					num4 = source.FieldNumber;
 					do {
@@ -432,7 +432,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					list0 = object1.goalsProgresses;
 					if((object)(list0) == null)
 					{
-						list0 = new List<Assets.Code.Model.Proto.ClanEventGoalProgressInfo>();
+						object1.goalsProgresses = list0 = new List<Assets.Code.Model.Proto.ClanEventGoalProgressInfo>();
 					}
 					num = source.FieldNumber;
 					do {
@@ -773,7 +773,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					list0 = object1.rewards;
 					if((object)(list0) == null)
 					{
-						list0 = new List<Assets.Code.Model.Proto.GivenClanEventReward>();
+						object1.rewards = list0 = new List<Assets.Code.Model.Proto.GivenClanEventReward>();
 					}
 					num = source.FieldNumber;
 					do {

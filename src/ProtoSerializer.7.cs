@@ -49,7 +49,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // stream order.
         List<Assets.Code.Model.Proto.Content.AbOptionMsg> abOptions = instance.abOptions;
         if (abOptions == null)
-          abOptions = new List<Assets.Code.Model.Proto.Content.AbOptionMsg>();
+          instance.abOptions = abOptions = new List<Assets.Code.Model.Proto.Content.AbOptionMsg>();
         // The number is copied out before the loop. The element read inside the loop reads its own
         // inner headers and changes FieldNumber, but TryReadFieldHeader must still compare against
         // 1.
@@ -92,7 +92,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.QuestMsg> achievementQuestTable = instance.achievementQuestTable;
         if (achievementQuestTable == null)
-          achievementQuestTable = new List<Assets.Code.Model.Proto.Content.QuestMsg>();
+          instance.achievementQuestTable = achievementQuestTable = new List<Assets.Code.Model.Proto.Content.QuestMsg>();
         int field2 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -118,7 +118,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.AchievementMsg> achievementTable = instance.achievementTable;
         if (achievementTable == null)
-          achievementTable = new List<Assets.Code.Model.Proto.Content.AchievementMsg>();
+          instance.achievementTable = achievementTable = new List<Assets.Code.Model.Proto.Content.AchievementMsg>();
         int field3 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -141,7 +141,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.AssetBundleEntryMsg> assetBundleEntries = instance.assetBundleEntries;
         if (assetBundleEntries == null)
-          assetBundleEntries = new List<Assets.Code.Model.Proto.Content.AssetBundleEntryMsg>();
+          instance.assetBundleEntries = assetBundleEntries = new List<Assets.Code.Model.Proto.Content.AssetBundleEntryMsg>();
         int field4 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -164,7 +164,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.BoosterParamsMsg> boosterParamsTable = instance.boosterParamsTable;
         if (boosterParamsTable == null)
-          boosterParamsTable = new List<Assets.Code.Model.Proto.Content.BoosterParamsMsg>();
+          instance.boosterParamsTable = boosterParamsTable = new List<Assets.Code.Model.Proto.Content.BoosterParamsMsg>();
         int field5 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -188,7 +188,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.BoosterShopItemMsg> boosterShopItemTable = instance.boosterShopItemTable;
         if (boosterShopItemTable == null)
-          boosterShopItemTable = new List<Assets.Code.Model.Proto.Content.BoosterShopItemMsg>();
+          instance.boosterShopItemTable = boosterShopItemTable = new List<Assets.Code.Model.Proto.Content.BoosterShopItemMsg>();
         int field6 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -211,7 +211,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.BoosterMsg> boosterTable = instance.boosterTable;
         if (boosterTable == null)
-          boosterTable = new List<Assets.Code.Model.Proto.Content.BoosterMsg>();
+          instance.boosterTable = boosterTable = new List<Assets.Code.Model.Proto.Content.BoosterMsg>();
         int field7 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -233,7 +233,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.BuffMsg> buffTable = instance.buffTable;
         if (buffTable == null)
-          buffTable = new List<Assets.Code.Model.Proto.Content.BuffMsg>();
+          instance.buffTable = buffTable = new List<Assets.Code.Model.Proto.Content.BuffMsg>();
         int field8 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -256,7 +256,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ChallengeRewardsMsg> challengeRewardsTable = instance.challengeRewardsTable;
         if (challengeRewardsTable == null)
-          challengeRewardsTable = new List<Assets.Code.Model.Proto.Content.ChallengeRewardsMsg>();
+          instance.challengeRewardsTable = challengeRewardsTable = new List<Assets.Code.Model.Proto.Content.ChallengeRewardsMsg>();
         int field9 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -278,7 +278,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ChallengeMsg> challengeTable = instance.challengeTable;
         if (challengeTable == null)
-          challengeTable = new List<Assets.Code.Model.Proto.Content.ChallengeMsg>();
+          instance.challengeTable = challengeTable = new List<Assets.Code.Model.Proto.Content.ChallengeMsg>();
         int field10 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -301,7 +301,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ChampionshipBagMsg> championshipBagTable = instance.championshipBagTable;
         if (championshipBagTable == null)
-          championshipBagTable = new List<Assets.Code.Model.Proto.Content.ChampionshipBagMsg>();
+          instance.championshipBagTable = championshipBagTable = new List<Assets.Code.Model.Proto.Content.ChampionshipBagMsg>();
         int field11 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -324,7 +324,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg> championshipRewardsTable = instance.championshipRewardsTable;
         if (championshipRewardsTable == null)
-          championshipRewardsTable = new List<Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg>();
+          instance.championshipRewardsTable = championshipRewardsTable = new List<Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg>();
         int field12 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -346,7 +346,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg> championshipScheduleTable = instance.championshipScheduleTable;
         if (championshipScheduleTable == null)
-          championshipScheduleTable = new List<Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg>();
+          instance.championshipScheduleTable = championshipScheduleTable = new List<Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg>();
         int field13 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -369,7 +369,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ChampionshipMsg> championshipTable = instance.championshipTable;
         if (championshipTable == null)
-          championshipTable = new List<Assets.Code.Model.Proto.Content.ChampionshipMsg>();
+          instance.championshipTable = championshipTable = new List<Assets.Code.Model.Proto.Content.ChampionshipMsg>();
         int field14 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -392,7 +392,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.CharactersAssetsMsg> charactersAssetsTable = instance.charactersAssetsTable;
         if (charactersAssetsTable == null)
-          charactersAssetsTable = new List<Assets.Code.Model.Proto.Content.CharactersAssetsMsg>();
+          instance.charactersAssetsTable = charactersAssetsTable = new List<Assets.Code.Model.Proto.Content.CharactersAssetsMsg>();
         int field15 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -415,7 +415,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ClanAvatarMsg> clanAvatarTable = instance.clanAvatarTable;
         if (clanAvatarTable == null)
-          clanAvatarTable = new List<Assets.Code.Model.Proto.Content.ClanAvatarMsg>();
+          instance.clanAvatarTable = clanAvatarTable = new List<Assets.Code.Model.Proto.Content.ClanAvatarMsg>();
         int field16 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -438,7 +438,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ClanChestMsg> clanChestTable = instance.clanChestTable;
         if (clanChestTable == null)
-          clanChestTable = new List<Assets.Code.Model.Proto.Content.ClanChestMsg>();
+          instance.clanChestTable = clanChestTable = new List<Assets.Code.Model.Proto.Content.ClanChestMsg>();
         int field17 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -460,7 +460,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ClanEventMsg> clanEventMsgList = instance.clanEvents;
         if (clanEventMsgList == null)
-          clanEventMsgList = new List<Assets.Code.Model.Proto.Content.ClanEventMsg>();
+          instance.clanEvents = clanEventMsgList = new List<Assets.Code.Model.Proto.Content.ClanEventMsg>();
         int field18 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -485,7 +485,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ClanLeagueMsg> clanLeagueMsgList = instance.clanLeagues;
         if (clanLeagueMsgList == null)
-          clanLeagueMsgList = new List<Assets.Code.Model.Proto.Content.ClanLeagueMsg>();
+          instance.clanLeagues = clanLeagueMsgList = new List<Assets.Code.Model.Proto.Content.ClanLeagueMsg>();
         int field19 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -507,7 +507,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ClanSettingsMsg> clanSettingsTable = instance.clanSettingsTable;
         if (clanSettingsTable == null)
-          clanSettingsTable = new List<Assets.Code.Model.Proto.Content.ClanSettingsMsg>();
+          instance.clanSettingsTable = clanSettingsTable = new List<Assets.Code.Model.Proto.Content.ClanSettingsMsg>();
         int field20 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -529,7 +529,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.CountryMsg> countryList = instance.countryList;
         if (countryList == null)
-          countryList = new List<Assets.Code.Model.Proto.Content.CountryMsg>();
+          instance.countryList = countryList = new List<Assets.Code.Model.Proto.Content.CountryMsg>();
         int field21 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -551,7 +551,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.CycledOffersSegmentMsg> offersSegmentTable = instance.cycledOffersSegmentTable;
         if (offersSegmentTable == null)
-          offersSegmentTable = new List<Assets.Code.Model.Proto.Content.CycledOffersSegmentMsg>();
+          instance.cycledOffersSegmentTable = offersSegmentTable = new List<Assets.Code.Model.Proto.Content.CycledOffersSegmentMsg>();
         int field22 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -573,7 +573,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.UI_DisableMsg> disable = instance.disable;
         if (disable == null)
-          disable = new List<Assets.Code.Model.Proto.Content.UI_DisableMsg>();
+          instance.disable = disable = new List<Assets.Code.Model.Proto.Content.UI_DisableMsg>();
         int field23 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -595,7 +595,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.DuelChatMsg> duelChatTable = instance.duelChatTable;
         if (duelChatTable == null)
-          duelChatTable = new List<Assets.Code.Model.Proto.Content.DuelChatMsg>();
+          instance.duelChatTable = duelChatTable = new List<Assets.Code.Model.Proto.Content.DuelChatMsg>();
         int field24 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -617,7 +617,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.FisheryProbabilityPackMsg> probabilityTable = instance.duelFisheryProbabilityTable;
         if (probabilityTable == null)
-          probabilityTable = new List<Assets.Code.Model.Proto.Content.FisheryProbabilityPackMsg>();
+          instance.duelFisheryProbabilityTable = probabilityTable = new List<Assets.Code.Model.Proto.Content.FisheryProbabilityPackMsg>();
         int field25 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -639,7 +639,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.DuelRewardOrderMsg> duelRewardOrderTable = instance.duelRewardOrderTable;
         if (duelRewardOrderTable == null)
-          duelRewardOrderTable = new List<Assets.Code.Model.Proto.Content.DuelRewardOrderMsg>();
+          instance.duelRewardOrderTable = duelRewardOrderTable = new List<Assets.Code.Model.Proto.Content.DuelRewardOrderMsg>();
         int field26 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -661,7 +661,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.DuelSettingsMsg> duelSettingsTable = instance.duelSettingsTable;
         if (duelSettingsTable == null)
-          duelSettingsTable = new List<Assets.Code.Model.Proto.Content.DuelSettingsMsg>();
+          instance.duelSettingsTable = duelSettingsTable = new List<Assets.Code.Model.Proto.Content.DuelSettingsMsg>();
         int field27 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -683,7 +683,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.EventDrivenLureMsg> drivenLureTable = instance.eventDrivenLureTable;
         if (drivenLureTable == null)
-          drivenLureTable = new List<Assets.Code.Model.Proto.Content.EventDrivenLureMsg>();
+          instance.eventDrivenLureTable = drivenLureTable = new List<Assets.Code.Model.Proto.Content.EventDrivenLureMsg>();
         int field28 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -706,7 +706,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ExpAnimationMsg> expAnimations = instance.expAnimations;
         if (expAnimations == null)
-          expAnimations = new List<Assets.Code.Model.Proto.Content.ExpAnimationMsg>();
+          instance.expAnimations = expAnimations = new List<Assets.Code.Model.Proto.Content.ExpAnimationMsg>();
         int field29 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -728,7 +728,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ExtendedGearPerkMsg> extendedGearPerkMsgList = instance.extendedGearPerkTable;
         if (extendedGearPerkMsgList == null)
-          extendedGearPerkMsgList = new List<Assets.Code.Model.Proto.Content.ExtendedGearPerkMsg>();
+          instance.extendedGearPerkTable = extendedGearPerkMsgList = new List<Assets.Code.Model.Proto.Content.ExtendedGearPerkMsg>();
         int field30 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -751,7 +751,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ExtendedGearShuffleMsg> shuffleMsgList = instance.extendedGearShuffleTable;
         if (shuffleMsgList == null)
-          shuffleMsgList = new List<Assets.Code.Model.Proto.Content.ExtendedGearShuffleMsg>();
+          instance.extendedGearShuffleTable = shuffleMsgList = new List<Assets.Code.Model.Proto.Content.ExtendedGearShuffleMsg>();
         int field31 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -774,7 +774,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ExtendedGearMsg> extendedGearTable = instance.extendedGearTable;
         if (extendedGearTable == null)
-          extendedGearTable = new List<Assets.Code.Model.Proto.Content.ExtendedGearMsg>();
+          instance.extendedGearTable = extendedGearTable = new List<Assets.Code.Model.Proto.Content.ExtendedGearMsg>();
         int field32 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -796,7 +796,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ExtendedGearUpgradeMsg> extendedGearUpgradeTable = instance.extendedGearUpgradeTable;
         if (extendedGearUpgradeTable == null)
-          extendedGearUpgradeTable = new List<Assets.Code.Model.Proto.Content.ExtendedGearUpgradeMsg>();
+          instance.extendedGearUpgradeTable = extendedGearUpgradeTable = new List<Assets.Code.Model.Proto.Content.ExtendedGearUpgradeMsg>();
         int field33 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -818,7 +818,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.FacebookProductMsg> facebookStoreTable = instance.facebookStoreTable;
         if (facebookStoreTable == null)
-          facebookStoreTable = new List<Assets.Code.Model.Proto.Content.FacebookProductMsg>();
+          instance.facebookStoreTable = facebookStoreTable = new List<Assets.Code.Model.Proto.Content.FacebookProductMsg>();
         int field34 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -841,7 +841,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.FishAggressionModifierMsg> aggressionModifierTable = instance.fishAggressionModifierTable;
         if (aggressionModifierTable == null)
-          aggressionModifierTable = new List<Assets.Code.Model.Proto.Content.FishAggressionModifierMsg>();
+          instance.fishAggressionModifierTable = aggressionModifierTable = new List<Assets.Code.Model.Proto.Content.FishAggressionModifierMsg>();
         int field35 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -863,7 +863,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.FishSizeCategoriesMsg> sizeCategoriesTable = instance.fishSizeCategoriesTable;
         if (sizeCategoriesTable == null)
-          sizeCategoriesTable = new List<Assets.Code.Model.Proto.Content.FishSizeCategoriesMsg>();
+          instance.fishSizeCategoriesTable = sizeCategoriesTable = new List<Assets.Code.Model.Proto.Content.FishSizeCategoriesMsg>();
         int field36 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -886,7 +886,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.FishMsg> fishTable = instance.fishTable;
         if (fishTable == null)
-          fishTable = new List<Assets.Code.Model.Proto.Content.FishMsg>();
+          instance.fishTable = fishTable = new List<Assets.Code.Model.Proto.Content.FishMsg>();
         int field37 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -908,7 +908,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.FishTagMsg> fishTagsTable = instance.fishTagsTable;
         if (fishTagsTable == null)
-          fishTagsTable = new List<Assets.Code.Model.Proto.Content.FishTagMsg>();
+          instance.fishTagsTable = fishTagsTable = new List<Assets.Code.Model.Proto.Content.FishTagMsg>();
         int field38 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -930,7 +930,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.FisheryEventMsg> fisheryEventTable = instance.fisheryEventTable;
         if (fisheryEventTable == null)
-          fisheryEventTable = new List<Assets.Code.Model.Proto.Content.FisheryEventMsg>();
+          instance.fisheryEventTable = fisheryEventTable = new List<Assets.Code.Model.Proto.Content.FisheryEventMsg>();
         int field39 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -953,7 +953,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.FisheryMsg> fisheryTable = instance.fisheryTable;
         if (fisheryTable == null)
-          fisheryTable = new List<Assets.Code.Model.Proto.Content.FisheryMsg>();
+          instance.fisheryTable = fisheryTable = new List<Assets.Code.Model.Proto.Content.FisheryMsg>();
         int field40 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -975,7 +975,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ForcedChampionshipBoosterDrawsMsg> boosterDrawsTable = instance.forcedChampionshipBoosterDrawsTable;
         if (boosterDrawsTable == null)
-          boosterDrawsTable = new List<Assets.Code.Model.Proto.Content.ForcedChampionshipBoosterDrawsMsg>();
+          instance.forcedChampionshipBoosterDrawsTable = boosterDrawsTable = new List<Assets.Code.Model.Proto.Content.ForcedChampionshipBoosterDrawsMsg>();
         int field41 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -997,7 +997,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.FreeRewardMsg> freeRewardTable = instance.freeRewardTable;
         if (freeRewardTable == null)
-          freeRewardTable = new List<Assets.Code.Model.Proto.Content.FreeRewardMsg>();
+          instance.freeRewardTable = freeRewardTable = new List<Assets.Code.Model.Proto.Content.FreeRewardMsg>();
         int field42 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1019,7 +1019,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.GearPerkGeneratorMsg> perkGeneratorTable = instance.gearPerkGeneratorTable;
         if (perkGeneratorTable == null)
-          perkGeneratorTable = new List<Assets.Code.Model.Proto.Content.GearPerkGeneratorMsg>();
+          instance.gearPerkGeneratorTable = perkGeneratorTable = new List<Assets.Code.Model.Proto.Content.GearPerkGeneratorMsg>();
         int field43 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1042,7 +1042,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.AssetBundleEntryMsg> assetBundleEntryMsgList2 = instance.iconAssetBundleEntries;
         if (assetBundleEntryMsgList2 == null)
-          assetBundleEntryMsgList2 = new List<Assets.Code.Model.Proto.Content.AssetBundleEntryMsg>();
+          instance.iconAssetBundleEntries = assetBundleEntryMsgList2 = new List<Assets.Code.Model.Proto.Content.AssetBundleEntryMsg>();
         int field44 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1066,7 +1066,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg> purchasePacksPriceTable = instance.inAppPurchasePacksPriceTable;
         if (purchasePacksPriceTable == null)
-          purchasePacksPriceTable = new List<Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg>();
+          instance.inAppPurchasePacksPriceTable = purchasePacksPriceTable = new List<Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg>();
         int field45 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1088,7 +1088,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.InAppPurchasePackMsg> appTable = instance.inAppTable;
         if (appTable == null)
-          appTable = new List<Assets.Code.Model.Proto.Content.InAppPurchasePackMsg>();
+          instance.inAppTable = appTable = new List<Assets.Code.Model.Proto.Content.InAppPurchasePackMsg>();
         int field46 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1109,7 +1109,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.InboxMessageMsg> inboxTable = instance.inboxTable;
         if (inboxTable == null)
-          inboxTable = new List<Assets.Code.Model.Proto.Content.InboxMessageMsg>();
+          instance.inboxTable = inboxTable = new List<Assets.Code.Model.Proto.Content.InboxMessageMsg>();
         int field47 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1131,7 +1131,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.IncreasingPriceMsg> increasingPriceTable = instance.increasingPriceTable;
         if (increasingPriceTable == null)
-          increasingPriceTable = new List<Assets.Code.Model.Proto.Content.IncreasingPriceMsg>();
+          instance.increasingPriceTable = increasingPriceTable = new List<Assets.Code.Model.Proto.Content.IncreasingPriceMsg>();
         int field48 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1153,7 +1153,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.LanguageMsg> languageList = instance.languageList;
         if (languageList == null)
-          languageList = new List<Assets.Code.Model.Proto.Content.LanguageMsg>();
+          instance.languageList = languageList = new List<Assets.Code.Model.Proto.Content.LanguageMsg>();
         int field49 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1175,7 +1175,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.LeagueMsg> leagueTable = instance.leagueTable;
         if (leagueTable == null)
-          leagueTable = new List<Assets.Code.Model.Proto.Content.LeagueMsg>();
+          instance.leagueTable = leagueTable = new List<Assets.Code.Model.Proto.Content.LeagueMsg>();
         int field50 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1197,7 +1197,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.LevelMsg> levelTable = instance.levelTable;
         if (levelTable == null)
-          levelTable = new List<Assets.Code.Model.Proto.Content.LevelMsg>();
+          instance.levelTable = levelTable = new List<Assets.Code.Model.Proto.Content.LevelMsg>();
         int field51 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1218,7 +1218,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.LockFeatureMsg> lockFeatureTable = instance.lockFeatureTable;
         if (lockFeatureTable == null)
-          lockFeatureTable = new List<Assets.Code.Model.Proto.Content.LockFeatureMsg>();
+          instance.lockFeatureTable = lockFeatureTable = new List<Assets.Code.Model.Proto.Content.LockFeatureMsg>();
         int field52 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1240,7 +1240,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.LureShopOrderMsg> lureShopOrderTable = instance.lureShopOrderTable;
         if (lureShopOrderTable == null)
-          lureShopOrderTable = new List<Assets.Code.Model.Proto.Content.LureShopOrderMsg>();
+          instance.lureShopOrderTable = lureShopOrderTable = new List<Assets.Code.Model.Proto.Content.LureShopOrderMsg>();
         int field53 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1262,7 +1262,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.LureShopParamScheduleMsg> paramScheduleTable = instance.lureShopParamScheduleTable;
         if (paramScheduleTable == null)
-          paramScheduleTable = new List<Assets.Code.Model.Proto.Content.LureShopParamScheduleMsg>();
+          instance.lureShopParamScheduleTable = paramScheduleTable = new List<Assets.Code.Model.Proto.Content.LureShopParamScheduleMsg>();
         int field54 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1284,7 +1284,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.LureShopParamMsg> lureShopParamTable = instance.lureShopParamTable;
         if (lureShopParamTable == null)
-          lureShopParamTable = new List<Assets.Code.Model.Proto.Content.LureShopParamMsg>();
+          instance.lureShopParamTable = lureShopParamTable = new List<Assets.Code.Model.Proto.Content.LureShopParamMsg>();
         int field55 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1306,7 +1306,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.LureSlotShopParamMsg> slotShopParamTable = instance.lureSlotShopParamTable;
         if (slotShopParamTable == null)
-          slotShopParamTable = new List<Assets.Code.Model.Proto.Content.LureSlotShopParamMsg>();
+          instance.lureSlotShopParamTable = slotShopParamTable = new List<Assets.Code.Model.Proto.Content.LureSlotShopParamMsg>();
         int field56 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1328,7 +1328,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.LureMsg> lureTable = instance.lureTable;
         if (lureTable == null)
-          lureTable = new List<Assets.Code.Model.Proto.Content.LureMsg>();
+          instance.lureTable = lureTable = new List<Assets.Code.Model.Proto.Content.LureMsg>();
         int field57 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1350,7 +1350,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.LureUpgradeMsg> upgradeTable = instance.lureUpgradeTable;
         if (upgradeTable == null)
-          upgradeTable = new List<Assets.Code.Model.Proto.Content.LureUpgradeMsg>();
+          instance.lureUpgradeTable = upgradeTable = new List<Assets.Code.Model.Proto.Content.LureUpgradeMsg>();
         int field58 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1371,7 +1371,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.OfferPackMsg> offerPackTable = instance.offerPackTable;
         if (offerPackTable == null)
-          offerPackTable = new List<Assets.Code.Model.Proto.Content.OfferPackMsg>();
+          instance.offerPackTable = offerPackTable = new List<Assets.Code.Model.Proto.Content.OfferPackMsg>();
         int field59 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1393,7 +1393,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.PackMsg> packTable = instance.packTable;
         if (packTable == null)
-          packTable = new List<Assets.Code.Model.Proto.Content.PackMsg>();
+          instance.packTable = packTable = new List<Assets.Code.Model.Proto.Content.PackMsg>();
         int field60 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1415,7 +1415,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.PredefinedRodMsg> predefinedRodTable = instance.predefinedRodTable;
         if (predefinedRodTable == null)
-          predefinedRodTable = new List<Assets.Code.Model.Proto.Content.PredefinedRodMsg>();
+          instance.predefinedRodTable = predefinedRodTable = new List<Assets.Code.Model.Proto.Content.PredefinedRodMsg>();
         int field61 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1438,7 +1438,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.PremiumBoosterShopItemMsg> boosterShopItemTable = instance.premiumBoosterShopItemTable;
         if (boosterShopItemTable == null)
-          boosterShopItemTable = new List<Assets.Code.Model.Proto.Content.PremiumBoosterShopItemMsg>();
+          instance.premiumBoosterShopItemTable = boosterShopItemTable = new List<Assets.Code.Model.Proto.Content.PremiumBoosterShopItemMsg>();
         int field62 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1462,7 +1462,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.PrestigePointsLeagueMsg> prestigePointsTable = instance.prestigePointsTable;
         if (prestigePointsTable == null)
-          prestigePointsTable = new List<Assets.Code.Model.Proto.Content.PrestigePointsLeagueMsg>();
+          instance.prestigePointsTable = prestigePointsTable = new List<Assets.Code.Model.Proto.Content.PrestigePointsLeagueMsg>();
         int field63 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1484,7 +1484,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.PropertyRedrawPriceMsg> redrawPriceTable = instance.propertyRedrawPriceTable;
         if (redrawPriceTable == null)
-          redrawPriceTable = new List<Assets.Code.Model.Proto.Content.PropertyRedrawPriceMsg>();
+          instance.propertyRedrawPriceTable = redrawPriceTable = new List<Assets.Code.Model.Proto.Content.PropertyRedrawPriceMsg>();
         int field64 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1505,7 +1505,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.QualityLevelMsg> qualityLevelTable = instance.qualityLevelTable;
         if (qualityLevelTable == null)
-          qualityLevelTable = new List<Assets.Code.Model.Proto.Content.QualityLevelMsg>();
+          instance.qualityLevelTable = qualityLevelTable = new List<Assets.Code.Model.Proto.Content.QualityLevelMsg>();
         int field65 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1526,7 +1526,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ResourceIconMsg> resourceIconTable = instance.resourceIconTable;
         if (resourceIconTable == null)
-          resourceIconTable = new List<Assets.Code.Model.Proto.Content.ResourceIconMsg>();
+          instance.resourceIconTable = resourceIconTable = new List<Assets.Code.Model.Proto.Content.ResourceIconMsg>();
         int field66 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1547,7 +1547,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ReventMsg> reventTable = instance.reventTable;
         if (reventTable == null)
-          reventTable = new List<Assets.Code.Model.Proto.Content.ReventMsg>();
+          instance.reventTable = reventTable = new List<Assets.Code.Model.Proto.Content.ReventMsg>();
         int field67 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1569,7 +1569,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.RewardMsg> rewardTable = instance.rewardTable;
         if (rewardTable == null)
-          rewardTable = new List<Assets.Code.Model.Proto.Content.RewardMsg>();
+          instance.rewardTable = rewardTable = new List<Assets.Code.Model.Proto.Content.RewardMsg>();
         int field68 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1590,7 +1590,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.RewardedAdMsg> rewardedAdsTable = instance.rewardedAdsTable;
         if (rewardedAdsTable == null)
-          rewardedAdsTable = new List<Assets.Code.Model.Proto.Content.RewardedAdMsg>();
+          instance.rewardedAdsTable = rewardedAdsTable = new List<Assets.Code.Model.Proto.Content.RewardedAdMsg>();
         int field69 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1612,7 +1612,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.RodModificatorIconMsg> modificatorIconsTable = instance.rodModificatorIconsTable;
         if (modificatorIconsTable == null)
-          modificatorIconsTable = new List<Assets.Code.Model.Proto.Content.RodModificatorIconMsg>();
+          instance.rodModificatorIconsTable = modificatorIconsTable = new List<Assets.Code.Model.Proto.Content.RodModificatorIconMsg>();
         int field70 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1634,7 +1634,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.RodPropertiesBasketMsg> propertiesBasketTable = instance.rodPropertiesBasketTable;
         if (propertiesBasketTable == null)
-          propertiesBasketTable = new List<Assets.Code.Model.Proto.Content.RodPropertiesBasketMsg>();
+          instance.rodPropertiesBasketTable = propertiesBasketTable = new List<Assets.Code.Model.Proto.Content.RodPropertiesBasketMsg>();
         int field71 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1656,7 +1656,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.RodPropertyMsg> rodPropertiesTable = instance.rodPropertiesTable;
         if (rodPropertiesTable == null)
-          rodPropertiesTable = new List<Assets.Code.Model.Proto.Content.RodPropertyMsg>();
+          instance.rodPropertiesTable = rodPropertiesTable = new List<Assets.Code.Model.Proto.Content.RodPropertyMsg>();
         int field72 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1678,7 +1678,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.RodMsg> rodsTable = instance.rodsTable;
         if (rodsTable == null)
-          rodsTable = new List<Assets.Code.Model.Proto.Content.RodMsg>();
+          instance.rodsTable = rodsTable = new List<Assets.Code.Model.Proto.Content.RodMsg>();
         int field73 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1701,7 +1701,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> booterTargetTable = instance.seBoosterTargetTable;
         if (booterTargetTable == null)
-          booterTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.seBoosterTargetTable = booterTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field74 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1725,7 +1725,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventChallengeTargetMsg> challengeTargetTable = instance.seChallengeTargetTable;
         if (challengeTargetTable == null)
-          challengeTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventChallengeTargetMsg>();
+          instance.seChallengeTargetTable = challengeTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventChallengeTargetMsg>();
         int field75 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1747,7 +1747,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventChampionshipTargetMsg> championshipTargetTable = instance.seChampionshipTargetTable;
         if (championshipTargetTable == null)
-          championshipTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventChampionshipTargetMsg>();
+          instance.seChampionshipTargetTable = championshipTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventChampionshipTargetMsg>();
         int field76 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1770,7 +1770,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> chestOpenTargetTable = instance.seClanChestOpenTargetTable;
         if (chestOpenTargetTable == null)
-          chestOpenTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.seClanChestOpenTargetTable = chestOpenTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field77 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1793,7 +1793,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg> clanHookGainTargetTable = instance.seClanHookGainTargetTable;
         if (clanHookGainTargetTable == null)
-          clanHookGainTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg>();
+          instance.seClanHookGainTargetTable = clanHookGainTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg>();
         int field78 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1815,7 +1815,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg> clanJoinTargetTable = instance.seClanJoinTargetTable;
         if (clanJoinTargetTable == null)
-          clanJoinTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg>();
+          instance.seClanJoinTargetTable = clanJoinTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg>();
         int field79 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1837,7 +1837,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventCriticalHitsTargetMsg> hitTargetTable = instance.seCriticalHitTargetTable;
         if (hitTargetTable == null)
-          hitTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventCriticalHitsTargetMsg>();
+          instance.seCriticalHitTargetTable = hitTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventCriticalHitsTargetMsg>();
         // field80 is captured before the element read changes FieldNumber to the inner headers of
         // ShortEventCriticalHitsTargetMsg.
         int field80 = source.FieldNumber;
@@ -1861,7 +1861,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventInflictDamageTargetMsg> damageTargetTable = instance.seDamageInflictedTargetTable;
         if (damageTargetTable == null)
-          damageTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventInflictDamageTargetMsg>();
+          instance.seDamageInflictedTargetTable = damageTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventInflictDamageTargetMsg>();
         int field81 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1883,7 +1883,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg> duelStreakTargetTable = instance.seDuelStreakTargetTable;
         if (duelStreakTargetTable == null)
-          duelStreakTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg>();
+          instance.seDuelStreakTargetTable = duelStreakTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg>();
         int field82 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1907,7 +1907,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> duelTargetTable = instance.seDuelTargetTable;
         if (duelTargetTable == null)
-          duelTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.seDuelTargetTable = duelTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field83 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1929,7 +1929,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> seFishFisheryTargetTable = instance.seFishFisheryTargetTable;
         if (seFishFisheryTargetTable == null)
-          seFishFisheryTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.seFishFisheryTargetTable = seFishFisheryTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field84 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1951,7 +1951,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> fishRarityTargetTable = instance.seFishRarityTargetTable;
         if (fishRarityTargetTable == null)
-          fishRarityTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.seFishRarityTargetTable = fishRarityTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field85 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1973,7 +1973,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> fishTargetTable = instance.seFishTargetTable;
         if (fishTargetTable == null)
-          fishTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.seFishTargetTable = fishTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field86 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1995,7 +1995,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> getBuffTargetTable = instance.seGetBuffTargetTable;
         if (getBuffTargetTable == null)
-          getBuffTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.seGetBuffTargetTable = getBuffTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field87 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2016,7 +2016,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> getResourceTargetTable = instance.seGetResourceTargetTable;
         if (getResourceTargetTable == null)
-          getResourceTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.seGetResourceTargetTable = getResourceTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field88 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2039,7 +2039,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> donateIdTargetTable = instance.seLureDonateIdTargetTable;
         if (donateIdTargetTable == null)
-          donateIdTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.seLureDonateIdTargetTable = donateIdTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field89 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2061,7 +2061,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> seLureDonateRarityTargetTable = instance.seLureDonateRarityTargetTable;
         if (seLureDonateRarityTargetTable == null)
-          seLureDonateRarityTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.seLureDonateRarityTargetTable = seLureDonateRarityTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field90 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2083,7 +2083,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg> lureDonateTargetTable = instance.seLureDonateTargetTable;
         if (lureDonateTargetTable == null)
-          lureDonateTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg>();
+          instance.seLureDonateTargetTable = lureDonateTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg>();
         int field91 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2105,7 +2105,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> lureFuseFisheryTargetTable = instance.seLureFuseFisheryTargetTable;
         if (lureFuseFisheryTargetTable == null)
-          lureFuseFisheryTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.seLureFuseFisheryTargetTable = lureFuseFisheryTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field92 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2127,7 +2127,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg> fuseLevelTargetTable = instance.seLureFuseLevelTargetTable;
         if (fuseLevelTargetTable == null)
-          fuseLevelTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg>();
+          instance.seLureFuseLevelTargetTable = fuseLevelTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg>();
         int field93 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2148,7 +2148,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> lureFuseRarityTargetTable = instance.seLureFuseRarityTargetTable;
         if (lureFuseRarityTargetTable == null)
-          lureFuseRarityTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.seLureFuseRarityTargetTable = lureFuseRarityTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field94 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2170,7 +2170,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> fuseTargetTable = instance.seLureFuseTargetTable;
         if (fuseTargetTable == null)
-          fuseTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.seLureFuseTargetTable = fuseTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field95 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2191,7 +2191,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> lureGetRarityTargetTable = instance.seLureGetRarityTargetTable;
         if (lureGetRarityTargetTable == null)
-          lureGetRarityTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.seLureGetRarityTargetTable = lureGetRarityTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field96 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2213,7 +2213,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> lureGetTargetTable = instance.seLureGetTargetTable;
         if (lureGetTargetTable == null)
-          lureGetTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.seLureGetTargetTable = lureGetTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field97 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2235,7 +2235,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg> competitionTargetTable = instance.sePerkCompetitionTargetTable;
         if (competitionTargetTable == null)
-          competitionTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg>();
+          instance.sePerkCompetitionTargetTable = competitionTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg>();
         int field98 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2256,7 +2256,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> perkFishRarityTargetTable = instance.sePerkFishRarityTargetTable;
         if (perkFishRarityTargetTable == null)
-          perkFishRarityTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.sePerkFishRarityTargetTable = perkFishRarityTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field99 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2279,7 +2279,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> perkFishTargetTable = instance.sePerkFishTargetTable;
         if (perkFishTargetTable == null)
-          perkFishTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.sePerkFishTargetTable = perkFishTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field100 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2301,7 +2301,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> perkGearTargetTable = instance.sePerkGearTargetTable;
         if (perkGearTargetTable == null)
-          perkGearTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.sePerkGearTargetTable = perkGearTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field101 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2323,7 +2323,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg> perkTargetTable = instance.sePerkTargetTable;
         if (perkTargetTable == null)
-          perkTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg>();
+          instance.sePerkTargetTable = perkTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg>();
         int field102 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2345,7 +2345,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventRodEvolveTargetMsg> evolveTargetTable = instance.seRodEvolveTargetTable;
         if (evolveTargetTable == null)
-          evolveTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventRodEvolveTargetMsg>();
+          instance.seRodEvolveTargetTable = evolveTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventRodEvolveTargetMsg>();
         int field103 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2367,7 +2367,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventRodGetTargetMsg> getTargetTable = instance.seRodGetTargetTable;
         if (getTargetTable == null)
-          getTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventRodGetTargetMsg>();
+          instance.seRodGetTargetTable = getTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventRodGetTargetMsg>();
         int field104 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2389,7 +2389,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventRodRedrawPropertyValueTargetMsg> redrawTargetTable = instance.seRodRedrawPropertyValueTargetTable;
         if (redrawTargetTable == null)
-          redrawTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventRodRedrawPropertyValueTargetMsg>();
+          instance.seRodRedrawPropertyValueTargetTable = redrawTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventRodRedrawPropertyValueTargetMsg>();
         int field105 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2411,7 +2411,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> useBuffTargetTable = instance.seUseBuffTargetTable;
         if (useBuffTargetTable == null)
-          useBuffTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
+          instance.seUseBuffTargetTable = useBuffTargetTable = new List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg>();
         int field106 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2433,7 +2433,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.SettingsMsg> settingsTable = instance.settingsTable;
         if (settingsTable == null)
-          settingsTable = new List<Assets.Code.Model.Proto.Content.SettingsMsg>();
+          instance.settingsTable = settingsTable = new List<Assets.Code.Model.Proto.Content.SettingsMsg>();
         int field107 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2454,7 +2454,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShopBundleMsg> shopBundleTable = instance.shopBundleTable;
         if (shopBundleTable == null)
-          shopBundleTable = new List<Assets.Code.Model.Proto.Content.ShopBundleMsg>();
+          instance.shopBundleTable = shopBundleTable = new List<Assets.Code.Model.Proto.Content.ShopBundleMsg>();
         int field108 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2475,7 +2475,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShopCategoryMsg> shopCategoriesTable = instance.shopCategoriesTable;
         if (shopCategoriesTable == null)
-          shopCategoriesTable = new List<Assets.Code.Model.Proto.Content.ShopCategoryMsg>();
+          instance.shopCategoriesTable = shopCategoriesTable = new List<Assets.Code.Model.Proto.Content.ShopCategoryMsg>();
         int field109 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2497,7 +2497,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShopItemMsg> shopItemTable = instance.shopItemTable;
         if (shopItemTable == null)
-          shopItemTable = new List<Assets.Code.Model.Proto.Content.ShopItemMsg>();
+          instance.shopItemTable = shopItemTable = new List<Assets.Code.Model.Proto.Content.ShopItemMsg>();
         int field110 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2519,7 +2519,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventBasketMsg> shortEventBasketTable = instance.shortEventBasketTable;
         if (shortEventBasketTable == null)
-          shortEventBasketTable = new List<Assets.Code.Model.Proto.Content.ShortEventBasketMsg>();
+          instance.shortEventBasketTable = shortEventBasketTable = new List<Assets.Code.Model.Proto.Content.ShortEventBasketMsg>();
         int field111 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2540,7 +2540,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventRankingMsg> shortEventRankingTable = instance.shortEventRankingTable;
         if (shortEventRankingTable == null)
-          shortEventRankingTable = new List<Assets.Code.Model.Proto.Content.ShortEventRankingMsg>();
+          instance.shortEventRankingTable = shortEventRankingTable = new List<Assets.Code.Model.Proto.Content.ShortEventRankingMsg>();
         int field112 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2561,7 +2561,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventScheduleMsg> shortEventScheduleTable = instance.shortEventScheduleTable;
         if (shortEventScheduleTable == null)
-          shortEventScheduleTable = new List<Assets.Code.Model.Proto.Content.ShortEventScheduleMsg>();
+          instance.shortEventScheduleTable = shortEventScheduleTable = new List<Assets.Code.Model.Proto.Content.ShortEventScheduleMsg>();
         int field113 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2583,7 +2583,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventMsg> shortEventTable = instance.shortEventTable;
         if (shortEventTable == null)
-          shortEventTable = new List<Assets.Code.Model.Proto.Content.ShortEventMsg>();
+          instance.shortEventTable = shortEventTable = new List<Assets.Code.Model.Proto.Content.ShortEventMsg>();
         int field114 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2605,7 +2605,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventThresholdMsg> shortEventThresholdTable = instance.shortEventThresholdTable;
         if (shortEventThresholdTable == null)
-          shortEventThresholdTable = new List<Assets.Code.Model.Proto.Content.ShortEventThresholdMsg>();
+          instance.shortEventThresholdTable = shortEventThresholdTable = new List<Assets.Code.Model.Proto.Content.ShortEventThresholdMsg>();
         int field115 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2626,7 +2626,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.SpecialPerkScheduleMsg> specialPerkScheduleTable = instance.specialPerkScheduleTable;
         if (specialPerkScheduleTable == null)
-          specialPerkScheduleTable = new List<Assets.Code.Model.Proto.Content.SpecialPerkScheduleMsg>();
+          instance.specialPerkScheduleTable = specialPerkScheduleTable = new List<Assets.Code.Model.Proto.Content.SpecialPerkScheduleMsg>();
         int field116 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2648,7 +2648,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.SpecialPerksMsg> specialPerksTable = instance.specialPerksTable;
         if (specialPerksTable == null)
-          specialPerksTable = new List<Assets.Code.Model.Proto.Content.SpecialPerksMsg>();
+          instance.specialPerksTable = specialPerksTable = new List<Assets.Code.Model.Proto.Content.SpecialPerksMsg>();
         int field117 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2670,7 +2670,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.StarsPerRarityPerLevelMsg> starsPerLevelPerRarityTable = instance.starsPerLevelPerRarityTable;
         if (starsPerLevelPerRarityTable == null)
-          starsPerLevelPerRarityTable = new List<Assets.Code.Model.Proto.Content.StarsPerRarityPerLevelMsg>();
+          instance.starsPerLevelPerRarityTable = starsPerLevelPerRarityTable = new List<Assets.Code.Model.Proto.Content.StarsPerRarityPerLevelMsg>();
         int field118 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2691,7 +2691,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.StartingPlayerMsg> startingPlayerTable = instance.startingPlayerTable;
         if (startingPlayerTable == null)
-          startingPlayerTable = new List<Assets.Code.Model.Proto.Content.StartingPlayerMsg>();
+          instance.startingPlayerTable = startingPlayerTable = new List<Assets.Code.Model.Proto.Content.StartingPlayerMsg>();
         int field119 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2713,7 +2713,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.QuestMsg> storyQuestTable = instance.storyQuestTable;
         if (storyQuestTable == null)
-          storyQuestTable = new List<Assets.Code.Model.Proto.Content.QuestMsg>();
+          instance.storyQuestTable = storyQuestTable = new List<Assets.Code.Model.Proto.Content.QuestMsg>();
         int field120 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2735,7 +2735,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.StoryQuestsGroupMsg> sceneQuestsGroupTable = instance.storyQuestsGroupTable;
         if (sceneQuestsGroupTable == null)
-          sceneQuestsGroupTable = new List<Assets.Code.Model.Proto.Content.StoryQuestsGroupMsg>();
+          instance.storyQuestsGroupTable = sceneQuestsGroupTable = new List<Assets.Code.Model.Proto.Content.StoryQuestsGroupMsg>();
         int field121 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2757,7 +2757,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.TimeLimitedLureMsg> limitedLureTable = instance.timeLimitedLureTable;
         if (limitedLureTable == null)
-          limitedLureTable = new List<Assets.Code.Model.Proto.Content.TimeLimitedLureMsg>();
+          instance.timeLimitedLureTable = limitedLureTable = new List<Assets.Code.Model.Proto.Content.TimeLimitedLureMsg>();
         int field122 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2778,7 +2778,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.TimedBoosterMsg> timedBoosterTable = instance.timedBoosterTable;
         if (timedBoosterTable == null)
-          timedBoosterTable = new List<Assets.Code.Model.Proto.Content.TimedBoosterMsg>();
+          instance.timedBoosterTable = timedBoosterTable = new List<Assets.Code.Model.Proto.Content.TimedBoosterMsg>();
         int field123 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2800,7 +2800,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.TutorialAfterPlayerStateMsg> afterPlayerStateTable = instance.tutorialAfterPlayerStateTable;
         if (afterPlayerStateTable == null)
-          afterPlayerStateTable = new List<Assets.Code.Model.Proto.Content.TutorialAfterPlayerStateMsg>();
+          instance.tutorialAfterPlayerStateTable = afterPlayerStateTable = new List<Assets.Code.Model.Proto.Content.TutorialAfterPlayerStateMsg>();
         int field124 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2822,7 +2822,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.TutorialDuelEndMsg> duelEndTable = instance.tutorialDuelEndTable;
         if (duelEndTable == null)
-          duelEndTable = new List<Assets.Code.Model.Proto.Content.TutorialDuelEndMsg>();
+          instance.tutorialDuelEndTable = duelEndTable = new List<Assets.Code.Model.Proto.Content.TutorialDuelEndMsg>();
         int field125 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2844,7 +2844,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.TutorialDuelStartMsg> duelStartTable = instance.tutorialDuelStartTable;
         if (duelStartTable == null)
-          duelStartTable = new List<Assets.Code.Model.Proto.Content.TutorialDuelStartMsg>();
+          instance.tutorialDuelStartTable = duelStartTable = new List<Assets.Code.Model.Proto.Content.TutorialDuelStartMsg>();
         int field126 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2868,7 +2868,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // suggests.
         List<Assets.Code.Model.Proto.Content.TutorialFishMsg> tutorialTable = instance.tutorialFishTable;
         if (tutorialTable == null)
-          tutorialTable = new List<Assets.Code.Model.Proto.Content.TutorialFishMsg>();
+          instance.tutorialFishTable = tutorialTable = new List<Assets.Code.Model.Proto.Content.TutorialFishMsg>();
         int field127 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2890,7 +2890,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.TutorialMsg> tutorialTable = instance.tutorialTable;
         if (tutorialTable == null)
-          tutorialTable = new List<Assets.Code.Model.Proto.Content.TutorialMsg>();
+          instance.tutorialTable = tutorialTable = new List<Assets.Code.Model.Proto.Content.TutorialMsg>();
         int field128 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2911,7 +2911,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.WindowIntroductionMsg> windowIntroductionTable = instance.windowIntroductionTable;
         if (windowIntroductionTable == null)
-          windowIntroductionTable = new List<Assets.Code.Model.Proto.Content.WindowIntroductionMsg>();
+          instance.windowIntroductionTable = windowIntroductionTable = new List<Assets.Code.Model.Proto.Content.WindowIntroductionMsg>();
         int field129 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2933,7 +2933,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.EventTargetTypeMsg> eventTargetTypeTable = instance.zombieman;
         if (eventTargetTypeTable == null)
-          eventTargetTypeTable = new List<Assets.Code.Model.Proto.Content.EventTargetTypeMsg>();
+          instance.zombieman = eventTargetTypeTable = new List<Assets.Code.Model.Proto.Content.EventTargetTypeMsg>();
         int field130 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2954,7 +2954,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.ShortEventPaymentFilterMsg> zshortEventPaymentFilterTable = instance.zshortEventPaymentFilterTable;
         if (zshortEventPaymentFilterTable == null)
-          zshortEventPaymentFilterTable = new List<Assets.Code.Model.Proto.Content.ShortEventPaymentFilterMsg>();
+          instance.zshortEventPaymentFilterTable = zshortEventPaymentFilterTable = new List<Assets.Code.Model.Proto.Content.ShortEventPaymentFilterMsg>();
         int field131 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -2977,7 +2977,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         List<Assets.Code.Model.Proto.Content.FishAgressionMsg> zzfishAgressionTable = instance.zzfishAgressionTable;
         if (zzfishAgressionTable == null)
-          zzfishAgressionTable = new List<Assets.Code.Model.Proto.Content.FishAgressionMsg>();
+          instance.zzfishAgressionTable = zzfishAgressionTable = new List<Assets.Code.Model.Proto.Content.FishAgressionMsg>();
         int field132 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);

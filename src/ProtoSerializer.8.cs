@@ -304,7 +304,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         // When the object already holds a list, new values are appended after its
                         // existing entries, so repeated merges accumulate entries.
                         var tmp2 = obj.additionalCardsProbabilities;
-                        if(tmp2 is null) tmp2 = new List<float>();
+                        if(tmp2 is null) obj.additionalCardsProbabilities = tmp2 = new List<float>();
                         // Both encodings of a repeated float are accepted: separate Fixed32
                         // entries, as the Write above produces, or one packed block with wire type
                         // String. In the unpacked branch, TryReadFieldHeader consumes following

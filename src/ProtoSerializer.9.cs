@@ -496,7 +496,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 					}
 					// Entries are appended after any items already in obj.expectedCardAmounts, so
 					// reading into an existing object extends its list rather than resetting it.
-					List<Assets.Code.Model.Proto.Content.ExpectedCardAmountMsg> expectedCardAmountMsgs = obj.expectedCardAmounts ?? new List<global::Assets.Code.Model.Proto.Content.ExpectedCardAmountMsg>();
+					List<Assets.Code.Model.Proto.Content.ExpectedCardAmountMsg> expectedCardAmountMsgs = obj.expectedCardAmounts ??= new List<global::Assets.Code.Model.Proto.Content.ExpectedCardAmountMsg>();
 					// num is set to the current field number so TryReadFieldHeader can consume
 					// consecutive entries of the same field in one pass. When the next header has
 					// a different number it returns false, and the outer loop reads that header
@@ -543,7 +543,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 					{
 						ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.Content.LureGroupMsg(), source);
 					}
-					List<Assets.Code.Model.Proto.Content.GuaranteedRankMsg> guaranteedRankMsgs = obj.guaranteedRanks ?? new List<global::Assets.Code.Model.Proto.Content.GuaranteedRankMsg>();
+					List<Assets.Code.Model.Proto.Content.GuaranteedRankMsg> guaranteedRankMsgs = obj.guaranteedRanks ??= new List<global::Assets.Code.Model.Proto.Content.GuaranteedRankMsg>();
 					// As with field 2, consecutive field-4 records are drained here, and each one
 					// becomes a new GuaranteedRankMsg appended in stream order.
 					num = source.FieldNumber;

@@ -104,7 +104,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					ProtoReader.NoteObject(appsflyerEvents, source);
 					value = appsflyerEvents;
 				}
-				List<string> obj = value.events ?? new List<string>();
+				List<string> obj = value.events ??= new List<string>();
 				int fieldNumber = source.FieldNumber;
 				do
 				{
@@ -250,7 +250,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					ProtoReader.NoteObject(assignLureToRod, source);
 					value = assignLureToRod;
 				}
-				List<string> obj = value.lureIds ?? new List<string>();
+				List<string> obj = value.lureIds ??= new List<string>();
 				int fieldNumber = source.FieldNumber;
 				do
 				{
@@ -399,7 +399,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					ProtoReader.NoteObject(backpack, source);
 					value = backpack;
 				}
-				List<Rod> list = value.rods ?? new List<Rod>();
+				List<Rod> list = value.rods ??= new List<Rod>();
 				int fieldNumber = source.FieldNumber;
 				do
 				{
@@ -420,7 +420,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					ProtoReader.NoteObject(backpack, source);
 					value = backpack;
 				}
-				List<Lure> list2 = value.lures ?? new List<Lure>();
+				List<Lure> list2 = value.lures ??= new List<Lure>();
 				int fieldNumber = source.FieldNumber;
 				do
 				{
@@ -441,7 +441,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					ProtoReader.NoteObject(backpack, source);
 					value = backpack;
 				}
-				List<Buff> list3 = value.buffs ?? new List<Buff>();
+				List<Buff> list3 = value.buffs ??= new List<Buff>();
 				int fieldNumber = source.FieldNumber;
 				do
 				{
@@ -462,7 +462,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					ProtoReader.NoteObject(backpack, source);
 					value = backpack;
 				}
-				List<Booster> list4 = value.boosters ?? new List<Booster>();
+				List<Booster> list4 = value.boosters ??= new List<Booster>();
 				int fieldNumber = source.FieldNumber;
 				do
 				{
@@ -549,7 +549,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					ProtoReader.NoteObject(booster, source);
 					value = booster;
 				}
-				List<BoostersForFishery> obj = value.boostersForFisheries ?? new List<BoostersForFishery>();
+				List<BoostersForFishery> obj = value.boostersForFisheries ??= new List<BoostersForFishery>();
 				int fieldNumber = source.FieldNumber;
 				do
 				{

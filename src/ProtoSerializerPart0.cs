@@ -316,7 +316,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         List<Assets.Code.Model.Proto.ChampionshipRankingEntry> val = instance.ranking;
                         if (val == null)
                         {
-                            val = new List<Assets.Code.Model.Proto.ChampionshipRankingEntry>();
+                            instance.ranking = val = new List<Assets.Code.Model.Proto.ChampionshipRankingEntry>();
                         }
                         int num = source.FieldNumber;
                         do
@@ -355,7 +355,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         List<Assets.Code.Model.Proto.ChampionshipFish> val = instance.myFish;
                         if (val == null)
                         {
-                            val = new List<Assets.Code.Model.Proto.ChampionshipFish>();
+                            instance.myFish = val = new List<Assets.Code.Model.Proto.ChampionshipFish>();
                         }
                         int num = source.FieldNumber;
                         do
@@ -410,7 +410,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         List<string> val = instance.fish;
                         if (val == null)
                         {
-                            val = new List<string>();
+                            instance.fish = val = new List<string>();
                         }
                         int num = source.FieldNumber;
                         do

@@ -23,7 +23,7 @@ using Model = Assets.Code.Model;
                             List<Model.Proto.Resource> resources = instance.resources;
                             if (resources == null)
                             {
-                                resources = new List<Model.Proto.Resource>();
+                                instance.resources = resources = new List<Model.Proto.Resource>();
                             }
                             int num2 = source.FieldNumber;
                             do
@@ -86,7 +86,7 @@ using Model = Assets.Code.Model;
                             List<Model.Proto.Quest> storyQuests = instance.storyQuests;
                             if (storyQuests == null)
                             {
-                                storyQuests = new List<Model.Proto.Quest>();
+                                instance.storyQuests = storyQuests = new List<Model.Proto.Quest>();
                             }
                             int num3 = source.FieldNumber;
                             do
@@ -111,7 +111,7 @@ using Model = Assets.Code.Model;
                             List<Model.Proto.Quest> achievementQuest = instance.achievementQuest;
                             if (achievementQuest == null)
                             {
-                                achievementQuest = new List<Model.Proto.Quest>();
+                                instance.achievementQuest = achievementQuest = new List<Model.Proto.Quest>();
                             }
                             int num4 = source.FieldNumber;
                             do
@@ -136,7 +136,7 @@ using Model = Assets.Code.Model;
                             List<Model.Proto.Achievement> achievements = instance.achievements;
                             if (achievements == null)
                             {
-                                achievements = new List<Model.Proto.Achievement>();
+                                instance.achievements = achievements = new List<Model.Proto.Achievement>();
                             }
                             int num5 = source.FieldNumber;
                             do
@@ -177,7 +177,7 @@ using Model = Assets.Code.Model;
                             List<Model.Proto.Fishery> fisheries = instance.fisheries;
                             if (fisheries == null)
                             {
-                                fisheries = new List<Model.Proto.Fishery>();
+                                instance.fisheries = fisheries = new List<Model.Proto.Fishery>();
                             }
                             int num6 = source.FieldNumber;
                             do
@@ -409,7 +409,7 @@ using Model = Assets.Code.Model;
                             List<Model.Proto.OfferedBundle> offeredBundles = instance.offeredBundles;
                             if (offeredBundles == null)
                             {
-                                offeredBundles = new List<Model.Proto.OfferedBundle>();
+                                instance.offeredBundles = offeredBundles = new List<Model.Proto.OfferedBundle>();
                             }
                             int num7 = source.FieldNumber;
                             do
@@ -434,7 +434,7 @@ using Model = Assets.Code.Model;
                             List<string> offerPacksInfos = instance.offerPacksInfos;
                             if (offerPacksInfos == null)
                             {
-                                offerPacksInfos = new List<string>();
+                                instance.offerPacksInfos = offerPacksInfos = new List<string>();
                             }
                             int num8 = source.FieldNumber;
                             do
@@ -455,7 +455,7 @@ using Model = Assets.Code.Model;
                             List<string> availableRewardedAds = instance.availableRewardedAds;
                             if (availableRewardedAds == null)
                             {
-                                availableRewardedAds = new List<string>();
+                                instance.availableRewardedAds = availableRewardedAds = new List<string>();
                             }
                             int num9 = source.FieldNumber;
                             do
@@ -476,7 +476,7 @@ using Model = Assets.Code.Model;
                             List<Model.Proto.FishInstance> fishRecords = instance.fishRecords;
                             if (fishRecords == null)
                             {
-                                fishRecords = new List<Model.Proto.FishInstance>();
+                                instance.fishRecords = fishRecords = new List<Model.Proto.FishInstance>();
                             }
                             int num10 = source.FieldNumber;
                             do
@@ -501,7 +501,7 @@ using Model = Assets.Code.Model;
                             List<Model.Proto.WindowIntroduction> windowIntroductions = instance.windowIntroductions;
                             if (windowIntroductions == null)
                             {
-                                windowIntroductions = new List<Model.Proto.WindowIntroduction>();
+                                instance.windowIntroductions = windowIntroductions = new List<Model.Proto.WindowIntroduction>();
                             }
                             int num11 = source.FieldNumber;
                             do
@@ -557,7 +557,7 @@ using Model = Assets.Code.Model;
                             List<Model.Proto.ActivationElementCollectionInfo> activationElements = instance.activationElements;
                             if (activationElements == null)
                             {
-                                activationElements = new List<Model.Proto.ActivationElementCollectionInfo>();
+                                instance.activationElements = activationElements = new List<Model.Proto.ActivationElementCollectionInfo>();
                             }
                             int num12 = source.FieldNumber;
                             do
@@ -582,7 +582,7 @@ using Model = Assets.Code.Model;
                             List<Model.Proto.TimeLimitedLureInfo> timeLimitedLureInfo = instance.timeLimitedLureInfo;
                             if (timeLimitedLureInfo == null)
                             {
-                                timeLimitedLureInfo = new List<Model.Proto.TimeLimitedLureInfo>();
+                                instance.timeLimitedLureInfo = timeLimitedLureInfo = new List<Model.Proto.TimeLimitedLureInfo>();
                             }
                             int num13 = source.FieldNumber;
                             do

@@ -841,7 +841,7 @@ using Assets.Code.Model.Proto;
 				var obj = (List<Assets.Code.Model.Proto.ClaimableRewardPart>) object_.boosters;
 				if(obj == null)
 				{
-					obj = new List<Assets.Code.Model.Proto.ClaimableRewardPart>();
+					object_.boosters = obj = new List<Assets.Code.Model.Proto.ClaimableRewardPart>();
 				}
 				
 				
@@ -885,7 +885,7 @@ using Assets.Code.Model.Proto;
 				var obj = (List<Assets.Code.Model.Proto.ClaimableRewardPart>) object_.randomLures;
 				if(obj == null)
 				{
-					obj = new List<Assets.Code.Model.Proto.ClaimableRewardPart>();
+					object_.randomLures = obj = new List<Assets.Code.Model.Proto.ClaimableRewardPart>();
 				}
 				
 				

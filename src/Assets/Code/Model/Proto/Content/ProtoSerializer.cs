@@ -333,7 +333,7 @@
             global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.StorePurchasePriceMsg> prices;
             prices = instance.prices;
             if (prices == null)
-              prices = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.StorePurchasePriceMsg>();
+              instance.prices = prices = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.StorePurchasePriceMsg>();
             int pricesField;
             pricesField = reader.FieldNumber;
             do
@@ -648,7 +648,7 @@
             global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.PriceModelMsg> prices;
             prices = instance.prices;
             if (prices == null)
-              prices = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.PriceModelMsg>();
+              instance.prices = prices = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.PriceModelMsg>();
             int pricesField;
             pricesField = reader.FieldNumber;
             do
