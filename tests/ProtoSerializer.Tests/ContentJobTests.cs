@@ -60,6 +60,7 @@ public class ContentJobTests
         combo.gratificationMessages.Add(new GratificationComboMessageMsg { message = "m", messageSpecified = true });
         MinigameComboMsg comboBack = Wire.RoundTrip(combo);
         Assert.Equal((0.5f, "m"), (comboBack.multiplierGain, comboBack.gratificationMessages[0].message));
+        Assert.Single(Wire.Decode(Wire.Encode(combo), new MinigameComboMsg { gratificationMessages = null }).gratificationMessages);
         MinMaxMsg range = Wire.RoundTrip(new MinMaxMsg { max = 9f, maxSpecified = true, min = 1f, minSpecified = true });
         Assert.Equal((9f, 1f), (range.max, range.min));
     }
@@ -73,6 +74,7 @@ public class ContentJobTests
         Assert.Equal("08 01 22 01 72 32 0A 15 00 00 00 40 42 01 62 48 03", Wire.Hex(rodBytes));
         RodMsg rodBack = Wire.Decode<RodMsg>(rodBytes);
         Assert.Equal(("r", true, 2f, "b", 3), (rodBack.id, rodBack.drawable, rodBack.levels[0].dps, rodBack.levels[0].propertyBasket, rodBack.levels[0].rodsRequiredForEvolve));
+        Assert.Single(Wire.Decode(rodBytes, new RodMsg { levels = null }).levels);
 
         var modificator = new RodModificatorMsg
         {
@@ -89,6 +91,8 @@ public class ContentJobTests
         Assert.Equal((0.5f, RodModificatorDisplayEnumProto.ROD_MODIFICATOR_DISPLAY_PERSENT, RodModificatorTypeEnumProto.ROD_MODIFICATOR_MUSSEL_RARE_CHANCE),
             (modificatorBack.increaseBy, modificatorBack.modificatorDisplay, modificatorBack.modificatorType));
         Assert.Equal(new List<RarityEnumProto> { RarityEnumProto.Good, RarityEnumProto.Legendary }, modificatorBack.raritiesList);
+        var emptyProperty = new RodPropertyMsg { rodModificator = new RodModificatorMsg { raritiesList = null } };
+        Assert.Equal(2, Wire.Decode(propertyBytes, emptyProperty).rodModificator.raritiesList.Count);
 
         PredefinedRodMsg predefined = Wire.RoundTrip(new PredefinedRodMsg { id = "d", idSpecified = true, rodId = "r", rodIdSpecified = true, drawable = true, drawableSpecified = true });
         Assert.Equal(("d", "r", true), (predefined.id, predefined.rodId, predefined.drawable));

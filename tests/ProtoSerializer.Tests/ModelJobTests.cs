@@ -57,6 +57,8 @@ public class ModelJobTests
         Assert.Same(existing, merged);
         Assert.Equal(("old", 3), (merged.playerId, merged.playerNumber));
         Assert.Equal(new[] { "a", "b" }, merged.lockits.ConvertAll(l => l.id));
+        // A list that the caller left null gets the reader's new list.
+        Assert.Equal("b", Wire.Decode(Wire.Encode(incoming), new LoginReply { lockits = null }).lockits[0].id);
 
         var profile = new PlayerInfo { currentFishery = "lake", caughtFishAmount = 2, caughtFishAmountSpecified = true };
         var reply = new PlayerProfileReply { profile = profile };

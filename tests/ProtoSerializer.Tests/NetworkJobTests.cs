@@ -152,6 +152,8 @@ public class NetworkJobTests
         SuccessFinishFishingInfo successBack = Wire.RoundTrip(success);
         Assert.Equal(("big", 50, 7, 3, 2), (successBack.fishSizeId, successBack.basePoints, successBack.scReward, successBack.bonusComboPoints, successBack.placeInRanking));
         Assert.Equal(new[] { 1, 3 }, successBack.badges.ConvertAll(b => (int)b));
+        // Read into an instance whose list is null: the reader's new list is stored on it.
+        Assert.Equal(2, Wire.Decode(Wire.Encode(success), new SuccessFinishFishingInfo { badges = null }).badges.Count);
         Assert.Equal((4, 10, true, 60), (successBack.capInfo.caught, successBack.capInfo.limit, successBack.capInfo.capped, successBack.capInfo.timeToNext));
         Assert.Equal((1, 5, 8), (successBack.details.pointsForLevel, successBack.details.pointsForCombo, successBack.details.pointsForGear));
 
