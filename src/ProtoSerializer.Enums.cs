@@ -1,10 +1,10 @@
 /*
  * Read and Write overloads for the enums that the key table lists and no other file serializes.
  * Write emits field 1 as a varint followed by the member's wire number; Read takes the bare varint
- * (the caller has already consumed the header) and maps it back. Where the first commit names an
+ * (the caller has already consumed the header) and maps it back. Where other code names an
  * enum's members, the wire numbers are those its other overloads use and an unmapped value throws;
  * where it names none, the number is carried through unchanged. SingleEventInfo.Status has its Read
- * in ProtoSerializer.28.cs, so only its Write is here.
+ * in ProtoSerializer.SingleLock-StartFishing.cs, so only its Write is here.
  */
 using ProtoBuf;
 using ProtoBuf.Meta;
@@ -247,7 +247,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		return (global::Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto)source.ReadInt32();
 	}
 
-	// Same table as InAppPurchasePackMsg field 10 (ProtoSerializer.8.cs; read by a 0..5 cast in the Content file): APP_STORE 0 up to PREMIUM_CURSEFORGE 5.
+	// Same table as InAppPurchasePackMsg field 10 (ProtoSerializer.Content.Guaranteed.cs; read by a 0..5 cast in ProtoSerializer.Content.InAppPurchase.cs): APP_STORE 0 up to PREMIUM_CURSEFORGE 5.
 	private static void Write(global::Assets.Code.Model.Proto.Content.StoreEnumProto value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -495,7 +495,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		return (global::Assets.Code.Model.Proto.Quest.Type)source.ReadInt32();
 	}
 
-	// Same table as Resource (ProtoSerializer.3.cs) and SinglePrice (ProtoSerializer.28.cs): 0, 1, 2. RUNE_X, RUNE_Q and RUNE_C are the same three values under other names, so these cases cover them too.
+	// Same table as Resource (ProtoSerializer.ClaimableRewardParts.cs) and SinglePrice (ProtoSerializer.SingleLock-StartFishing.cs): 0, 1, 2. RUNE_X, RUNE_Q and RUNE_C are the same three values under other names, so these cases cover them too.
 	private static void Write(global::Assets.Code.Model.Proto.ResourceType value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

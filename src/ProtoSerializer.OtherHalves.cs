@@ -1,5 +1,5 @@
 /*
- * The missing half of each message type that the first commit gives only one overload for: a Read
+ * The other half of each message type whose one overload stands in another file: a Read
  * where only the Write was there, or a Write where only the Read was there. Each mirrors its
  * present half field for field (field numbers, wire types, enum numbers, Specified flags, lists
  * and nested sub-items through the nested type's own overload), in the style of its neighbours.
