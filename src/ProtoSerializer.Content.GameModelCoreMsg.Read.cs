@@ -2922,8 +2922,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         while (source.TryReadFieldHeader(field129));
         continue;
       }
-      // Field 130 fills zombieman, the name the writer uses, with EventTargetTypeMsg elements. The
-      // local eventTargetTypeTable is this block's name for that list.
+      // Field 130 fills eventTargetTypeTable with EventTargetTypeMsg elements.
       if (num != 130) {
       } else {
         if ((object) instance == null) {
@@ -2931,9 +2930,9 @@ public sealed partial class ProtoSerializer : TypeModel {
           global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
-        List<Assets.Code.Model.Proto.Content.EventTargetTypeMsg> eventTargetTypeTable = instance.zombieman;
+        List<Assets.Code.Model.Proto.Content.EventTargetTypeMsg> eventTargetTypeTable = instance.eventTargetTypeTable;
         if (eventTargetTypeTable == null)
-          instance.zombieman = eventTargetTypeTable = new List<Assets.Code.Model.Proto.Content.EventTargetTypeMsg>();
+          instance.eventTargetTypeTable = eventTargetTypeTable = new List<Assets.Code.Model.Proto.Content.EventTargetTypeMsg>();
         int field130 = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);

@@ -1213,9 +1213,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
             }
-        // zombieman is used as named. It gets field 130 and the same framing as the rest.
-        if (obj.zombieman != null)
-            foreach (var item in obj.zombieman)
+        // eventTargetTypeTable gets field 130 and the same framing as the rest.
+        if (obj.eventTargetTypeTable != null)
+            foreach (var item in obj.eventTargetTypeTable)
             {
                 // Field 130 gives the tag 1042.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(130, ProtoBuf.WireType.String, dest);

@@ -16,7 +16,7 @@ public class ContentJobTests
         settings.reelTypes.Add(new ReelTypeMsg { reel = ReelTypeEnumProto.Big, reelSpecified = true });
         core.settingsTable.Add(settings);
         core.storyQuestTable.Add(new QuestMsg { reward = "w", rewardSpecified = true });
-        core.zombieman.Add(new EventTargetTypeMsg());
+        core.eventTargetTypeTable.Add(new EventTargetTypeMsg());
         byte[] bytes = Wire.Encode(core);
         Assert.Equal("12 03 1A 01 71 CA 03 03 32 01 6C E2 03 03 0A 01 70 CA 04 05 08 01 22 01 72 "
             + "DA 06 09 C2 03 01 73 AA 06 02 10 02 C2 07 03 2A 01 77 92 08 00", Wire.Hex(bytes));
@@ -24,7 +24,7 @@ public class ContentJobTests
         GameModelCoreMsg back = Wire.Decode<GameModelCoreMsg>(bytes);
         Assert.Equal(("q", "l", "p", "r", true), (back.achievementQuestTable[0].id, back.lureTable[0].id, back.packTable[0].id, back.rodsTable[0].id, back.rodsTable[0].drawable));
         Assert.Equal(("s", ReelTypeEnumProto.Big, "w"), (back.settingsTable[0].id, back.settingsTable[0].reelTypes[0].reel, back.storyQuestTable[0].reward));
-        Assert.Single(back.zombieman);
+        Assert.Single(back.eventTargetTypeTable);
         Assert.Equal(bytes, Wire.Encode(back));
     }
 

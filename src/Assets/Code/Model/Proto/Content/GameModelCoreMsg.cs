@@ -133,7 +133,7 @@ namespace Assets.Code.Model.Proto.Content
         public List<TutorialFishMsg> tutorialFishTable = new List<TutorialFishMsg>();
         public List<TutorialMsg> tutorialTable = new List<TutorialMsg>();
         public List<WindowIntroductionMsg> windowIntroductionTable = new List<WindowIntroductionMsg>();
-        public List<EventTargetTypeMsg> zombieman = new List<EventTargetTypeMsg>();
+        public List<EventTargetTypeMsg> eventTargetTypeTable = new List<EventTargetTypeMsg>();
         public List<ShortEventPaymentFilterMsg> zshortEventPaymentFilterTable = new List<ShortEventPaymentFilterMsg>();
         public List<FishAgressionMsg> zzfishAgressionTable = new List<FishAgressionMsg>();
     }
