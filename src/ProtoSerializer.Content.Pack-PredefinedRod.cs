@@ -146,7 +146,7 @@
                             // Every list element gets its own header, field 1 with wire type 2
                             // (length-delimited), which is the tag byte 0x0A. Elements are written
                             // in list order, and the Read below restores them in that order.
-                            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)2, b);
+                            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
                             // Starts a length-prefixed block for the nested parameter. EndSubItem
                             // then completes that prefix once the parameter's own fields have been
                             // written inside it.
@@ -163,7 +163,7 @@
                     if(null != str) {
                             // Field 2 with wire type 2 gives the tag byte (2<<3)|2 = 0x12,
                             // followed by the UTF-8 length and bytes.
-                            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, b);
+                            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
                             ProtoBuf.ProtoWriter.WriteString(str, b);
                         }
                 }
@@ -260,7 +260,7 @@
         /// </summary>
         private static void Write(Assets.Code.Model.Proto.Content.PerkRarityEnumProto a, ProtoBuf.ProtoWriter b) {
             // Wire type 0 (varint) with field 1 produces the single tag byte (1<<3)|0 = 0x08.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             switch (a) {
                 case Assets.Code.Model.Proto.Content.PerkRarityEnumProto.Common: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
@@ -357,7 +357,7 @@
                             // Each string is written as a separate length-delimited field-1 entry
                             // (tag 0x0A). This is the non-packed layout that the Read loop below
                             // expects.
-                            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)2, b);
+                            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
                             ProtoBuf.ProtoWriter.WriteString(item, b);
                         }
                 }
@@ -369,7 +369,7 @@
                     foreach(string item in list) {
                             // shuffles entries use field 2 (tag 0x12), each as its own
                             // length-delimited string.
-                            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, b);
+                            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
                             ProtoBuf.ProtoWriter.WriteString(item, b);
                         }
                 }
@@ -461,7 +461,7 @@
         /// 1, web 2, yand 3, win 4. For example, web becomes tag 0x08 followed by 2.
         /// </summary>
         private static void Write(Assets.Code.Model.Proto.Content.PlatformTypeEnumProto a, ProtoBuf.ProtoWriter b) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             switch (a) {
                 case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.android: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
@@ -542,7 +542,7 @@
             // a non-zero level is skipped when it is not.
             if(a.levelSpecified) {
                     int val = a.level;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                     // Written as a plain varint. Level 5 encodes as 0x08 0x05, while a negative
                     // level is sign-extended and always takes ten bytes.
                     ProtoBuf.ProtoWriter.WriteInt32(val, b);
@@ -608,14 +608,14 @@
             // omitted entirely.
             if(a.maxSpecified) {
                     int val = a.max;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                     ProtoBuf.ProtoWriter.WriteInt32(val, b);
                 }
             if(a.minSpecified) {
                     int val = a.min;
                     // min uses field 2 with varint wire type, which is the tag byte (2<<3)|0 =
                     // 0x10.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                     ProtoBuf.ProtoWriter.WriteInt32(val, b);
                 }
             // Preserved unknown fields follow the known ones.
@@ -691,14 +691,14 @@
             // not on the value.
             if(a.maxSpecified) {
                     int val = a.max;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                     ProtoBuf.ProtoWriter.WriteInt32(val, b);
                 }
             // min goes out second under field 2. A negative min is sign-extended to a ten-byte
             // varint.
             if(a.minSpecified) {
                     int val = a.min;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                     ProtoBuf.ProtoWriter.WriteInt32(val, b);
                 }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
@@ -773,13 +773,13 @@
                     float val = a.force;
                     // Wire type 5 is fixed 32-bit, so each float takes exactly four bytes after
                     // its tag, regardless of its value.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)5, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, b);
                     ProtoBuf.ProtoWriter.WriteSingle(val, b);
                 }
             // time follows as field 2 with tag (2<<3)|5 = 0x15.
             if(a.timeSpecified) {
                     float val = a.time;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)5, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, b);
                     ProtoBuf.ProtoWriter.WriteSingle(val, b);
                 }
             // Appends preserved unknown fields after force and time.
@@ -856,7 +856,7 @@
             // flagged.
             if(a.drawableSpecified) {
                     bool val = a.drawable;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                     // A boolean is written as a varint, 0 or 1, under tag 0x08.
                     ProtoBuf.ProtoWriter.WriteBoolean(val, b);
                 }
@@ -865,7 +865,7 @@
             if(a.idSpecified) {
                     string str = a.id;
                     if(null != str) {
-                            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, b);
+                            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
                             ProtoBuf.ProtoWriter.WriteString(str, b);
                         }
                 }
@@ -873,7 +873,7 @@
             if(a.offerTranslationIdSpecified) {
                     string str = a.offerTranslationId;
                     if(null != str) {
-                            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, b);
+                            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
                             ProtoBuf.ProtoWriter.WriteString(str, b);
                         }
                 }
@@ -886,7 +886,7 @@
                             // Each property gets its own field-4 header (tag 0x22) and a
                             // length-prefixed body filled in by the ForcedPropertyMsg overload of
                             // Write.
-                            ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)2, b);
+                            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
                             // The length prefix for each property is completed by EndSubItem after
                             // the nested Write finishes. The token must be passed back to that
                             // matching EndSubItem call.
@@ -900,7 +900,7 @@
             if(a.rodIdSpecified) {
                     string str = a.rodId;
                     if(null != str) {
-                            ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)2, b);
+                            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
                             ProtoBuf.ProtoWriter.WriteString(str, b);
                         }
                 }
