@@ -92,9 +92,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(ChallengeRankingEntry obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ChallengeRankingEntry))
+		if (obj.GetType() != typeof(ChallengeRankingEntry))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRankingEntry), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRankingEntry), obj.GetType());
 		}
 		int place = obj.place;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -194,9 +194,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(ChallengeRankingReply obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ChallengeRankingReply))
+		if (obj.GetType() != typeof(ChallengeRankingReply))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRankingReply), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRankingReply), obj.GetType());
 		}
 		ChallengeRanking ranking = obj.ranking;
 		if (ranking != null)
@@ -249,9 +249,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(ChallengeRankingRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ChallengeRankingRequest))
+		if (obj.GetType() != typeof(ChallengeRankingRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRankingRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRankingRequest), obj.GetType());
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -276,9 +276,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(ChallengeRefreshReply obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ChallengeRefreshReply))
+		if (obj.GetType() != typeof(ChallengeRefreshReply))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRefreshReply), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRefreshReply), obj.GetType());
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -303,9 +303,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(ChallengeRefreshRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ChallengeRefreshRequest))
+		if (obj.GetType() != typeof(ChallengeRefreshRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRefreshRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRefreshRequest), obj.GetType());
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -330,9 +330,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(ChallengeRewardClaimReply obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ChallengeRewardClaimReply))
+		if (obj.GetType() != typeof(ChallengeRewardClaimReply))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRewardClaimReply), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRewardClaimReply), obj.GetType());
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -357,9 +357,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(ChallengeRewardClaimRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ChallengeRewardClaimRequest))
+		if (obj.GetType() != typeof(ChallengeRewardClaimRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRewardClaimRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRewardClaimRequest), obj.GetType());
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -384,9 +384,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(ChallengeScoreUpdatedMessage obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ChallengeScoreUpdatedMessage))
+		if (obj.GetType() != typeof(ChallengeScoreUpdatedMessage))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeScoreUpdatedMessage), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeScoreUpdatedMessage), obj.GetType());
 		}
 		int place = obj.place;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -439,9 +439,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(ChallengeStatusReply obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ChallengeStatusReply))
+		if (obj.GetType() != typeof(ChallengeStatusReply))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeStatusReply), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeStatusReply), obj.GetType());
 		}
 		State state = obj.state;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -621,9 +621,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(ChallengeStatusRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ChallengeStatusRequest))
+		if (obj.GetType() != typeof(ChallengeStatusRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeStatusRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeStatusRequest), obj.GetType());
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -648,9 +648,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(ChallengeWindowEnterRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ChallengeWindowEnterRequest))
+		if (obj.GetType() != typeof(ChallengeWindowEnterRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeWindowEnterRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeWindowEnterRequest), obj.GetType());
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}

@@ -7,7 +7,7 @@ public sealed partial class ProtoSerializer : TypeModel
 {
   private static void Write(Assets.Code.Model.Proto.ClaimableRewardBoosterInfo obj, ProtoWriter dest)
   {
-    if ((object) obj.GetType() != typeof (Assets.Code.Model.Proto.ClaimableRewardBoosterInfo))
+    if (obj.GetType() != typeof (Assets.Code.Model.Proto.ClaimableRewardBoosterInfo))
       TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.ClaimableRewardBoosterInfo), obj.GetType());
     if (obj.boosterIdSpecified)
     {
@@ -22,7 +22,7 @@ public sealed partial class ProtoSerializer : TypeModel
     if (model != null)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) model, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(model, dest);
       ProtoSerializer.Write(model, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -30,7 +30,7 @@ public sealed partial class ProtoSerializer : TypeModel
     if (smallIcon != null)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) smallIcon, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(smallIcon, dest);
       ProtoSerializer.Write(smallIcon, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -38,7 +38,7 @@ public sealed partial class ProtoSerializer : TypeModel
     if (largeIcon != null)
     {
       ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) largeIcon, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(largeIcon, dest);
       ProtoSerializer.Write(largeIcon, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -67,7 +67,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardBoosterInfo();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           string boosterId = source.ReadString();
           if (boosterId != null)
@@ -78,7 +78,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardBoosterInfo();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           SubItemToken token1 = ProtoReader.StartSubItem(source);
           Assets.Code.Model.Proto.AssetBundle assetBundle1 = ProtoSerializer.Read(obj.model, source);
@@ -94,7 +94,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardBoosterInfo();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           SubItemToken token2 = ProtoReader.StartSubItem(source);
           Assets.Code.Model.Proto.AssetBundle assetBundle3 = ProtoSerializer.Read(obj.smallIcon, source);
@@ -110,7 +110,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardBoosterInfo();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           SubItemToken token3 = ProtoReader.StartSubItem(source);
           Assets.Code.Model.Proto.AssetBundle assetBundle5 = ProtoSerializer.Read(obj.largeIcon, source);
@@ -126,7 +126,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardBoosterInfo();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           string translationId = source.ReadString();
           if (translationId != null)
@@ -137,7 +137,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardBoosterInfo();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           source.AppendExtensionData((IExtensible) obj);
           break;
@@ -146,14 +146,14 @@ public sealed partial class ProtoSerializer : TypeModel
     if (obj == null)
     {
       obj = new Assets.Code.Model.Proto.ClaimableRewardBoosterInfo();
-      ProtoReader.NoteObject((object) obj, source);
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
 
   private static void Write(Assets.Code.Model.Proto.ClaimableRewardItem obj, ProtoWriter dest)
   {
-    if ((object) obj.GetType() != typeof (Assets.Code.Model.Proto.ClaimableRewardItem))
+    if (obj.GetType() != typeof (Assets.Code.Model.Proto.ClaimableRewardItem))
       TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.ClaimableRewardItem), obj.GetType());
     string id = obj.id;
     if (id != null)
@@ -180,7 +180,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardItem();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           string id = source.ReadString();
           if (id != null)
@@ -190,7 +190,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardItem();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           int amount = source.ReadInt32();
           obj.amount = amount;
@@ -199,7 +199,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardItem();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           source.AppendExtensionData((IExtensible) obj);
           break;
@@ -208,14 +208,14 @@ public sealed partial class ProtoSerializer : TypeModel
     if (obj == null)
     {
       obj = new Assets.Code.Model.Proto.ClaimableRewardItem();
-      ProtoReader.NoteObject((object) obj, source);
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
 
   private static void Write(Assets.Code.Model.Proto.ClaimableRewardPart obj, ProtoWriter dest)
   {
-    if ((object) obj.GetType() != typeof (Assets.Code.Model.Proto.ClaimableRewardPart))
+    if (obj.GetType() != typeof (Assets.Code.Model.Proto.ClaimableRewardPart))
       TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.ClaimableRewardPart), obj.GetType());
     int id = obj.id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -227,7 +227,7 @@ public sealed partial class ProtoSerializer : TypeModel
     if (boosterInfo != null)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) boosterInfo, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(boosterInfo, dest);
       ProtoSerializer.Write(boosterInfo, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -237,7 +237,7 @@ public sealed partial class ProtoSerializer : TypeModel
       foreach (Assets.Code.Model.Proto.ClaimableRewardItem claimableRewardItem in lures)
       {
         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) claimableRewardItem, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(claimableRewardItem, dest);
         ProtoSerializer.Write(claimableRewardItem, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -248,7 +248,7 @@ public sealed partial class ProtoSerializer : TypeModel
       foreach (Assets.Code.Model.Proto.ClaimableRewardItem claimableRewardItem in buffs)
       {
         ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) claimableRewardItem, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(claimableRewardItem, dest);
         ProtoSerializer.Write(claimableRewardItem, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -259,7 +259,7 @@ public sealed partial class ProtoSerializer : TypeModel
       foreach (Assets.Code.Model.Proto.ClaimableRewardResourceItem rewardResourceItem in resources)
       {
         ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) rewardResourceItem, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(rewardResourceItem, dest);
         ProtoSerializer.Write(rewardResourceItem, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -270,7 +270,7 @@ public sealed partial class ProtoSerializer : TypeModel
       foreach (Assets.Code.Model.Proto.ClaimableRewardItem claimableRewardItem in extendedGears)
       {
         ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) claimableRewardItem, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(claimableRewardItem, dest);
         ProtoSerializer.Write(claimableRewardItem, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -281,7 +281,7 @@ public sealed partial class ProtoSerializer : TypeModel
       foreach (Assets.Code.Model.Proto.ClaimableRewardItem claimableRewardItem in premiumExtendedGears)
       {
         ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) claimableRewardItem, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(claimableRewardItem, dest);
         ProtoSerializer.Write(claimableRewardItem, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -292,7 +292,7 @@ public sealed partial class ProtoSerializer : TypeModel
       foreach (Assets.Code.Model.Proto.ClaimableRewardItem claimableRewardItem in timedBoosters)
       {
         ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) claimableRewardItem, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(claimableRewardItem, dest);
         ProtoSerializer.Write(claimableRewardItem, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -303,7 +303,7 @@ public sealed partial class ProtoSerializer : TypeModel
       foreach (Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures singleDraftLures in draftLures)
       {
         ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) singleDraftLures, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(singleDraftLures, dest);
         ProtoSerializer.Write(singleDraftLures, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -314,7 +314,7 @@ public sealed partial class ProtoSerializer : TypeModel
       foreach (Assets.Code.Model.Proto.Rod rod in rods)
       {
         ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) rod, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(rod, dest);
         ProtoSerializer.Write(rod, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -335,7 +335,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardPart();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           int id = source.ReadInt32();
           obj.id = id;
@@ -344,7 +344,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardPart();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           bool isClaimed = source.ReadBoolean();
           obj.isClaimed = isClaimed;
@@ -353,7 +353,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardPart();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           SubItemToken token1 = ProtoReader.StartSubItem(source);
           Assets.Code.Model.Proto.ClaimableRewardBoosterInfo boosterInfo1 = ProtoSerializer.Read(obj.boosterInfo, source);
@@ -369,7 +369,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardPart();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           List<Assets.Code.Model.Proto.ClaimableRewardItem> lures = obj.lures;
           if (lures == null)
@@ -389,7 +389,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardPart();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           List<Assets.Code.Model.Proto.ClaimableRewardItem> buffs = obj.buffs;
           if (buffs == null)
@@ -409,7 +409,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardPart();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           List<Assets.Code.Model.Proto.ClaimableRewardResourceItem> resources = obj.resources;
           if (resources == null)
@@ -429,7 +429,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardPart();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           List<Assets.Code.Model.Proto.ClaimableRewardItem> extendedGears = obj.extendedGears;
           if (extendedGears == null)
@@ -449,7 +449,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardPart();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           List<Assets.Code.Model.Proto.ClaimableRewardItem> premiumExtendedGears = obj.premiumExtendedGears;
           if (premiumExtendedGears == null)
@@ -469,7 +469,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardPart();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           List<Assets.Code.Model.Proto.ClaimableRewardItem> timedBoosters = obj.timedBoosters;
           if (timedBoosters == null)
@@ -489,7 +489,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardPart();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           List<Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures> draftLures = obj.draftLures;
           if (draftLures == null)
@@ -509,7 +509,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardPart();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           List<Assets.Code.Model.Proto.Rod> rods = obj.rods;
           if (rods == null)
@@ -529,7 +529,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardPart();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           source.AppendExtensionData((IExtensible) obj);
           break;
@@ -538,7 +538,7 @@ public sealed partial class ProtoSerializer : TypeModel
     if (obj == null)
     {
       obj = new Assets.Code.Model.Proto.ClaimableRewardPart();
-      ProtoReader.NoteObject((object) obj, source);
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
@@ -547,7 +547,7 @@ public sealed partial class ProtoSerializer : TypeModel
     Assets.Code.Model.Proto.ClaimableRewardResourceItem obj,
     ProtoWriter dest)
   {
-    if ((object) obj.GetType() != typeof (Assets.Code.Model.Proto.ClaimableRewardResourceItem))
+    if (obj.GetType() != typeof (Assets.Code.Model.Proto.ClaimableRewardResourceItem))
       TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.ClaimableRewardResourceItem), obj.GetType());
     Assets.Code.Model.Proto.ResourceType type = obj.type;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -563,7 +563,7 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteInt32(2, dest);
         break;
       default:
-        ProtoWriter.ThrowEnumException(dest, (object) type);
+        ProtoWriter.ThrowEnumException(dest, type);
         break;
     }
     int amount = obj.amount;
@@ -586,7 +586,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardResourceItem();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           int value = source.ReadInt32();
           switch (value)
@@ -610,7 +610,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardResourceItem();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           int amount = source.ReadInt32();
           obj.amount = amount;
@@ -619,7 +619,7 @@ public sealed partial class ProtoSerializer : TypeModel
           if (obj == null)
           {
             obj = new Assets.Code.Model.Proto.ClaimableRewardResourceItem();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           source.AppendExtensionData((IExtensible) obj);
           break;
@@ -628,7 +628,7 @@ public sealed partial class ProtoSerializer : TypeModel
     if (obj == null)
     {
       obj = new Assets.Code.Model.Proto.ClaimableRewardResourceItem();
-      ProtoReader.NoteObject((object) obj, source);
+      ProtoReader.NoteObject(obj, source);
     }
     return obj;
   }
@@ -637,7 +637,7 @@ public sealed partial class ProtoSerializer : TypeModel
     Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures obj,
     ProtoWriter dest)
   {
-    if ((object) obj.GetType() != typeof (Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures))
+    if (obj.GetType() != typeof (Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures))
       TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures), obj.GetType());
     int draftId = obj.draftId;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

@@ -133,9 +133,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     {
         // Only the exact runtime type is accepted; a subclass instance goes to
         // ThrowUnexpectedSubtype because this method writes only this type's own fields.
-        if (((object)instance).GetType() != typeof(Assets.Code.Model.Proto.ClaimAchievementReply))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.ClaimAchievementReply))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimAchievementReply), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimAchievementReply), instance.GetType());
         }
         bool result = instance.result;
         // result is written even when false, unlike the reference fields, which are skipped when
@@ -240,9 +240,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.ClaimAchievementRequest instance, ProtoBuf.ProtoWriter source)
     {
-        if (((object)instance).GetType() != typeof(Assets.Code.Model.Proto.ClaimAchievementRequest))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.ClaimAchievementRequest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimAchievementRequest), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimAchievementRequest), instance.GetType());
         }
         string achievementId = instance.achievementId;
         if (achievementId != null)
@@ -305,9 +305,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.ClaimDuelBoosterReply instance, ProtoBuf.ProtoWriter source)
     {
-        if (((object)instance).GetType() != typeof(Assets.Code.Model.Proto.ClaimDuelBoosterReply))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.ClaimDuelBoosterReply))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimDuelBoosterReply), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimDuelBoosterReply), instance.GetType());
         }
         bool result = instance.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
@@ -396,9 +396,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.ClaimDuelBoosterRequest instance, ProtoBuf.ProtoWriter source)
     {
-        if (((object)instance).GetType() != typeof(Assets.Code.Model.Proto.ClaimDuelBoosterRequest))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.ClaimDuelBoosterRequest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimDuelBoosterRequest), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimDuelBoosterRequest), instance.GetType());
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, source);
     }
@@ -435,9 +435,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.ClaimFishCollectionReply instance, ProtoBuf.ProtoWriter source)
     {
-        if (((object)instance).GetType() != typeof(Assets.Code.Model.Proto.ClaimFishCollectionReply))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.ClaimFishCollectionReply))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimFishCollectionReply), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimFishCollectionReply), instance.GetType());
         }
         bool result = instance.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
@@ -525,9 +525,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.ClaimFishCollectionRequest instance, ProtoBuf.ProtoWriter source)
     {
-        if (((object)instance).GetType() != typeof(Assets.Code.Model.Proto.ClaimFishCollectionRequest))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.ClaimFishCollectionRequest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimFishCollectionRequest), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimFishCollectionRequest), instance.GetType());
         }
         string fishCollectionId = instance.fishCollectionId;
         if (fishCollectionId != null)
@@ -614,9 +614,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.ClaimFreeRewardReply instance, ProtoBuf.ProtoWriter source)
     {
-        if (((object)instance).GetType() != typeof(Assets.Code.Model.Proto.ClaimFreeRewardReply))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.ClaimFreeRewardReply))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimFreeRewardReply), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimFreeRewardReply), instance.GetType());
         }
         bool result = instance.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
@@ -703,9 +703,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.ClaimFreeRewardRequest instance, ProtoBuf.ProtoWriter source)
     {
-        if (((object)instance).GetType() != typeof(Assets.Code.Model.Proto.ClaimFreeRewardRequest))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.ClaimFreeRewardRequest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimFreeRewardRequest), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimFreeRewardRequest), instance.GetType());
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, source);
     }
@@ -741,9 +741,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepReply instance, ProtoBuf.ProtoWriter source)
     {
-        if (((object)instance).GetType() != typeof(Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepReply))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepReply))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepReply), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepReply), instance.GetType());
         }
         bool result = instance.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
@@ -800,9 +800,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepRequest instance, ProtoBuf.ProtoWriter source)
     {
-        if (((object)instance).GetType() != typeof(Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepRequest))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepRequest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepRequest), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepRequest), instance.GetType());
         }
         string ministepId = instance.ministepId;
         if (ministepId != null)
@@ -866,9 +866,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply instance, ProtoBuf.ProtoWriter source)
     {
-        if (((object)instance).GetType() != typeof(Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply), instance.GetType());
         }
         bool result = instance.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
@@ -955,9 +955,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.ClaimOpenedTimedBoosterRequest instance, ProtoBuf.ProtoWriter source)
     {
-        if (((object)instance).GetType() != typeof(Assets.Code.Model.Proto.ClaimOpenedTimedBoosterRequest))
+        if (instance.GetType() != typeof(Assets.Code.Model.Proto.ClaimOpenedTimedBoosterRequest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimOpenedTimedBoosterRequest), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClaimOpenedTimedBoosterRequest), instance.GetType());
         }
         int index = instance.index;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);

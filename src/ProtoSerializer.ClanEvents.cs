@@ -35,9 +35,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					// Every case repeats this lazy creation so the object exists before its first
 					// assignment; NoteObject registers the new instance with the reader as soon as
 					// it is made.
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
 					}
 					field1 = source.ReadString();
 					// A null string is not assigned, so an existing eventId on a passed-in object
@@ -49,18 +49,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					continue;
 				case 2:
 					double field2;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
 					}
 					field2 = source.ReadDouble();
 					object1.score = field2;
 					continue;
 				case 3:
 					bool field3;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
 					}
 					field3 = source.ReadBoolean();
 					object1.isActive = field3;
@@ -69,15 +69,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					List<Assets.Code.Model.Proto.ClanEventIntervalInfo> list0;
 					int num;
 					SubItemToken token;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
 					}
 					// Entries are added to the list already on the object, so reading into an
 					// existing instance appends to its current intervals instead of replacing
 					// them.
 					list0 = object1.intervalProgresses;
-					if((object)(list0) == null)
+					if(list0 == null)
 					{
 						object1.intervalProgresses = list0 = new List<Assets.Code.Model.Proto.ClanEventIntervalInfo>();
 					}
@@ -102,12 +102,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					List<Assets.Code.Model.Proto.ClanEventPlayerEntryInfo> list1;
 					int num2;
 					SubItemToken token2;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
 					}
 					list1 = object1.membersRanking;
-					if((object)(list1) == null)
+					if(list1 == null)
 					{
 						object1.membersRanking = list1 = new List<Assets.Code.Model.Proto.ClanEventPlayerEntryInfo>();
 					}
@@ -122,9 +122,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					continue;
 				case 6:
 					int value6;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
 					}
 					value6 = source.ReadInt32();
 					// Wire values 1, 2 and 3 map to Participation, Placement and Rewards; any
@@ -142,9 +142,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					continue;
 				case 7:
 					int field7;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
 					}
 					field7 = source.ReadInt32();
 					object1.timeToEnd = field7;
@@ -154,9 +154,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					continue;
 				case 8:
 					int field8;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
 					}
 					field8 = source.ReadInt32();
 					object1.timeToStart = field8;
@@ -166,12 +166,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					List<Assets.Code.Model.Proto.ClanEventRankingEntry> list3;
 					int num3;
 					SubItemToken token3;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
 					}
 					list3 = object1.bucketRanking;
-					if((object)(list3) == null)
+					if(list3 == null)
 					{
 						object1.bucketRanking = list3 = new List<Assets.Code.Model.Proto.ClanEventRankingEntry>();
 					}
@@ -186,9 +186,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					continue;
 				case 10:
 					string field10;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
 					}
 					field10 = source.ReadString();
 					if(field10 != null)
@@ -201,9 +201,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					continue;
 				case 11:
 					string field11;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
 					}
 					field11 = source.ReadString();
 					if(field11 != null)
@@ -216,12 +216,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					List<Assets.Code.Model.Proto.PlayerGeneralInfo> list5;
 					int num4;
 					SubItemToken token4;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
 					}
 					list5 = object1.playerInfos;
-					if((object)(list5) == null)
+					if(list5 == null)
 					{
 						object1.playerInfos = list5 = new List<Assets.Code.Model.Proto.PlayerGeneralInfo>();
 					}
@@ -235,9 +235,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					} while (source.TryReadFieldHeader(num4));
 					continue;
 				default:
-				if((object)(object1) == null)
+				if(object1 == null)
 				{
-					ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
+					ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
 				}
 				// Unknown field numbers, for example 13, are kept as extension data on the object
 				// so a later Write can emit them again; the object must exist first, hence the
@@ -248,9 +248,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		// Reached with object1 still null only when the message had no fields at all; an empty
 		// object is returned instead of null.
-		if((object)(object1) == null)
+		if(object1 == null)
 		{
-			ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
+			ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventInfo()), source);
 		}
 		return object1;
 	}
@@ -297,7 +297,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// Compares exact runtime types, so a derived instance fails here instead of being written
 		// with its extra data silently dropped.
-		if((object)(object1).GetType() != (object)typeof(Assets.Code.Model.Proto.ClanEventIntervalInfo))
+		if(object1.GetType() != typeof(Assets.Code.Model.Proto.ClanEventIntervalInfo))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClanEventIntervalInfo), (object1).GetType());
 		}
@@ -368,9 +368,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			switch (fieldNumber) {
 				case 1:
 					string field1;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventIntervalInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventIntervalInfo()), source);
 					}
 					field1 = source.ReadString();
 					if(field1 != null)
@@ -381,27 +381,27 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					continue;
 				case 2:
 					bool field2;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventIntervalInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventIntervalInfo()), source);
 					}
 					field2 = source.ReadBoolean();
 					object1.active = field2;
 					continue;
 				case 3:
 					bool field3;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventIntervalInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventIntervalInfo()), source);
 					}
 					field3 = source.ReadBoolean();
 					object1.completed = field3;
 					continue;
 				case 4:
 					int field4;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventIntervalInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventIntervalInfo()), source);
 					}
 					field4 = source.ReadInt32();
 					object1.timeToEnd = field4;
@@ -411,9 +411,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					continue;
 				case 5:
 					int field5;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventIntervalInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventIntervalInfo()), source);
 					}
 					field5 = source.ReadInt32();
 					object1.timeToStart = field5;
@@ -423,14 +423,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					List<Assets.Code.Model.Proto.ClanEventGoalProgressInfo> list0;
 					int num;
 					SubItemToken token;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventIntervalInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventIntervalInfo()), source);
 					}
 					// Goals are appended to the list already on the object, one sub-item per
 					// entry, in the order they appear in the stream.
 					list0 = object1.goalsProgresses;
-					if((object)(list0) == null)
+					if(list0 == null)
 					{
 						object1.goalsProgresses = list0 = new List<Assets.Code.Model.Proto.ClanEventGoalProgressInfo>();
 					}
@@ -444,9 +444,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					} while (source.TryReadFieldHeader(num));
 					continue;
 				default:
-				if((object)(object1) == null)
+				if(object1 == null)
 				{
-					ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventIntervalInfo()), source);
+					ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventIntervalInfo()), source);
 				}
 				// Unrecognised field numbers go into the object's extension data rather than being
 				// dropped.
@@ -455,9 +455,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		// An empty message still yields an object, never null.
-		if((object)(object1) == null)
+		if(object1 == null)
 		{
-			ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventIntervalInfo()), source);
+			ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventIntervalInfo()), source);
 		}
 		return object1;
 	}
@@ -467,7 +467,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(Assets.Code.Model.Proto.ClanEventPlayerEntryInfo object1, ProtoWriter dest)
 	{
-		if((object)(object1).GetType() != (object)typeof(Assets.Code.Model.Proto.ClanEventPlayerEntryInfo))
+		if(object1.GetType() != typeof(Assets.Code.Model.Proto.ClanEventPlayerEntryInfo))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClanEventPlayerEntryInfo), (object1).GetType());
 		}
@@ -500,43 +500,43 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			switch (fieldNumber) {
 				case 1:
 					int field1;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventPlayerEntryInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventPlayerEntryInfo()), source);
 					}
 					field1 = source.ReadInt32();
 					object1.playerId = field1;
 					continue;
 				case 2:
 					double field2;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventPlayerEntryInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventPlayerEntryInfo()), source);
 					}
 					field2 = source.ReadDouble();
 					object1.value = field2;
 					continue;
 				case 3:
 					bool field3;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventPlayerEntryInfo()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventPlayerEntryInfo()), source);
 					}
 					field3 = source.ReadBoolean();
 					object1.canParticipate = field3;
 					continue;
 				default:
-				if((object)(object1) == null)
+				if(object1 == null)
 				{
-					ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventPlayerEntryInfo()), source);
+					ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventPlayerEntryInfo()), source);
 				}
 				source.AppendExtensionData((ProtoBuf.IExtensible)(object1));
 				continue;
 			}
 		}
-		if((object)(object1) == null)
+		if(object1 == null)
 		{
-			ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventPlayerEntryInfo()), source);
+			ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventPlayerEntryInfo()), source);
 		}
 		return object1;
 	}
@@ -545,7 +545,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(Assets.Code.Model.Proto.ClanEventPlayerRankingEntry object1, ProtoWriter dest)
 	{
-		if((object)(object1).GetType() != (object)typeof(Assets.Code.Model.Proto.ClanEventPlayerRankingEntry))
+		if(object1.GetType() != typeof(Assets.Code.Model.Proto.ClanEventPlayerRankingEntry))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClanEventPlayerRankingEntry), (object1).GetType());
 		}
@@ -575,43 +575,43 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			switch (fieldNumber) {
 				case 1:
 					int field1;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventPlayerRankingEntry()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventPlayerRankingEntry()), source);
 					}
 					field1 = source.ReadInt32();
 					object1.place = field1;
 					continue;
 				case 2:
 					int field2;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventPlayerRankingEntry()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventPlayerRankingEntry()), source);
 					}
 					field2 = source.ReadInt32();
 					object1.playerId = field2;
 					continue;
 				case 3:
 					double field3;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventPlayerRankingEntry()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventPlayerRankingEntry()), source);
 					}
 					field3 = source.ReadDouble();
 					object1.score = field3;
 					continue;
 				default:
-				if((object)(object1) == null)
+				if(object1 == null)
 				{
-					ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventPlayerRankingEntry()), source);
+					ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventPlayerRankingEntry()), source);
 				}
 				source.AppendExtensionData((ProtoBuf.IExtensible)(object1));
 				continue;
 			}
 		}
-		if((object)(object1) == null)
+		if(object1 == null)
 		{
-			ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventPlayerRankingEntry()), source);
+			ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventPlayerRankingEntry()), source);
 		}
 		return object1;
 	}
@@ -620,7 +620,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(Assets.Code.Model.Proto.ClanEventRankingEntry object1, ProtoWriter dest)
 	{
-		if((object)(object1).GetType() != (object)typeof(Assets.Code.Model.Proto.ClanEventRankingEntry))
+		if(object1.GetType() != typeof(Assets.Code.Model.Proto.ClanEventRankingEntry))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClanEventRankingEntry), (object1).GetType());
 		}
@@ -664,18 +664,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			switch (fieldNumber) {
 				case 1:
 					int field1;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventRankingEntry()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventRankingEntry()), source);
 					}
 					field1 = source.ReadInt32();
 					object1.place = field1;
 					continue;
 				case 2:
 					Assets.Code.Model.Proto.ClanInfo field2;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventRankingEntry()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventRankingEntry()), source);
 					}
 					// Unlike the list cases, the current info is passed to Read instead of null.
 					field2 = object1.info;
@@ -691,18 +691,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					continue;
 				case 3:
 					double field3;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventRankingEntry()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventRankingEntry()), source);
 					}
 					field3 = source.ReadDouble();
 					object1.score = field3;
 					continue;
 				case 4:
 					int field4;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventRankingEntry()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventRankingEntry()), source);
 					}
 					field4 = source.ReadInt32();
 					object1.prestigePointsDelta = field4;
@@ -711,17 +711,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					object1.prestigePointsDeltaSpecified = true;
 					continue;
 				default:
-				if((object)(object1) == null)
+				if(object1 == null)
 				{
-					ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventRankingEntry()), source);
+					ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventRankingEntry()), source);
 				}
 				source.AppendExtensionData((ProtoBuf.IExtensible)(object1));
 				continue;
 			}
 		}
-		if((object)(object1) == null)
+		if(object1 == null)
 		{
-			ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventRankingEntry()), source);
+			ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventRankingEntry()), source);
 		}
 		return object1;
 	}
@@ -731,7 +731,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(Assets.Code.Model.Proto.ClanEventRewardsMessage object1, ProtoWriter dest)
 	{
-		if((object)(object1).GetType() != (object)typeof(Assets.Code.Model.Proto.ClanEventRewardsMessage))
+		if(object1.GetType() != typeof(Assets.Code.Model.Proto.ClanEventRewardsMessage))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClanEventRewardsMessage), (object1).GetType());
 		}
@@ -764,14 +764,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					List<Assets.Code.Model.Proto.GivenClanEventReward> list0;
 					int num;
 					SubItemToken token;
-					if((object)(object1) == null)
+					if(object1 == null)
 					{
-						ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventRewardsMessage()), source);
+						ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventRewardsMessage()), source);
 					}
 					// Rewards are appended to the list already on the object, so reading into an
 					// existing message adds to its current rewards.
 					list0 = object1.rewards;
-					if((object)(list0) == null)
+					if(list0 == null)
 					{
 						object1.rewards = list0 = new List<Assets.Code.Model.Proto.GivenClanEventReward>();
 					}
@@ -786,18 +786,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					} while (source.TryReadFieldHeader(num));
 					continue;
 				default:
-				if((object)(object1) == null)
+				if(object1 == null)
 				{
-					ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventRewardsMessage()), source);
+					ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventRewardsMessage()), source);
 				}
 				source.AppendExtensionData((ProtoBuf.IExtensible)(object1));
 				continue;
 			}
 		}
 		// A message with no fields yields an empty rewards message, not null.
-		if((object)(object1) == null)
+		if(object1 == null)
 		{
-			ProtoReader.NoteObject((object)(object1 = new Assets.Code.Model.Proto.ClanEventRewardsMessage()), source);
+			ProtoReader.NoteObject((object1 = new Assets.Code.Model.Proto.ClanEventRewardsMessage()), source);
 		}
 		return object1;
 	}

@@ -36,12 +36,12 @@ public sealed partial class ProtoSerializer : TypeModel {
         // First field seen: the object is created here rather than before the loop. A
         // caller-supplied instance is then filled in place, and a null one is only allocated once
         // data arrives.
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
           // NoteObject registers the new object with the reader before any nested element is read.
           // protobuf-net's reference tracking can then resolve references back to this root while
           // its children are still being decoded.
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         // When the instance already holds a list for this field, elements are added to that same
@@ -85,9 +85,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // sent as 2 never lands in the story table, and the two fields may be interleaved freely.
       if (num != 2) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.QuestMsg> achievementQuestTable = instance.achievementQuestTable;
@@ -111,9 +111,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // returns false, and ReadFieldHeader then returns 0.
       if (num != 3) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.AchievementMsg> achievementTable = instance.achievementTable;
@@ -134,9 +134,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // field numbers.
       if (num != 4) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.AssetBundleEntryMsg> assetBundleEntries = instance.assetBundleEntries;
@@ -157,9 +157,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // the fields in the stream need not be.
       if (num != 5) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.BoosterParamsMsg> boosterParamsTable = instance.boosterParamsTable;
@@ -181,9 +181,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // name.
       if (num != 6) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.BoosterShopItemMsg> boosterShopItemTable = instance.boosterShopItemTable;
@@ -204,9 +204,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // the instance holds a list, the later element is added after the earlier one.
       if (num != 7) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.BoosterMsg> boosterTable = instance.boosterTable;
@@ -226,9 +226,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // element, read in the order they appear.
       if (num != 8) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.BuffMsg> buffTable = instance.buffTable;
@@ -249,9 +249,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // therefore raises an error instead of going to extension data.
       if (num != 9) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ChallengeRewardsMsg> challengeRewardsTable = instance.challengeRewardsTable;
@@ -271,9 +271,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // table and the challenge table are independent in the stream and may come in either order.
       if (num != 10) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ChallengeMsg> challengeTable = instance.challengeTable;
@@ -294,9 +294,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // bag is added.
       if (num != 11) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ChampionshipBagMsg> championshipBagTable = instance.championshipBagTable;
@@ -317,9 +317,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // The outer loop is entered only once for the whole run.
       if (num != 12) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg> championshipRewardsTable = instance.championshipRewardsTable;
@@ -339,9 +339,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // read within the byte span its own length prefix gives.
       if (num != 13) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg> championshipScheduleTable = instance.championshipScheduleTable;
@@ -362,9 +362,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // scoped to its own block.
       if (num != 14) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ChampionshipMsg> championshipTable = instance.championshipTable;
@@ -385,9 +385,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // arrives first allocates the instance, and the rest find it set.
       if (num != 15) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.CharactersAssetsMsg> charactersAssetsTable = instance.charactersAssetsTable;
@@ -408,9 +408,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // element read has moved FieldNumber to its inner fields.
       if (num != 16) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ClanAvatarMsg> clanAvatarTable = instance.clanAvatarTable;
@@ -431,9 +431,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // number of entries is accepted.
       if (num != 17) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ClanChestMsg> clanChestTable = instance.clanChestTable;
@@ -453,9 +453,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // list it holds is the instance's clanEvents field.
       if (num != 18) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ClanEventMsg> clanEventMsgList = instance.clanEvents;
@@ -478,9 +478,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // second league on a separate visit to this block.
       if (num != 19) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ClanLeagueMsg> clanLeagueMsgList = instance.clanLeagues;
@@ -500,9 +500,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // repeated, even a single settings entry is stored as a one-element list.
       if (num != 20) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ClanSettingsMsg> clanSettingsTable = instance.clanSettingsTable;
@@ -522,9 +522,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // uniqueness check happens while decoding.
       if (num != 21) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.CountryMsg> countryList = instance.countryList;
@@ -544,9 +544,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // offersSegmentTable refers to that field.
       if (num != 22) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.CycledOffersSegmentMsg> offersSegmentTable = instance.cycledOffersSegmentTable;
@@ -566,9 +566,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // same name as the field.
       if (num != 23) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.UI_DisableMsg> disable = instance.disable;
@@ -588,9 +588,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // 0 is whichever chat entry was written first.
       if (num != 24) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.DuelChatMsg> duelChatTable = instance.duelChatTable;
@@ -610,9 +610,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // local probabilityTable. No other field here uses that element type.
       if (num != 25) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.FisheryProbabilityPackMsg> probabilityTable = instance.duelFisheryProbabilityTable;
@@ -632,9 +632,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // and never sorted here, so the stored order is the order on the wire.
       if (num != 26) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.DuelRewardOrderMsg> duelRewardOrderTable = instance.duelRewardOrderTable;
@@ -654,9 +654,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // and append sequence for each element.
       if (num != 27) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.DuelSettingsMsg> duelSettingsTable = instance.duelSettingsTable;
@@ -676,9 +676,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // drops the prefix but holds that field's list.
       if (num != 28) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.EventDrivenLureMsg> drivenLureTable = instance.eventDrivenLureTable;
@@ -699,9 +699,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // when ReadFieldHeader returns 0.
       if (num != 29) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ExpAnimationMsg> expAnimations = instance.expAnimations;
@@ -721,9 +721,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // extendedGearPerkMsgList.
       if (num != 30) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ExtendedGearPerkMsg> extendedGearPerkMsgList = instance.extendedGearPerkTable;
@@ -744,9 +744,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // of one another.
       if (num != 31) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ExtendedGearShuffleMsg> shuffleMsgList = instance.extendedGearShuffleTable;
@@ -767,9 +767,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Read call returns it.
       if (num != 32) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ExtendedGearMsg> extendedGearTable = instance.extendedGearTable;
@@ -789,9 +789,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // upgradeMsg is reused for LureUpgradeMsg under field 58.
       if (num != 33) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ExtendedGearUpgradeMsg> extendedGearUpgradeTable = instance.extendedGearUpgradeTable;
@@ -811,9 +811,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // length-prefixed sub-message.
       if (num != 34) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.FacebookProductMsg> facebookStoreTable = instance.facebookStoreTable;
@@ -834,9 +834,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // read by different overloads.
       if (num != 35) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.FishAggressionModifierMsg> aggressionModifierTable = instance.fishAggressionModifierTable;
@@ -856,9 +856,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // sizeCategoriesTable holds that field's list.
       if (num != 36) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.FishSizeCategoriesMsg> sizeCategoriesTable = instance.fishSizeCategoriesTable;
@@ -879,9 +879,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // apart.
       if (num != 37) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.FishMsg> fishTable = instance.fishTable;
@@ -901,9 +901,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // is a single tag message.
       if (num != 38) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.FishTagMsg> fishTagsTable = instance.fishTagsTable;
@@ -923,9 +923,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // at a time.
       if (num != 39) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.FisheryEventMsg> fisheryEventTable = instance.fisheryEventTable;
@@ -946,9 +946,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // next pass of the outer loop sends 39 to the fishery-event block.
       if (num != 40) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.FisheryMsg> fisheryTable = instance.fisheryTable;
@@ -968,9 +968,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // through the local boosterDrawsTable.
       if (num != 41) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ForcedChampionshipBoosterDrawsMsg> boosterDrawsTable = instance.forcedChampionshipBoosterDrawsTable;
@@ -990,9 +990,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // instead; each type has its own reader call.
       if (num != 42) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.FreeRewardMsg> freeRewardTable = instance.freeRewardTable;
@@ -1012,9 +1012,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // perkGeneratorTable holds that list.
       if (num != 43) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.GearPerkGeneratorMsg> perkGeneratorTable = instance.gearPerkGeneratorTable;
@@ -1035,9 +1035,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // iconAssetBundleEntries.
       if (num != 44) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.AssetBundleEntryMsg> assetBundleEntryMsgList2 = instance.iconAssetBundleEntries;
@@ -1059,9 +1059,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // purchasePacksPriceTable holds it.
       if (num != 45) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg> purchasePacksPriceTable = instance.inAppPurchasePacksPriceTable;
@@ -1081,9 +1081,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // entries arrive separately under field 45 and are not matched to packs here.
       if (num != 46) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.InAppPurchasePackMsg> appTable = instance.inAppTable;
@@ -1102,9 +1102,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 47 fills inboxTable with InboxMessageMsg elements, appended in the order received.
       if (num != 47) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.InboxMessageMsg> inboxTable = instance.inboxTable;
@@ -1124,9 +1124,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // order, so any sequence of steps they describe is stored exactly as sent.
       if (num != 48) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.IncreasingPriceMsg> increasingPriceTable = instance.increasingPriceTable;
@@ -1146,9 +1146,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // a list rather than a table but is read the same way.
       if (num != 49) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.LanguageMsg> languageList = instance.languageList;
@@ -1168,9 +1168,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // PrestigePointsLeagueMsg under field 63, each with its own list and type.
       if (num != 50) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.LeagueMsg> leagueTable = instance.leagueTable;
@@ -1190,9 +1190,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // while decoding; whatever order they were sent in is the order they are stored in.
       if (num != 51) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.LevelMsg> levelTable = instance.levelTable;
@@ -1211,9 +1211,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 52 fills lockFeatureTable with LockFeatureMsg elements.
       if (num != 52) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.LockFeatureMsg> lockFeatureTable = instance.lockFeatureTable;
@@ -1233,9 +1233,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // tables, each going to its own list.
       if (num != 53) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.LureShopOrderMsg> lureShopOrderTable = instance.lureShopOrderTable;
@@ -1255,9 +1255,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // paramScheduleTable.
       if (num != 54) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.LureShopParamScheduleMsg> paramScheduleTable = instance.lureShopParamScheduleTable;
@@ -1277,9 +1277,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // table of field 54 and the slot table of field 56.
       if (num != 55) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.LureShopParamMsg> lureShopParamTable = instance.lureShopParamTable;
@@ -1299,9 +1299,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // slotShopParamTable.
       if (num != 56) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.LureSlotShopParamMsg> slotShopParamTable = instance.lureSlotShopParamTable;
@@ -1321,9 +1321,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // before this one matches, so the comparisons per header grow with the field number.
       if (num != 57) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.LureMsg> lureTable = instance.lureTable;
@@ -1343,9 +1343,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // element local upgradeMsg is also used, for another type, under field 33.
       if (num != 58) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.LureUpgradeMsg> upgradeTable = instance.lureUpgradeTable;
@@ -1364,9 +1364,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 59 fills offerPackTable with OfferPackMsg elements.
       if (num != 59) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.OfferPackMsg> offerPackTable = instance.offerPackTable;
@@ -1386,9 +1386,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // are separate tables with separate element types.
       if (num != 60) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.PackMsg> packTable = instance.packTable;
@@ -1408,9 +1408,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // RodMsg.
       if (num != 61) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.PredefinedRodMsg> predefinedRodTable = instance.predefinedRodTable;
@@ -1431,9 +1431,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // read from the instance.
       if (num != 62) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.PremiumBoosterShopItemMsg> boosterShopItemTable = instance.premiumBoosterShopItemTable;
@@ -1455,9 +1455,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // named leagueMsg, the same name used for LeagueMsg under field 50.
       if (num != 63) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.PrestigePointsLeagueMsg> prestigePointsTable = instance.prestigePointsTable;
@@ -1477,9 +1477,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // redrawPriceTable.
       if (num != 64) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.PropertyRedrawPriceMsg> redrawPriceTable = instance.propertyRedrawPriceTable;
@@ -1498,9 +1498,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 65 fills qualityLevelTable with QualityLevelMsg elements.
       if (num != 65) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.QualityLevelMsg> qualityLevelTable = instance.qualityLevelTable;
@@ -1519,9 +1519,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 66 fills resourceIconTable with ResourceIconMsg elements, appended in wire order.
       if (num != 66) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ResourceIconMsg> resourceIconTable = instance.resourceIconTable;
@@ -1540,9 +1540,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 67 fills reventTable with ReventMsg elements.
       if (num != 67) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ReventMsg> reventTable = instance.reventTable;
@@ -1562,9 +1562,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // use their own element types; only this field produces RewardMsg here.
       if (num != 68) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.RewardMsg> rewardTable = instance.rewardTable;
@@ -1583,9 +1583,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 69 fills rewardedAdsTable with RewardedAdMsg elements.
       if (num != 69) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.RewardedAdMsg> rewardedAdsTable = instance.rewardedAdsTable;
@@ -1605,9 +1605,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // modificatorIconsTable.
       if (num != 70) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.RodModificatorIconMsg> modificatorIconsTable = instance.rodModificatorIconsTable;
@@ -1627,9 +1627,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // propertiesBasketTable holds it.
       if (num != 71) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.RodPropertiesBasketMsg> propertiesBasketTable = instance.rodPropertiesBasketTable;
@@ -1649,9 +1649,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // element type singular.
       if (num != 72) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.RodPropertyMsg> rodPropertiesTable = instance.rodPropertiesTable;
@@ -1671,9 +1671,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // are decoded independently; none is consulted while another is read.
       if (num != 73) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.RodMsg> rodsTable = instance.rodsTable;
@@ -1694,9 +1694,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // them call the same overload, and only the field number routes an element to its table.
       if (num != 74) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> booterTargetTable = instance.seBoosterTargetTable;
@@ -1718,9 +1718,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // field here uses.
       if (num != 75) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventChallengeTargetMsg> challengeTargetTable = instance.seChallengeTargetTable;
@@ -1740,9 +1740,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // local is named championshipMsg, as under field 14, but holds this target type.
       if (num != 76) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventChampionshipTargetMsg> championshipTargetTable = instance.seChampionshipTargetTable;
@@ -1763,9 +1763,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // seDuelTargetTable, although both have the same type.
       if (num != 77) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> chestOpenTargetTable = instance.seClanChestOpenTargetTable;
@@ -1786,9 +1786,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // for other tables.
       if (num != 78) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg> clanHookGainTargetTable = instance.seClanHookGainTargetTable;
@@ -1808,9 +1808,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // is gainMsg, and the element goes into the clan-join list, not field 78's hook-gain list.
       if (num != 79) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg> clanJoinTargetTable = instance.seClanJoinTargetTable;
@@ -1830,9 +1830,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // local hitTargetTable.
       if (num != 80) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventCriticalHitsTargetMsg> hitTargetTable = instance.seCriticalHitTargetTable;
@@ -1854,9 +1854,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // type name orders its words differently from the table name.
       if (num != 81) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventInflictDamageTargetMsg> damageTargetTable = instance.seDamageInflictedTargetTable;
@@ -1876,9 +1876,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // type for seLureFuseLevelTargetTable.
       if (num != 82) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg> duelStreakTargetTable = instance.seDuelStreakTargetTable;
@@ -1900,9 +1900,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // streak table of field 82.
       if (num != 83) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> duelTargetTable = instance.seDuelTargetTable;
@@ -1922,9 +1922,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // the field's full name.
       if (num != 84) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> seFishFisheryTargetTable = instance.seFishFisheryTargetTable;
@@ -1944,9 +1944,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // fishRarityTargetTable.
       if (num != 85) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> fishRarityTargetTable = instance.seFishRarityTargetTable;
@@ -1966,9 +1966,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // fishTargetTable. Fields 84 to 86 are three separate fish target tables of one type.
       if (num != 86) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> fishTargetTable = instance.seFishTargetTable;
@@ -1988,9 +1988,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // seUseBuffTargetTable with the same type.
       if (num != 87) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> getBuffTargetTable = instance.seGetBuffTargetTable;
@@ -2009,9 +2009,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 88 fills seGetResourceTargetTable with ShortEventIdTargetMsg.
       if (num != 88) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> getResourceTargetTable = instance.seGetResourceTargetTable;
@@ -2032,9 +2032,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // ShortEventNoneTargetMsg instead.
       if (num != 89) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> donateIdTargetTable = instance.seLureDonateIdTargetTable;
@@ -2054,9 +2054,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // field's name.
       if (num != 90) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> seLureDonateRarityTargetTable = instance.seLureDonateRarityTargetTable;
@@ -2076,9 +2076,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // hookGainMsg, as under field 78, but the list is the lure-donate table.
       if (num != 91) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg> lureDonateTargetTable = instance.seLureDonateTargetTable;
@@ -2098,9 +2098,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // are the lure-fuse tables.
       if (num != 92) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> lureFuseFisheryTargetTable = instance.seLureFuseFisheryTargetTable;
@@ -2120,9 +2120,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // table that does not use ShortEventIdTargetMsg.
       if (num != 93) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg> fuseLevelTargetTable = instance.seLureFuseLevelTargetTable;
@@ -2141,9 +2141,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 94 fills seLureFuseRarityTargetTable with ShortEventIdTargetMsg.
       if (num != 94) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> lureFuseRarityTargetTable = instance.seLureFuseRarityTargetTable;
@@ -2163,9 +2163,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // fuseTargetTable.
       if (num != 95) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> fuseTargetTable = instance.seLureFuseTargetTable;
@@ -2184,9 +2184,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 96 fills seLureGetRarityTargetTable with ShortEventIdTargetMsg.
       if (num != 96) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> lureGetRarityTargetTable = instance.seLureGetRarityTargetTable;
@@ -2206,9 +2206,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // pair of lure-get tables of the same type.
       if (num != 97) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> lureGetTargetTable = instance.seLureGetTargetTable;
@@ -2228,9 +2228,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // competitionTargetTable; hookGainMsg is again only the element local.
       if (num != 98) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg> competitionTargetTable = instance.sePerkCompetitionTargetTable;
@@ -2249,9 +2249,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 99 fills sePerkFishRarityTargetTable with ShortEventIdTargetMsg.
       if (num != 99) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> perkFishRarityTargetTable = instance.sePerkFishRarityTargetTable;
@@ -2272,9 +2272,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // so this block works like the earlier ones.
       if (num != 100) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> perkFishTargetTable = instance.sePerkFishTargetTable;
@@ -2294,9 +2294,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // perk target tables.
       if (num != 101) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> perkGearTargetTable = instance.sePerkGearTargetTable;
@@ -2316,9 +2316,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // with its own element type.
       if (num != 102) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg> perkTargetTable = instance.sePerkTargetTable;
@@ -2338,9 +2338,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // evolveTargetTable.
       if (num != 103) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventRodEvolveTargetMsg> evolveTargetTable = instance.seRodEvolveTargetTable;
@@ -2360,9 +2360,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // getTargetTable.
       if (num != 104) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventRodGetTargetMsg> getTargetTable = instance.seRodGetTargetTable;
@@ -2382,9 +2382,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // ShortEventRodRedrawPropertyValueTargetMsg; the local redrawTargetTable holds it.
       if (num != 105) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventRodRedrawPropertyValueTargetMsg> redrawTargetTable = instance.seRodRedrawPropertyValueTargetTable;
@@ -2404,9 +2404,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // fields sharing that type.
       if (num != 106) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> useBuffTargetTable = instance.seUseBuffTargetTable;
@@ -2426,9 +2426,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // (field 27) are separate tables.
       if (num != 107) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.SettingsMsg> settingsTable = instance.settingsTable;
@@ -2447,9 +2447,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 108 fills shopBundleTable with ShopBundleMsg elements.
       if (num != 108) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShopBundleMsg> shopBundleTable = instance.shopBundleTable;
@@ -2468,9 +2468,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 109 fills shopCategoriesTable with ShopCategoryMsg, one category per element.
       if (num != 109) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShopCategoryMsg> shopCategoriesTable = instance.shopCategoriesTable;
@@ -2490,9 +2490,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // ones (field 62) use other types and lists.
       if (num != 110) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShopItemMsg> shopItemTable = instance.shopItemTable;
@@ -2512,9 +2512,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // short-event tables other than the target tables.
       if (num != 111) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventBasketMsg> shortEventBasketTable = instance.shortEventBasketTable;
@@ -2533,9 +2533,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 112 fills shortEventRankingTable with ShortEventRankingMsg elements.
       if (num != 112) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventRankingMsg> shortEventRankingTable = instance.shortEventRankingTable;
@@ -2554,9 +2554,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 113 fills shortEventScheduleTable with ShortEventScheduleMsg elements.
       if (num != 113) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventScheduleMsg> shortEventScheduleTable = instance.shortEventScheduleTable;
@@ -2576,9 +2576,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // are read separately and are not attached to these events during decoding.
       if (num != 114) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventMsg> shortEventTable = instance.shortEventTable;
@@ -2598,9 +2598,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // local thresholdMsg.
       if (num != 115) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventThresholdMsg> shortEventThresholdTable = instance.shortEventThresholdTable;
@@ -2619,9 +2619,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 116 fills specialPerkScheduleTable with SpecialPerkScheduleMsg.
       if (num != 116) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.SpecialPerkScheduleMsg> specialPerkScheduleTable = instance.specialPerkScheduleTable;
@@ -2641,9 +2641,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // separate list.
       if (num != 117) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.SpecialPerksMsg> specialPerksTable = instance.specialPerksTable;
@@ -2663,9 +2663,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // the type name the same two dimensions in opposite orders.
       if (num != 118) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.StarsPerRarityPerLevelMsg> starsPerLevelPerRarityTable = instance.starsPerLevelPerRarityTable;
@@ -2684,9 +2684,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 119 fills startingPlayerTable with StartingPlayerMsg elements.
       if (num != 119) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.StartingPlayerMsg> startingPlayerTable = instance.startingPlayerTable;
@@ -2706,9 +2706,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // 2. The two lists stay apart only by field number.
       if (num != 120) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.QuestMsg> storyQuestTable = instance.storyQuestTable;
@@ -2728,9 +2728,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // sceneQuestsGroupTable but holds storyQuestsGroupTable.
       if (num != 121) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.StoryQuestsGroupMsg> sceneQuestsGroupTable = instance.storyQuestsGroupTable;
@@ -2750,9 +2750,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // limitedLureTable.
       if (num != 122) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.TimeLimitedLureMsg> limitedLureTable = instance.timeLimitedLureTable;
@@ -2771,9 +2771,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 123 fills timedBoosterTable with TimedBoosterMsg elements.
       if (num != 123) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.TimedBoosterMsg> timedBoosterTable = instance.timedBoosterTable;
@@ -2793,9 +2793,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // to 128 are the tutorial tables.
       if (num != 124) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.TutorialAfterPlayerStateMsg> afterPlayerStateTable = instance.tutorialAfterPlayerStateTable;
@@ -2815,9 +2815,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // duelEndTable.
       if (num != 125) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.TutorialDuelEndMsg> duelEndTable = instance.tutorialDuelEndTable;
@@ -2837,9 +2837,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // duelStartTable.
       if (num != 126) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.TutorialDuelStartMsg> duelStartTable = instance.tutorialDuelStartTable;
@@ -2859,9 +2859,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // the same as the local for field 128, which holds the different tutorialTable field.
       if (num != 127) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         // tutorialFishTable is what is read from the instance here, whatever the local's name
@@ -2883,9 +2883,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // agree.
       if (num != 128) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.TutorialMsg> tutorialTable = instance.tutorialTable;
@@ -2904,9 +2904,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 129 fills windowIntroductionTable with WindowIntroductionMsg elements.
       if (num != 129) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.WindowIntroductionMsg> windowIntroductionTable = instance.windowIntroductionTable;
@@ -2925,9 +2925,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 130 fills eventTargetTypeTable with EventTargetTypeMsg elements.
       if (num != 130) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.EventTargetTypeMsg> eventTargetTypeTable = instance.eventTargetTypeTable;
@@ -2946,9 +2946,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Field 131 fills zshortEventPaymentFilterTable with ShortEventPaymentFilterMsg.
       if (num != 131) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.ShortEventPaymentFilterMsg> zshortEventPaymentFilterTable = instance.zshortEventPaymentFilterTable;
@@ -2969,9 +2969,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // it, or any number not listed, skips every block and reaches the extension-data step.
       if (num != 132) {
       } else {
-        if ((object) instance == null) {
+        if (instance == null) {
           Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
           instance = gameModelCoreMsg;
         }
         List<Assets.Code.Model.Proto.Content.FishAgressionMsg> zzfishAgressionTable = instance.zzfishAgressionTable;
@@ -2992,9 +2992,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Reached only when num matched none of 1..132. The instance is created here too, because
       // extension data needs an object to hold it even if the unknown field is the first in the
       // stream.
-      if ((object) instance == null) {
+      if (instance == null) {
         Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-        global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+        global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
         instance = gameModelCoreMsg;
       }
       // AppendExtensionData copies the unrecognised field, header and value, into the instance's
@@ -3005,9 +3005,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     // With no fields at all, as with empty input or a zero-length message, instance is still null
     // after the loop. Creating it here ensures callers always get an object, with every table left
     // as the constructor set it.
-    if ((object) instance == null) {
+    if (instance == null) {
       Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-      global::ProtoBuf.ProtoReader.NoteObject((object) gameModelCoreMsg, source);
+      global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
       instance = gameModelCoreMsg;
     }
     // Returns the supplied instance when one was passed, otherwise the object created lazily

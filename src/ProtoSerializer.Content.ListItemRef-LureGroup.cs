@@ -89,9 +89,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		{
             // Only the exact type is accepted; a subclass instance throws, because the fields
             // written here are LockFeatureMsg's alone.
-            if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.Content.LockFeatureMsg))
+            if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.Content.LockFeatureMsg))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LockFeatureMsg), ((object)obj).GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.LockFeatureMsg), obj.GetType());
 			}
 			if (obj.hintSpecified)
 			{
@@ -210,9 +210,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		/// </summary>
 		private static void Write(Assets.Code.Model.Proto.Content.LockMsg obj, ProtoBuf.ProtoWriter dest)
 		{
-			if (((object)obj).GetType() != typeof(Assets.Code.Model.Proto.Content.LockMsg))
+			if (obj.GetType() != typeof(Assets.Code.Model.Proto.Content.LockMsg))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.LockMsg), ((object)obj).GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.LockMsg), obj.GetType());
 			}
 			if (obj.lockTypeSpecified)
 			{
@@ -405,9 +405,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		/// </summary>
 		private static void Write(Assets.Code.Model.Proto.Content.LureGroupMsg obj, ProtoBuf.ProtoWriter dest)
 		{
-			if (((object)obj).GetType() != typeof(Assets.Code.Model.Proto.Content.LureGroupMsg))
+			if (obj.GetType() != typeof(Assets.Code.Model.Proto.Content.LureGroupMsg))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.LureGroupMsg), ((object)obj).GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.LureGroupMsg), obj.GetType());
 			}
 			if (obj.amountSpecified)
 			{
@@ -593,9 +593,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		/// </summary>
 		private static void Write(Assets.Code.Model.Proto.Content.LureMsg obj, ProtoBuf.ProtoWriter dest)
 		{
-			if (((object)obj).GetType() != typeof(Assets.Code.Model.Proto.Content.LureMsg))
+			if (obj.GetType() != typeof(Assets.Code.Model.Proto.Content.LureMsg))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.LureMsg), ((object)obj).GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.LureMsg), obj.GetType());
 			}
 			// A false active is still written when activeSpecified is set, so a deliberate false
 			// keeps its presence on the next read.

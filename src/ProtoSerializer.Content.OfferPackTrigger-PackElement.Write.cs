@@ -21,7 +21,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted, because the field list below covers only this type's
         // members; a derived instance throws before any bytes are written.
-        if ((object) obj.GetType() != (object) typeof (Assets.Code.Model.Proto.Content.OfferPackTriggerMsg))
+        if (obj.GetType() != typeof (Assets.Code.Model.Proto.Content.OfferPackTriggerMsg))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.Content.OfferPackTriggerMsg), obj.GetType());
         // A null list and an empty list both produce no bytes, so a reader cannot tell them apart.
         if (obj.@params != null)
@@ -39,7 +39,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     // StartSubItem reserves the length prefix and EndSubItem fills it in once the
                     // child's size is known, so every start must be matched by an end with the
                     // token it returned, even when the child writes nothing.
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
                     // Resolves to the OfferPackTriggerParamMsg overload, which writes the
                     // parameter's own id and param fields inside this length-delimited entry.
                     Write(current, writer);
@@ -93,7 +93,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 // Any value outside the eight listed members, such as an integer cast to the enum,
                 // throws here.
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) enumProto);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumProto);
                     break;
             }
         }
@@ -225,7 +225,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg obj, ProtoBuf.ProtoWriter writer)
     {
-      if ((object) obj.GetType() != (object) typeof (Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg))
+      if (obj.GetType() != typeof (Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg), obj.GetType());
       // Both conditions are needed: the flag must be set and the string must be non-null, so a set
       // flag with a null id writes nothing.
@@ -323,7 +323,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.OptionalIntegerMsg obj, ProtoBuf.ProtoWriter writer)
     {
-      if ((object) obj.GetType() != (object) typeof (Assets.Code.Model.Proto.Content.OptionalIntegerMsg))
+      if (obj.GetType() != typeof (Assets.Code.Model.Proto.Content.OptionalIntegerMsg))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.Content.OptionalIntegerMsg), obj.GetType());
       if (obj.specifiedSpecified)
       {
@@ -410,7 +410,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.OptionalStringMsg obj, ProtoBuf.ProtoWriter writer)
     {
-      if ((object) obj.GetType() != (object) typeof (Assets.Code.Model.Proto.Content.OptionalStringMsg))
+      if (obj.GetType() != typeof (Assets.Code.Model.Proto.Content.OptionalStringMsg))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.Content.OptionalStringMsg), obj.GetType());
       if (obj.specifiedSpecified)
       {
@@ -496,7 +496,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.PackElementMsg obj, ProtoBuf.ProtoWriter writer)
     {
-      if ((object) obj.GetType() != (object) typeof (Assets.Code.Model.Proto.Content.PackElementMsg))
+      if (obj.GetType() != typeof (Assets.Code.Model.Proto.Content.PackElementMsg))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.Content.PackElementMsg), obj.GetType());
       // The amount has no presence flag, so it is written whenever the reference is non-null, even
       // if the amount itself holds no fields.
@@ -506,7 +506,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // The header byte is 0x0A, and the MinMaxMsg overload writes the amount inside the
         // length-prefixed sub-item.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) amount, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(amount, writer);
         Write(amount, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -557,7 +557,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             break;
           // Values outside the nine members throw here.
           default:
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) elementTypeEnumProto);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, elementTypeEnumProto);
             break;
         }
       }
@@ -572,7 +572,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           {
             Assets.Code.Model.Proto.Content.ExtraPackParameterMsg current = enumerator.Current;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
             Write(current, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
@@ -773,7 +773,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           break;
         // Values outside the nine members throw after the header has been written.
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) obj);
+          ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
           break;
       }
     }
@@ -822,7 +822,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Assets.Code.Model.Proto.Content.PackMsg obj, ProtoBuf.ProtoWriter writer)
     {
       // Only the exact PackMsg type is accepted; a derived instance throws before any output.
-      if ((object) obj.GetType() != (object) typeof (Assets.Code.Model.Proto.Content.PackMsg))
+      if (obj.GetType() != typeof (Assets.Code.Model.Proto.Content.PackMsg))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Assets.Code.Model.Proto.Content.PackMsg), obj.GetType());
       // The id is written only when its flag is set and the string is non-null.
       if (obj.idSpecified)
@@ -848,7 +848,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             // StartSubItem and EndSubItem must stay paired around the nested Write so the
             // element's length is filled in correctly.
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
             Write(current, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }

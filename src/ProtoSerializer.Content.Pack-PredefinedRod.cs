@@ -18,13 +18,13 @@
                             // lazily on whichever field comes first. The same code therefore works
                             // both for a fresh decode (a passed as null) and for merging into a
                             // caller's object.
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PackMsg obj = new Assets.Code.Model.Proto.Content.PackMsg();
                                     // Registers the new instance with the reader before any fields
                                     // are assigned. The reader can then track this object while
                                     // its children are decoded.
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // Field 1 is expected as a length-delimited string, and its tag byte
@@ -40,10 +40,10 @@
                             break;
                         }
                     case 2: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PackMsg obj = new Assets.Code.Model.Proto.Content.PackMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // Starts from the message's current packElements list when one exists.
@@ -82,10 +82,10 @@
                             break;
                         }
                     case 3: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PackMsg obj = new Assets.Code.Model.Proto.Content.PackMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // Field 3 is another length-delimited string. A null result leaves
@@ -100,10 +100,10 @@
                     // Any field number other than 1 to 3 lands here. The field is not dropped; it
                     // is still attached to a message instance, which is created first if needed.
                     default: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PackMsg obj = new Assets.Code.Model.Proto.Content.PackMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // Copies the unknown field's raw bytes into the message's extension
@@ -118,9 +118,9 @@
             // Reached when the stream held no fields at all, for example an empty sub-message, and
             // no instance was passed in. The method therefore never returns null; the result is a
             // PackMsg with all specified flags false.
-            if(null == (object)a) {
+            if(null == a) {
                 Assets.Code.Model.Proto.Content.PackMsg obj = new Assets.Code.Model.Proto.Content.PackMsg();
-                ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
             }
             return a;
@@ -134,8 +134,8 @@
             // Only the exact message type is accepted. A subclass instance throws here, because
             // this method knows only the base layout and would otherwise silently drop the
             // subclass's extra data.
-            if(((object)a).GetType() != (object)typeof(Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg)) {
-                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg), ((object)a).GetType());
+            if(a.GetType() != typeof(Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg)) {
+                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg), a.GetType());
                 }
             // A null list writes nothing for field 1, and so does an empty list. A reader sees
             // both cases the same way.
@@ -150,7 +150,7 @@
                             // Starts a length-prefixed block for the nested parameter. EndSubItem
                             // then completes that prefix once the parameter's own fields have been
                             // written inside it.
-                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item, b);
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, b);
                             ProtoSerializer.Write(item, b);
                             ProtoBuf.ProtoWriter.EndSubItem(token, b);
                         }
@@ -182,10 +182,10 @@
             while ((num = b.ReadFieldHeader())>0) {
                 switch (num) {
                     case 1: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg obj = new Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // When the message already holds parameters, new ones are added after
@@ -213,10 +213,10 @@
                             break;
                         }
                     case 2: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg obj = new Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // Field 2 is the translation identifier string. The specified flag is
@@ -230,10 +230,10 @@
                             break;
                         }
                     default: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg obj = new Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // Unrecognised field numbers are stored raw on the message rather than
@@ -245,9 +245,9 @@
             }
             // An input with no fields still yields a new, empty ParametrizedTranslationMsg rather
             // than null.
-            if(null == (object)a) {
+            if(null == a) {
                 Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg obj = new Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg();
-                ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
             }
             return a;
@@ -289,7 +289,7 @@
                 // Any value outside the six named members, such as a cast integer, throws instead
                 // of writing a number that the Read below would reject.
                 default: {
-                        ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)a);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
                         break;
                     }
             }
@@ -346,8 +346,8 @@
         /// that order.
         /// </summary>
         private static void Write(Assets.Code.Model.Proto.Content.PerksShuffleMsg a, ProtoBuf.ProtoWriter b) {
-            if(((object)a).GetType() != (object)typeof(Assets.Code.Model.Proto.Content.PerksShuffleMsg)) {
-                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.PerksShuffleMsg), ((object)a).GetType());
+            if(a.GetType() != typeof(Assets.Code.Model.Proto.Content.PerksShuffleMsg)) {
+                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.PerksShuffleMsg), a.GetType());
                 }
             // A null perks list writes no field 1 at all, and so does an empty one.
             System.Collections.Generic.List<string> objList = a.perks;
@@ -389,10 +389,10 @@
                 int field;
                 switch (num) {
                     case 1: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PerksShuffleMsg obj = new Assets.Code.Model.Proto.Content.PerksShuffleMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // Starts from the existing perks list when there is one, so strings
@@ -412,10 +412,10 @@
                             break;
                         }
                     case 2: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PerksShuffleMsg obj = new Assets.Code.Model.Proto.Content.PerksShuffleMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // Same pattern for shuffles: existing entries are kept, and field-2
@@ -434,10 +434,10 @@
                             break;
                         }
                     default: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PerksShuffleMsg obj = new Assets.Code.Model.Proto.Content.PerksShuffleMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // Unknown fields are attached to the message as raw extension data,
@@ -449,9 +449,9 @@
             }
             // With no fields in the input and no seed object, a new empty PerksShuffleMsg is
             // returned.
-            if(null == (object)a) {
+            if(null == a) {
                 Assets.Code.Model.Proto.Content.PerksShuffleMsg obj = new Assets.Code.Model.Proto.Content.PerksShuffleMsg();
-                ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
             }
             return a;
@@ -485,7 +485,7 @@
                     }
                 // An undefined platform value throws, so only numbers 0 to 4 are ever written.
                 default: {
-                        ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)a);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
                         break;
                     }
             }
@@ -535,8 +535,8 @@
         /// all.
         /// </summary>
         private static void Write(Assets.Code.Model.Proto.Content.PlayerLevelMsg a, ProtoBuf.ProtoWriter b) {
-            if(((object)a).GetType() != (object)typeof(Assets.Code.Model.Proto.Content.PlayerLevelMsg)) {
-                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.PlayerLevelMsg), ((object)a).GetType());
+            if(a.GetType() != typeof(Assets.Code.Model.Proto.Content.PlayerLevelMsg)) {
+                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.PlayerLevelMsg), a.GetType());
                 }
             // Presence is tracked by the flag, so a level of 0 is still written when flagged, and
             // a non-zero level is skipped when it is not.
@@ -560,10 +560,10 @@
                 int num2;
                 switch (num) {
                     case 1: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PlayerLevelMsg obj = new Assets.Code.Model.Proto.Content.PlayerLevelMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // The varint is read as Int32. Setting the flag right after means that
@@ -574,10 +574,10 @@
                             break;
                         }
                     default: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PlayerLevelMsg obj = new Assets.Code.Model.Proto.Content.PlayerLevelMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // Unknown fields are stored raw on the message so the Write above can
@@ -588,9 +588,9 @@
                 }
             }
             // An empty input gives a new PlayerLevelMsg with levelSpecified false, not null.
-            if(null == (object)a) {
+            if(null == a) {
                 Assets.Code.Model.Proto.Content.PlayerLevelMsg obj = new Assets.Code.Model.Proto.Content.PlayerLevelMsg();
-                ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
             }
             return a;
@@ -601,8 +601,8 @@
         /// checks that min is not greater than max.
         /// </summary>
         private static void Write(Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg a, ProtoBuf.ProtoWriter b) {
-            if(((object)a).GetType() != (object)typeof(Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg)) {
-                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg), ((object)a).GetType());
+            if(a.GetType() != typeof(Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg)) {
+                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg), a.GetType());
                 }
             // max comes first on the wire because it owns field number 1. An unflagged max is
             // omitted entirely.
@@ -634,10 +634,10 @@
                     // Field 1 is max, not min. Swapping these cases would silently reverse the
                     // range on every read.
                     case 1: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg obj = new Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             num2 = b.ReadInt32();
@@ -648,10 +648,10 @@
                     // Field 2 fills min, and the flag records that it was present even when the
                     // value is 0.
                     case 2: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg obj = new Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             num2 = b.ReadInt32();
@@ -660,10 +660,10 @@
                             break;
                         }
                     default: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg obj = new Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             b.AppendExtensionData((ProtoBuf.IExtensible)a);
@@ -672,9 +672,9 @@
                 }
             }
             // With no fields present, the result is a new range with both flags false.
-            if(null == (object)a) {
+            if(null == a) {
                 Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg obj = new Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg();
-                ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
             }
             return a;
@@ -684,8 +684,8 @@
         /// followed by extension data. No ordering between min and max is enforced.
         /// </summary>
         private static void Write(Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg a, ProtoBuf.ProtoWriter b) {
-            if(((object)a).GetType() != (object)typeof(Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg)) {
-                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg), ((object)a).GetType());
+            if(a.GetType() != typeof(Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg)) {
+                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg), a.GetType());
                 }
             // A flagged max of 0 is still written, because presence depends on maxSpecified and
             // not on the value.
@@ -713,10 +713,10 @@
                 int num2;
                 switch (num) {
                     case 1: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg obj = new Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // The last occurrence of field 1 in the stream decides max.
@@ -726,10 +726,10 @@
                             break;
                         }
                     case 2: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg obj = new Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // Field 2 sets min, independently of whether max has been seen.
@@ -739,10 +739,10 @@
                             break;
                         }
                     default: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg obj = new Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // Unrecognised fields are stored so they are emitted again on write.
@@ -751,9 +751,9 @@
                         }
                 }
             }
-            if(null == (object)a) {
+            if(null == a) {
                 Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg obj = new Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg();
-                ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
             }
             return a;
@@ -764,8 +764,8 @@
         /// writes tag 0x0D and then four little-endian bytes, and time is absent.
         /// </summary>
         private static void Write(Assets.Code.Model.Proto.Content.PointMsg a, ProtoBuf.ProtoWriter b) {
-            if(((object)a).GetType() != (object)typeof(Assets.Code.Model.Proto.Content.PointMsg)) {
-                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.PointMsg), ((object)a).GetType());
+            if(a.GetType() != typeof(Assets.Code.Model.Proto.Content.PointMsg)) {
+                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.PointMsg), a.GetType());
                 }
             // A flagged force of 0 is still written. An unflagged force is omitted even if it
             // holds a value.
@@ -796,10 +796,10 @@
                 float num2;
                 switch (num) {
                     case 1: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PointMsg obj = new Assets.Code.Model.Proto.Content.PointMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // ReadSingle takes the four fixed bytes written by the Write above, so
@@ -810,10 +810,10 @@
                             break;
                         }
                     case 2: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PointMsg obj = new Assets.Code.Model.Proto.Content.PointMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             num2 = b.ReadSingle();
@@ -822,10 +822,10 @@
                             break;
                         }
                     default: {
-                            if(null == (object)a)
+                            if(null == a)
                                 {
                                     Assets.Code.Model.Proto.Content.PointMsg obj = new Assets.Code.Model.Proto.Content.PointMsg();
-                                    ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
                                     a = obj;
                                 }
                             // Fields other than 1 and 2 are kept raw on the message for
@@ -835,9 +835,9 @@
                         }
                 }
             }
-            if(null == (object)a) {
+            if(null == a) {
                 Assets.Code.Model.Proto.Content.PointMsg obj = new Assets.Code.Model.Proto.Content.PointMsg();
-                ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
             }
             return a;
@@ -849,8 +849,8 @@
         /// flagged, and extension data goes last.
         /// </summary>
         private static void Write(Assets.Code.Model.Proto.Content.PredefinedRodMsg a, ProtoBuf.ProtoWriter b) {
-            if(((object)a).GetType() != (object)typeof(Assets.Code.Model.Proto.Content.PredefinedRodMsg)) {
-                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.PredefinedRodMsg), ((object)a).GetType());
+            if(a.GetType() != typeof(Assets.Code.Model.Proto.Content.PredefinedRodMsg)) {
+                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.PredefinedRodMsg), a.GetType());
                 }
             // The flag decides presence, so a drawable value of false is still written when
             // flagged.
@@ -890,7 +890,7 @@
                             // The length prefix for each property is completed by EndSubItem after
                             // the nested Write finishes. The token must be passed back to that
                             // matching EndSubItem call.
-                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item, b);
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, b);
                             ProtoSerializer.Write(item, b);
                             ProtoBuf.ProtoWriter.EndSubItem(token, b);
                         }

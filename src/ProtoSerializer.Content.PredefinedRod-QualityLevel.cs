@@ -33,7 +33,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             PredefinedRodMsg instance1 = new PredefinedRodMsg();
             // Registers the new object with the reader before any of its fields are read, which
             // protobuf-net needs for reference tracking.
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           bool flag = source.ReadBoolean();
@@ -46,7 +46,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             PredefinedRodMsg instance1 = new PredefinedRodMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           string str1 = source.ReadString();
@@ -60,7 +60,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             PredefinedRodMsg instance1 = new PredefinedRodMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           string str2 = source.ReadString();
@@ -72,7 +72,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             PredefinedRodMsg instance1 = new PredefinedRodMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           // Field 4 is a repeated message: each element arrives as its own field-4 entry, and this
@@ -100,7 +100,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             PredefinedRodMsg instance1 = new PredefinedRodMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           string str3 = source.ReadString();
@@ -112,7 +112,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             PredefinedRodMsg instance1 = new PredefinedRodMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           // An unrecognised field number is not lost: its raw bytes are stored on the instance and
@@ -126,7 +126,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       PredefinedRodMsg instance1 = new PredefinedRodMsg();
-      ProtoReader.NoteObject((object) instance1, source);
+      ProtoReader.NoteObject(instance1, source);
       instance = instance1;
     }
     return instance;
@@ -179,7 +179,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             PremiumBoosterShopItemMsg instance1 = new PremiumBoosterShopItemMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           string str1 = source.ReadString();
@@ -191,7 +191,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             PremiumBoosterShopItemMsg instance1 = new PremiumBoosterShopItemMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           string str2 = source.ReadString();
@@ -203,7 +203,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             PremiumBoosterShopItemMsg instance1 = new PremiumBoosterShopItemMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           // A zero probability is still recorded as present because the flag is set
@@ -216,7 +216,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             PremiumBoosterShopItemMsg instance1 = new PremiumBoosterShopItemMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           source.AppendExtensionData((IExtensible) instance);
@@ -226,7 +226,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       PremiumBoosterShopItemMsg instance1 = new PremiumBoosterShopItemMsg();
-      ProtoReader.NoteObject((object) instance1, source);
+      ProtoReader.NoteObject(instance1, source);
       instance = instance1;
     }
     return instance;
@@ -253,7 +253,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           // WireType.String is the length-delimited type used for embedded messages; StartSubItem
           // reserves the length prefix, and EndSubItem fills it in once the body is written.
           ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(current, dest);
           ProtoSerializer.Write(current, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -281,7 +281,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             PrestigePointsLeagueMsg instance1 = new PrestigePointsLeagueMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           System.Collections.Generic.List<ClanEventRankingPlaceMsg> collection = instance.clanEventRankingMap;
@@ -304,7 +304,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             PrestigePointsLeagueMsg instance1 = new PrestigePointsLeagueMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           // A null from ReadString keeps the current id while still marking it as present.
@@ -317,7 +317,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             PrestigePointsLeagueMsg instance1 = new PrestigePointsLeagueMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           source.AppendExtensionData((IExtensible) instance);
@@ -327,7 +327,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       PrestigePointsLeagueMsg instance1 = new PrestigePointsLeagueMsg();
-      ProtoReader.NoteObject((object) instance1, source);
+      ProtoReader.NoteObject(instance1, source);
       instance = instance1;
     }
     return instance;
@@ -351,7 +351,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           // The header is written once per element, so a list of three prices yields three field-1
           // entries.
           ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(current, dest);
           ProtoSerializer.Write(current, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -373,7 +373,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           PriceModelMsg instance1 = new PriceModelMsg();
-          ProtoReader.NoteObject((object) instance1, source);
+          ProtoReader.NoteObject(instance1, source);
           instance = instance1;
         }
         System.Collections.Generic.List<SinglePriceModelMsg> collection = instance.prices;
@@ -398,7 +398,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           PriceModelMsg instance1 = new PriceModelMsg();
-          ProtoReader.NoteObject((object) instance1, source);
+          ProtoReader.NoteObject(instance1, source);
           instance = instance1;
         }
         source.AppendExtensionData((IExtensible) instance);
@@ -407,7 +407,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       PriceModelMsg instance1 = new PriceModelMsg();
-      ProtoReader.NoteObject((object) instance1, source);
+      ProtoReader.NoteObject(instance1, source);
       instance = instance1;
     }
     return instance;
@@ -431,7 +431,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if (obj.inGamePrice != null)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) obj.inGamePrice, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(obj.inGamePrice, dest);
       ProtoSerializer.Write(obj.inGamePrice, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -452,7 +452,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             PropertyRedrawPriceMsg instance1 = new PropertyRedrawPriceMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           string str = source.ReadString();
@@ -464,7 +464,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             PropertyRedrawPriceMsg instance1 = new PropertyRedrawPriceMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           // The current inGamePrice is passed to Read, so a second field-2 entry adds its prices
@@ -483,7 +483,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             PropertyRedrawPriceMsg instance1 = new PropertyRedrawPriceMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           source.AppendExtensionData((IExtensible) instance);
@@ -493,7 +493,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       PropertyRedrawPriceMsg instance1 = new PropertyRedrawPriceMsg();
-      ProtoReader.NoteObject((object) instance1, source);
+      ProtoReader.NoteObject(instance1, source);
       instance = instance1;
     }
     return instance;
@@ -517,7 +517,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     else if (obj == PurchasePackTypeEnumProto.TICKETS)
       ProtoWriter.WriteInt32(3, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) obj);
+      ProtoWriter.ThrowEnumException(dest, obj);
   }
 
   /// <summary>
@@ -598,7 +598,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             QualityAdaptMsg instance1 = new QualityAdaptMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           // Field 1 goes to UpperTargetFPSMaxOffset; the other cases follow the same field-number
@@ -611,7 +611,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             QualityAdaptMsg instance1 = new QualityAdaptMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           num2 = source.ReadInt32();
@@ -622,7 +622,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             QualityAdaptMsg instance1 = new QualityAdaptMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           num2 = source.ReadInt32();
@@ -633,7 +633,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             QualityAdaptMsg instance1 = new QualityAdaptMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           num2 = source.ReadInt32();
@@ -644,7 +644,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             QualityAdaptMsg instance1 = new QualityAdaptMsg();
-            ProtoReader.NoteObject((object) instance1, source);
+            ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           // Unknown fields are kept so that a later Write emits them unchanged after fields 1 to
@@ -658,7 +658,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       QualityAdaptMsg instance1 = new QualityAdaptMsg();
-      ProtoReader.NoteObject((object) instance1, source);
+      ProtoReader.NoteObject(instance1, source);
       instance = instance1;
     }
     return instance;
@@ -686,7 +686,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     else if (obj == QualityLevelEnumProto.HIGHEST)
       ProtoWriter.WriteInt32(5, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) obj);
+      ProtoWriter.ThrowEnumException(dest, obj);
   }
 
   /// <summary>

@@ -52,23 +52,23 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     return instance;
   }
   private static void Write(Assets.Code.Model.Proto.Content.RodPropertyMsg instance, global::ProtoBuf.ProtoWriter dest) {
-    if(((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.RodPropertyMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.RodPropertyMsg), ((object)instance).GetType());
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.Content.RodPropertyMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.RodPropertyMsg), instance.GetType());
     if(instance.descriptionIdSpecified) {
       string val = instance.descriptionId;
-      if ((object)val != null) {
+      if (val != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
     if(instance.idSpecified) {
       string val = instance.id;
-      if ((object)val != null) {
+      if (val != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
     { global::Assets.Code.Model.Proto.Content.RodModificatorMsg tmp = instance.rodModificator;
-      if((object)tmp != null) {
+      if(tmp != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
           Write(tmp, dest);
@@ -76,7 +76,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
       }
     }
     { global::Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg tmp = instance.translation;
-      if((object)tmp != null) {
+      if(tmp != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
           Write(tmp, dest);
@@ -85,7 +85,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     }
     if(instance.translationIdSpecified) {
       string val = instance.translationId;
-      if ((object)val != null) {
+      if (val != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
@@ -124,7 +124,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.SubItemToken tok_val = global::ProtoBuf.ProtoReader.StartSubItem(source);
             global::Assets.Code.Model.Proto.Content.RodModificatorMsg tmp = Read(val, source);
             global::ProtoBuf.ProtoReader.EndSubItem(tok_val, source);
-            if((object)tmp != null) instance.rodModificator = tmp;
+            if(tmp != null) instance.rodModificator = tmp;
             break;
         }
         case 4: {
@@ -136,7 +136,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.SubItemToken tok_val = global::ProtoBuf.ProtoReader.StartSubItem(source);
             global::Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg tmp = Read(val, source);
             global::ProtoBuf.ProtoReader.EndSubItem(tok_val, source);
-            if((object)tmp != null) instance.translation = tmp;
+            if(tmp != null) instance.translation = tmp;
             break;
         }
         case 5: {
@@ -165,10 +165,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     return instance;
   }
   private static void Write(Assets.Code.Model.Proto.Content.ScheduledChampionshipParamMsg instance, global::ProtoBuf.ProtoWriter dest) {
-    if(((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.ScheduledChampionshipParamMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.ScheduledChampionshipParamMsg), ((object)instance).GetType());
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.Content.ScheduledChampionshipParamMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.ScheduledChampionshipParamMsg), instance.GetType());
     if(instance.championshipIdSpecified) {
       string val = instance.championshipId;
-      if ((object)val != null) {
+      if (val != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
@@ -190,13 +190,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     }
     if(instance.paramsIdSpecified) {
       string val = instance.paramsId;
-      if ((object)val != null) {
+      if (val != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
     { global::Assets.Code.Model.Proto.Content.MinMaxMsg tmp = instance.timer;
-      if((object)tmp != null) {
+      if(tmp != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
           Write(tmp, dest);
@@ -261,7 +261,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.SubItemToken tok_val = global::ProtoBuf.ProtoReader.StartSubItem(source);
             global::Assets.Code.Model.Proto.Content.MinMaxMsg tmp = Read(val, source);
             global::ProtoBuf.ProtoReader.EndSubItem(tok_val, source);
-            if((object)tmp != null) instance.timer = tmp;
+            if(tmp != null) instance.timer = tmp;
             break;
         }
         default: {
@@ -280,7 +280,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     return instance;
   }
   private static void Write(Assets.Code.Model.Proto.Content.ScheduledLureShopParamMsg instance, global::ProtoBuf.ProtoWriter dest) {
-    if(((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.ScheduledLureShopParamMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.ScheduledLureShopParamMsg), ((object)instance).GetType());
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.Content.ScheduledLureShopParamMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.ScheduledLureShopParamMsg), instance.GetType());
     if(instance.draftTTLSpecified) {
       int val = instance.draftTTL;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -298,13 +298,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     }
     if(instance.paramIdSpecified) {
       string val = instance.paramId;
-      if ((object)val != null) {
+      if (val != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
     { global::Assets.Code.Model.Proto.Content.MinMaxMsg tmp = instance.timer;
-      if((object)tmp != null) {
+      if(tmp != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
           Write(tmp, dest);
@@ -359,7 +359,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.SubItemToken tok_val = global::ProtoBuf.ProtoReader.StartSubItem(source);
             global::Assets.Code.Model.Proto.Content.MinMaxMsg tmp = Read(val, source);
             global::ProtoBuf.ProtoReader.EndSubItem(tok_val, source);
-            if((object)tmp != null) instance.timer = tmp;
+            if(tmp != null) instance.timer = tmp;
             break;
         }
         default: {
@@ -378,9 +378,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     return instance;
   }
   private static void Write(Assets.Code.Model.Proto.Content.ScheduledShortEventMsg instance, global::ProtoBuf.ProtoWriter dest) {
-    if(((object)instance).GetType() != typeof(global::Assets.Code.Model.Proto.Content.ScheduledShortEventMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.ScheduledShortEventMsg), ((object)instance).GetType());
+    if(instance.GetType() != typeof(global::Assets.Code.Model.Proto.Content.ScheduledShortEventMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.ScheduledShortEventMsg), instance.GetType());
     { global::Assets.Code.Model.Proto.Content.ShortEventScheduleRangeMsg tmp = instance.active;
-      if((object)tmp != null) {
+      if(tmp != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
           Write(tmp, dest);
@@ -389,13 +389,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     }
     if(instance.idSpecified) {
       string val = instance.id;
-      if ((object)val != null) {
+      if (val != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
     { global::Assets.Code.Model.Proto.Content.ShortEventScheduleRangeMsg tmp = instance.show;
-      if((object)tmp != null) {
+      if(tmp != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
           Write(tmp, dest);
@@ -416,7 +416,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.SubItemToken tok_val = global::ProtoBuf.ProtoReader.StartSubItem(source);
             global::Assets.Code.Model.Proto.Content.ShortEventScheduleRangeMsg tmp = Read(val, source);
             global::ProtoBuf.ProtoReader.EndSubItem(tok_val, source);
-            if((object)tmp != null) instance.active = tmp;
+            if(tmp != null) instance.active = tmp;
             break;
         }
         case 2: {
@@ -438,7 +438,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.SubItemToken tok_val = global::ProtoBuf.ProtoReader.StartSubItem(source);
             global::Assets.Code.Model.Proto.Content.ShortEventScheduleRangeMsg tmp = Read(val, source);
             global::ProtoBuf.ProtoReader.EndSubItem(tok_val, source);
-            if((object)tmp != null) instance.show = tmp;
+            if(tmp != null) instance.show = tmp;
             break;
         }
         default: {

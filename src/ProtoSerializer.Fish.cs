@@ -10,7 +10,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishAggression aggression = new Assets.Code.Model.Proto.FishAggression();
             ProtoReader.NoteObject(aggression, reader);
             value = aggression;
@@ -19,7 +19,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           value.time = time;
           break;
         case 2:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishAggression fishAggression = new Assets.Code.Model.Proto.FishAggression();
             ProtoReader.NoteObject(fishAggression, reader);
             value = fishAggression;
@@ -28,7 +28,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           value.force = force;
           break;
         default:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishAggression fishAggression1 = new Assets.Code.Model.Proto.FishAggression();
             ProtoReader.NoteObject(fishAggression1, reader);
             value = fishAggression1;
@@ -37,7 +37,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
       }
     }
-    if ((object)value == null) {
+    if (value == null) {
       Assets.Code.Model.Proto.FishAggression fishAggression2 = new Assets.Code.Model.Proto.FishAggression();
       ProtoReader.NoteObject(fishAggression2, reader);
       value = fishAggression2;
@@ -45,7 +45,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     return value;
   }
   private static void Write(Assets.Code.Model.Proto.FishCollection value, ProtoWriter writer) {
-    if ((object)value.GetType() != (object)typeof(Assets.Code.Model.Proto.FishCollection)) {
+    if (value.GetType() != typeof(Assets.Code.Model.Proto.FishCollection)) {
       TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.FishCollection), value.GetType());
     }
     Assets.Code.Model.Proto.FishCollection.Status status = value.status;
@@ -89,7 +89,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishCollection fishCollection = new Assets.Code.Model.Proto.FishCollection();
             ProtoReader.NoteObject(fishCollection, reader);
             value = fishCollection;
@@ -113,7 +113,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           value.status = status1;
           break;
         case 2:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishCollection fishCollection1 = new Assets.Code.Model.Proto.FishCollection();
             ProtoReader.NoteObject(fishCollection1, reader);
             value = fishCollection1;
@@ -124,7 +124,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           }
           break;
         case 3:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishCollection fishCollection2 = new Assets.Code.Model.Proto.FishCollection();
             ProtoReader.NoteObject(fishCollection2, reader);
             value = fishCollection2;
@@ -144,7 +144,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           while (reader.TryReadFieldHeader(fieldNumber));
           break;
         case 4:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishCollection fishCollection3 = new Assets.Code.Model.Proto.FishCollection();
             ProtoReader.NoteObject(fishCollection3, reader);
             value = fishCollection3;
@@ -153,7 +153,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           value.level = level;
           break;
         default:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishCollection fishCollection4 = new Assets.Code.Model.Proto.FishCollection();
             ProtoReader.NoteObject(fishCollection4, reader);
             value = fishCollection4;
@@ -162,7 +162,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
       }
     }
-    if ((object)value == null) {
+    if (value == null) {
       Assets.Code.Model.Proto.FishCollection fishCollection5 = new Assets.Code.Model.Proto.FishCollection();
       ProtoReader.NoteObject(fishCollection5, reader);
       value = fishCollection5;
@@ -206,7 +206,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     return inProgress;
   }
   private static void Write(Assets.Code.Model.Proto.Fishery value, ProtoWriter writer) {
-    if ((object)value.GetType() != (object)typeof(Assets.Code.Model.Proto.Fishery)) {
+    if (value.GetType() != typeof(Assets.Code.Model.Proto.Fishery)) {
       TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Fishery), value.GetType());
     }
     string fisheryId = value.fisheryId;
@@ -258,7 +258,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.Fishery fishery = new Assets.Code.Model.Proto.Fishery();
             ProtoReader.NoteObject(fishery, reader);
             value = fishery;
@@ -269,7 +269,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           }
           break;
         case 2:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.Fishery fishery1 = new Assets.Code.Model.Proto.Fishery();
             ProtoReader.NoteObject(fishery1, reader);
             value = fishery1;
@@ -285,7 +285,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           while (reader.TryReadFieldHeader(fieldNumber));
           break;
         case 5:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.Fishery fishery2 = new Assets.Code.Model.Proto.Fishery();
             ProtoReader.NoteObject(fishery2, reader);
             value = fishery2;
@@ -301,7 +301,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           while (reader.TryReadFieldHeader(fieldNumber));
           break;
         case 6:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.Fishery fishery3 = new Assets.Code.Model.Proto.Fishery();
             ProtoReader.NoteObject(fishery3, reader);
             value = fishery3;
@@ -321,7 +321,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           while (reader.TryReadFieldHeader(fieldNumber));
           break;
         case 8:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.Fishery fishery4 = new Assets.Code.Model.Proto.Fishery();
             ProtoReader.NoteObject(fishery4, reader);
             value = fishery4;
@@ -336,7 +336,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           }
           break;
         case 9:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.Fishery fishery5 = new Assets.Code.Model.Proto.Fishery();
             ProtoReader.NoteObject(fishery5, reader);
             value = fishery5;
@@ -351,7 +351,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           }
           break;
         default:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.Fishery fishery6 = new Assets.Code.Model.Proto.Fishery();
             ProtoReader.NoteObject(fishery6, reader);
             value = fishery6;
@@ -360,7 +360,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
       }
     }
-    if ((object)value == null) {
+    if (value == null) {
       Assets.Code.Model.Proto.Fishery fishery7 = new Assets.Code.Model.Proto.Fishery();
       ProtoReader.NoteObject(fishery7, reader);
       value = fishery7;
@@ -368,7 +368,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     return value;
   }
   private static void Write(Assets.Code.Model.Proto.FishInCollection value, ProtoWriter writer) {
-    if ((object)value.GetType() != (object)typeof(Assets.Code.Model.Proto.FishInCollection)) {
+    if (value.GetType() != typeof(Assets.Code.Model.Proto.FishInCollection)) {
       TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.FishInCollection), value.GetType());
     }
     string fishId = value.fishId;
@@ -388,7 +388,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishInCollection fishInCollection = new Assets.Code.Model.Proto.FishInCollection();
             ProtoReader.NoteObject(fishInCollection, reader);
             value = fishInCollection;
@@ -399,7 +399,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           }
           break;
         case 2:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishInCollection fishInCollection1 = new Assets.Code.Model.Proto.FishInCollection();
             ProtoReader.NoteObject(fishInCollection1, reader);
             value = fishInCollection1;
@@ -410,7 +410,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           }
           break;
         default:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishInCollection fishInCollection2 = new Assets.Code.Model.Proto.FishInCollection();
             ProtoReader.NoteObject(fishInCollection2, reader);
             value = fishInCollection2;
@@ -419,7 +419,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
       }
     }
-    if ((object)value == null) {
+    if (value == null) {
       Assets.Code.Model.Proto.FishInCollection fishInCollection3 = new Assets.Code.Model.Proto.FishInCollection();
       ProtoReader.NoteObject(fishInCollection3, reader);
       value = fishInCollection3;
@@ -427,7 +427,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     return value;
   }
   private static void Write(Assets.Code.Model.Proto.FishingCap value, ProtoWriter writer) {
-    if ((object)value.GetType() != (object)typeof(Assets.Code.Model.Proto.FishingCap)) {
+    if (value.GetType() != typeof(Assets.Code.Model.Proto.FishingCap)) {
       TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.FishingCap), value.GetType());
     }
     int caught = value.caught;
@@ -451,7 +451,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishingCap fishingCap = new Assets.Code.Model.Proto.FishingCap();
             ProtoReader.NoteObject(fishingCap, reader);
             value = fishingCap;
@@ -460,7 +460,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           value.caught = caught;
           break;
         case 2:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishingCap fishingCap1 = new Assets.Code.Model.Proto.FishingCap();
             ProtoReader.NoteObject(fishingCap1, reader);
             value = fishingCap1;
@@ -469,7 +469,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           value.limit = limit;
           break;
         case 3:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishingCap fishingCap2 = new Assets.Code.Model.Proto.FishingCap();
             ProtoReader.NoteObject(fishingCap2, reader);
             value = fishingCap2;
@@ -478,7 +478,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           value.capped = capped;
           break;
         case 4:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishingCap fishingCap3 = new Assets.Code.Model.Proto.FishingCap();
             ProtoReader.NoteObject(fishingCap3, reader);
             value = fishingCap3;
@@ -488,7 +488,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           value.timeToNextSpecified = true;
           break;
         default:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishingCap fishingCap4 = new Assets.Code.Model.Proto.FishingCap();
             ProtoReader.NoteObject(fishingCap4, reader);
             value = fishingCap4;
@@ -497,7 +497,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
       }
     }
-    if ((object)value == null) {
+    if (value == null) {
       Assets.Code.Model.Proto.FishingCap fishingCap5 = new Assets.Code.Model.Proto.FishingCap();
       ProtoReader.NoteObject(fishingCap5, reader);
       value = fishingCap5;
@@ -505,7 +505,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     return value;
   }
   private static void Write(Assets.Code.Model.Proto.FishingDetails value, ProtoWriter writer) {
-    if ((object)value.GetType() != (object)typeof(Assets.Code.Model.Proto.FishingDetails)) {
+    if (value.GetType() != typeof(Assets.Code.Model.Proto.FishingDetails)) {
       TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.FishingDetails), value.GetType());
     }
     int pointsForLevel = value.pointsForLevel;
@@ -533,7 +533,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishingDetails fishingDetail = new Assets.Code.Model.Proto.FishingDetails();
             ProtoReader.NoteObject(fishingDetail, reader);
             value = fishingDetail;
@@ -542,7 +542,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           value.pointsForLevel = pointsForLevel;
           break;
         case 2:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishingDetails fishingDetail1 = new Assets.Code.Model.Proto.FishingDetails();
             ProtoReader.NoteObject(fishingDetail1, reader);
             value = fishingDetail1;
@@ -551,7 +551,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           value.pointsForBuffs = pointsForBuffs;
           break;
         case 3:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishingDetails fishingDetail2 = new Assets.Code.Model.Proto.FishingDetails();
             ProtoReader.NoteObject(fishingDetail2, reader);
             value = fishingDetail2;
@@ -560,7 +560,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           value.pointsForPerks = pointsForPerks;
           break;
         case 4:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishingDetails fishingDetail3 = new Assets.Code.Model.Proto.FishingDetails();
             ProtoReader.NoteObject(fishingDetail3, reader);
             value = fishingDetail3;
@@ -569,7 +569,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           value.pointsForCombo = pointsForCombo;
           break;
         case 5:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishingDetails fishingDetail4 = new Assets.Code.Model.Proto.FishingDetails();
             ProtoReader.NoteObject(fishingDetail4, reader);
             value = fishingDetail4;
@@ -578,7 +578,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           value.pointsForLuck = pointsForLuck;
           break;
         case 6:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishingDetails fishingDetail5 = new Assets.Code.Model.Proto.FishingDetails();
             ProtoReader.NoteObject(fishingDetail5, reader);
             value = fishingDetail5;
@@ -587,7 +587,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           value.pointsForGear = pointsForGear;
           break;
         default:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishingDetails fishingDetail6 = new Assets.Code.Model.Proto.FishingDetails();
             ProtoReader.NoteObject(fishingDetail6, reader);
             value = fishingDetail6;
@@ -596,7 +596,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
       }
     }
-    if ((object)value == null) {
+    if (value == null) {
       Assets.Code.Model.Proto.FishingDetails fishingDetail7 = new Assets.Code.Model.Proto.FishingDetails();
       ProtoReader.NoteObject(fishingDetail7, reader);
       value = fishingDetail7;
@@ -604,7 +604,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     return value;
   }
   private static void Write(Assets.Code.Model.Proto.FishInstance value, ProtoWriter writer) {
-    if ((object)value.GetType() != (object)typeof(Assets.Code.Model.Proto.FishInstance)) {
+    if (value.GetType() != typeof(Assets.Code.Model.Proto.FishInstance)) {
       TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.FishInstance), value.GetType());
     }
     string fishId = value.fishId;
@@ -626,7 +626,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishInstance fishInstance = new Assets.Code.Model.Proto.FishInstance();
             ProtoReader.NoteObject(fishInstance, reader);
             value = fishInstance;
@@ -637,7 +637,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           }
           break;
         case 2:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishInstance fishInstance1 = new Assets.Code.Model.Proto.FishInstance();
             ProtoReader.NoteObject(fishInstance1, reader);
             value = fishInstance1;
@@ -652,7 +652,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           }
           break;
         default:
-          if ((object)value == null) {
+          if (value == null) {
             Assets.Code.Model.Proto.FishInstance fishInstance2 = new Assets.Code.Model.Proto.FishInstance();
             ProtoReader.NoteObject(fishInstance2, reader);
             value = fishInstance2;
@@ -661,7 +661,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
       }
     }
-    if ((object)value == null) {
+    if (value == null) {
       Assets.Code.Model.Proto.FishInstance fishInstance3 = new Assets.Code.Model.Proto.FishInstance();
       ProtoReader.NoteObject(fishInstance3, reader);
       value = fishInstance3;

@@ -66,9 +66,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(ChallengeRanking obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(ChallengeRanking))
+		if (obj.GetType() != typeof(ChallengeRanking))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRanking), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeRanking), obj.GetType());
 		}
 		string challengeId = obj.challengeId;
 		if (challengeId != null)
@@ -147,7 +147,7 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(Assets.Code.Model.Proto.ClanEventInfo object1, ProtoWriter dest)
 	{
-		if((object)(object1).GetType() != (object)typeof(Assets.Code.Model.Proto.ClanEventInfo))
+		if(object1.GetType() != typeof(Assets.Code.Model.Proto.ClanEventInfo))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.ClanEventInfo), (object1).GetType());
 		}
@@ -305,9 +305,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(Assets.Code.Model.Proto.Content.ListItemRefMsg obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.Content.ListItemRefMsg))
+		if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.Content.ListItemRefMsg))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.ListItemRefMsg), ((object)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.ListItemRefMsg), obj.GetType());
 		}
 		if (obj.idSpecified)
 		{
@@ -352,7 +352,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	}
 
 	private static void Write(Assets.Code.Model.Proto.FishAggression value, ProtoWriter writer) {
-		if ((object)value.GetType() != (object)typeof(Assets.Code.Model.Proto.FishAggression)) {
+		if (value.GetType() != typeof(Assets.Code.Model.Proto.FishAggression)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.FishAggression), value.GetType());
 		}
 		float time = value.time;
@@ -519,9 +519,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(global::Assets.Code.Model.Proto.TutorialDuelStartMessage obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.TutorialDuelStartMessage))
+		if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.TutorialDuelStartMessage))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.TutorialDuelStartMessage), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.TutorialDuelStartMessage), obj.GetType());
 		}
 		global::Assets.Code.Model.Proto.TutorialDuelOpponentInfo opponentProfile = obj.opponentProfile;
 		if (opponentProfile != null)

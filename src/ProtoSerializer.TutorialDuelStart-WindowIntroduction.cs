@@ -86,9 +86,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 	private static void Write(global::Assets.Code.Model.Proto.UnequipBuffReply obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.UnequipBuffReply))
+		if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.UnequipBuffReply))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.UnequipBuffReply), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.UnequipBuffReply), obj.GetType());
 		}
 		bool value = obj.result;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -136,9 +136,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 	private static void Write(global::Assets.Code.Model.Proto.UnequipBuffRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.UnequipBuffRequest))
+		if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.UnequipBuffRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.UnequipBuffRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.UnequipBuffRequest), obj.GetType());
 		}
 		if (obj.buffId != null)
 		{
@@ -192,9 +192,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 	private static void Write(global::Assets.Code.Model.Proto.UnlockedFeatureMessage obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.UnlockedFeatureMessage))
+		if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.UnlockedFeatureMessage))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.UnlockedFeatureMessage), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.UnlockedFeatureMessage), obj.GetType());
 		}
 		global::Assets.Code.Model.Proto.LockedFeatureType type = obj.type;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -205,7 +205,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		else
 		{
-			ProtoWriter.ThrowEnumException(writer, (object)type);
+			ProtoWriter.ThrowEnumException(writer, type);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -260,9 +260,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 	private static void Write(global::Assets.Code.Model.Proto.UnlockedFisheryMessage obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.UnlockedFisheryMessage))
+		if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.UnlockedFisheryMessage))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.UnlockedFisheryMessage), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.UnlockedFisheryMessage), obj.GetType());
 		}
 		if (obj.fisheryId != null)
 		{
@@ -343,9 +343,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 	private static void Write(global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumReply obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumReply))
+		if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumReply))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumReply), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumReply), obj.GetType());
 		}
 		if (obj.resultSpecified)
 		{
@@ -397,9 +397,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 	private static void Write(global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest))
+		if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest), obj.GetType());
 		}
 		if (obj.idSpecified && obj.id != null)
 		{
@@ -475,9 +475,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 	private static void Write(global::Assets.Code.Model.Proto.UpgradeLureReply obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.UpgradeLureReply))
+		if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.UpgradeLureReply))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.UpgradeLureReply), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.UpgradeLureReply), obj.GetType());
 		}
 		bool value = obj.result;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -525,9 +525,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 	private static void Write(global::Assets.Code.Model.Proto.UpgradeLureRequest obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.UpgradeLureRequest))
+		if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.UpgradeLureRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.UpgradeLureRequest), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.UpgradeLureRequest), obj.GetType());
 		}
 		if (obj.lureId != null)
 		{
@@ -601,9 +601,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 	private static void Write(global::Assets.Code.Model.Proto.WindowIntroduction obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.WindowIntroduction))
+		if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.WindowIntroduction))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.WindowIntroduction), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.WindowIntroduction), obj.GetType());
 		}
 		if (obj.id != null)
 		{
@@ -672,9 +672,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 	private static void Write(global::Assets.Code.Model.Proto.WorldFishRankingEntry obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::Assets.Code.Model.Proto.WorldFishRankingEntry))
+		if (obj.GetType() != typeof(global::Assets.Code.Model.Proto.WorldFishRankingEntry))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.WorldFishRankingEntry), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.WorldFishRankingEntry), obj.GetType());
 		}
 		if (obj.fish != null)
 		{
