@@ -43,9 +43,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     // are filled.
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures created = new Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures(), source);
                     }
                     // A later duplicate field 1 runs this case again and overwrites draftId, so
                     // the last value on the wire wins.
@@ -57,9 +55,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures created = new Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures(), source);
                     }
                     // Strings are appended to the existing lures list, so reading into a supplied
                     // instance adds to whatever lures it already holds rather than replacing them.
@@ -88,9 +84,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures created = new Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures(), source);
                     }
                     int num2 = source.ReadInt32();
                     // amount is decoded exactly like draftId; field 1 and field 3 may appear in
@@ -105,9 +99,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures created = new Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures(), source);
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -118,9 +110,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // one here means callers never get null back, only an object with default field values.
         if (instance == null)
         {
-            Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures created = new Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures();
-            ProtoReader.NoteObject(created, source);
-            instance = created;
+            ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures(), source);
         }
         return instance;
     }
@@ -174,9 +164,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimAchievementReply created = new Assets.Code.Model.Proto.ClaimAchievementReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimAchievementReply(), source);
                     }
                     // A duplicate field 1 overwrites result, so the last value read wins.
                     bool flag = source.ReadBoolean();
@@ -187,9 +175,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimAchievementReply created = new Assets.Code.Model.Proto.ClaimAchievementReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimAchievementReply(), source);
                     }
                     // The current reward is handed to the nested Read so that a second field-2
                     // occurrence merges into the reward already held instead of starting a fresh
@@ -216,9 +202,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimAchievementReply created = new Assets.Code.Model.Proto.ClaimAchievementReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimAchievementReply(), source);
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -227,9 +211,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         if (instance == null)
         {
-            Assets.Code.Model.Proto.ClaimAchievementReply created = new Assets.Code.Model.Proto.ClaimAchievementReply();
-            ProtoReader.NoteObject(created, source);
-            instance = created;
+            ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimAchievementReply(), source);
         }
         return instance;
     }
@@ -263,9 +245,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimAchievementRequest created = new Assets.Code.Model.Proto.ClaimAchievementRequest();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimAchievementRequest(), source);
                     }
                     // The null check keeps any achievementId already on the instance when the
                     // reader yields no string.
@@ -280,9 +260,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimAchievementRequest created = new Assets.Code.Model.Proto.ClaimAchievementRequest();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimAchievementRequest(), source);
                     }
                     // Any field number other than 1 is stored, not interpreted, so unknown data
                     // still reaches extension storage.
@@ -293,9 +271,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         if (instance == null)
         {
-            Assets.Code.Model.Proto.ClaimAchievementRequest created = new Assets.Code.Model.Proto.ClaimAchievementRequest();
-            ProtoReader.NoteObject(created, source);
-            instance = created;
+            ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimAchievementRequest(), source);
         }
         return instance;
     }
@@ -337,9 +313,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimDuelBoosterReply created = new Assets.Code.Model.Proto.ClaimDuelBoosterReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimDuelBoosterReply(), source);
                     }
                     // Duplicate field 1 entries overwrite each other, so the last one wins.
                     bool flag = source.ReadBoolean();
@@ -350,9 +324,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimDuelBoosterReply created = new Assets.Code.Model.Proto.ClaimDuelBoosterReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimDuelBoosterReply(), source);
                     }
                     Assets.Code.Model.Proto.ClaimableReward existingReward = instance.reward;
                     // The reader is confined to the nested reward bytes until the matching
@@ -373,9 +345,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimDuelBoosterReply created = new Assets.Code.Model.Proto.ClaimDuelBoosterReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimDuelBoosterReply(), source);
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -384,9 +354,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         if (instance == null)
         {
-            Assets.Code.Model.Proto.ClaimDuelBoosterReply created = new Assets.Code.Model.Proto.ClaimDuelBoosterReply();
-            ProtoReader.NoteObject(created, source);
-            instance = created;
+            ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimDuelBoosterReply(), source);
         }
         return instance;
     }
@@ -414,18 +382,14 @@ public sealed partial class ProtoSerializer : TypeModel {
             // Created on the first field so that the extension data has an object to attach to.
             if (instance == null)
             {
-                Assets.Code.Model.Proto.ClaimDuelBoosterRequest created = new Assets.Code.Model.Proto.ClaimDuelBoosterRequest();
-                ProtoReader.NoteObject(created, source);
-                instance = created;
+                ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimDuelBoosterRequest(), source);
             }
             source.AppendExtensionData(instance);
         }
         // A zero-length message ends here with a fresh instance, so the result is never null.
         if (instance == null)
         {
-            Assets.Code.Model.Proto.ClaimDuelBoosterRequest created = new Assets.Code.Model.Proto.ClaimDuelBoosterRequest();
-            ProtoReader.NoteObject(created, source);
-            instance = created;
+            ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimDuelBoosterRequest(), source);
         }
         return instance;
     }
@@ -467,9 +431,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimFishCollectionReply created = new Assets.Code.Model.Proto.ClaimFishCollectionReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFishCollectionReply(), source);
                     }
                     bool flag = source.ReadBoolean();
                     instance.result = flag;
@@ -479,9 +441,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimFishCollectionReply created = new Assets.Code.Model.Proto.ClaimFishCollectionReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFishCollectionReply(), source);
                     }
                     Assets.Code.Model.Proto.ClaimableReward existingReward = instance.reward;
                     // The StartSubItem/EndSubItem pair brackets exactly one nested Read; the
@@ -501,9 +461,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimFishCollectionReply created = new Assets.Code.Model.Proto.ClaimFishCollectionReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFishCollectionReply(), source);
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -512,9 +470,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         if (instance == null)
         {
-            Assets.Code.Model.Proto.ClaimFishCollectionReply created = new Assets.Code.Model.Proto.ClaimFishCollectionReply();
-            ProtoReader.NoteObject(created, source);
-            instance = created;
+            ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFishCollectionReply(), source);
         }
         return instance;
     }
@@ -558,9 +514,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimFishCollectionRequest created = new Assets.Code.Model.Proto.ClaimFishCollectionRequest();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFishCollectionRequest(), source);
                     }
                     string text = source.ReadString();
                     if (text != null)
@@ -575,9 +529,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimFishCollectionRequest created = new Assets.Code.Model.Proto.ClaimFishCollectionRequest();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFishCollectionRequest(), source);
                     }
                     string text2 = source.ReadString();
                     // As with field 1, a null string leaves the current fisheryId unchanged.
@@ -591,9 +543,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimFishCollectionRequest created = new Assets.Code.Model.Proto.ClaimFishCollectionRequest();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFishCollectionRequest(), source);
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -602,9 +552,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         if (instance == null)
         {
-            Assets.Code.Model.Proto.ClaimFishCollectionRequest created = new Assets.Code.Model.Proto.ClaimFishCollectionRequest();
-            ProtoReader.NoteObject(created, source);
-            instance = created;
+            ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFishCollectionRequest(), source);
         }
         return instance;
     }
@@ -646,9 +594,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimFreeRewardReply created = new Assets.Code.Model.Proto.ClaimFreeRewardReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFreeRewardReply(), source);
                     }
                     bool flag = source.ReadBoolean();
                     instance.result = flag;
@@ -658,9 +604,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimFreeRewardReply created = new Assets.Code.Model.Proto.ClaimFreeRewardReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFreeRewardReply(), source);
                     }
                     Assets.Code.Model.Proto.ClaimableReward existingReward = instance.reward;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -680,9 +624,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimFreeRewardReply created = new Assets.Code.Model.Proto.ClaimFreeRewardReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFreeRewardReply(), source);
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -691,9 +633,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         if (instance == null)
         {
-            Assets.Code.Model.Proto.ClaimFreeRewardReply created = new Assets.Code.Model.Proto.ClaimFreeRewardReply();
-            ProtoReader.NoteObject(created, source);
-            instance = created;
+            ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFreeRewardReply(), source);
         }
         return instance;
     }
@@ -720,18 +660,14 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             if (instance == null)
             {
-                Assets.Code.Model.Proto.ClaimFreeRewardRequest created = new Assets.Code.Model.Proto.ClaimFreeRewardRequest();
-                ProtoReader.NoteObject(created, source);
-                instance = created;
+                ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFreeRewardRequest(), source);
             }
             source.AppendExtensionData(instance);
         }
         // An empty message, with no fields at all, still yields a new instance.
         if (instance == null)
         {
-            Assets.Code.Model.Proto.ClaimFreeRewardRequest created = new Assets.Code.Model.Proto.ClaimFreeRewardRequest();
-            ProtoReader.NoteObject(created, source);
-            instance = created;
+            ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFreeRewardRequest(), source);
         }
         return instance;
     }
@@ -765,9 +701,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepReply created = new Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepReply(), source);
                     }
                     // The last field 1 on the wire decides result.
                     bool flag = source.ReadBoolean();
@@ -778,9 +712,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepReply created = new Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepReply(), source);
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -789,9 +721,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         if (instance == null)
         {
-            Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepReply created = new Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepReply();
-            ProtoReader.NoteObject(created, source);
-            instance = created;
+            ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepReply(), source);
         }
         return instance;
     }
@@ -827,9 +757,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepRequest created = new Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepRequest();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepRequest(), source);
                     }
                     // A null string leaves any current ministepId in place.
                     string text = source.ReadString();
@@ -843,9 +771,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepRequest created = new Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepRequest();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepRequest(), source);
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -854,9 +780,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         if (instance == null)
         {
-            Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepRequest created = new Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepRequest();
-            ProtoReader.NoteObject(created, source);
-            instance = created;
+            ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimFrontendTutorialMinistepRequest(), source);
         }
         return instance;
     }
@@ -898,9 +822,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply created = new Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply(), source);
                     }
                     bool flag = source.ReadBoolean();
                     instance.result = flag;
@@ -910,9 +832,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply created = new Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply(), source);
                     }
                     Assets.Code.Model.Proto.ClaimableReward existingReward = instance.reward;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -932,9 +852,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 {
                     if (instance == null)
                     {
-                        Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply created = new Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply(), source);
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -943,9 +861,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         if (instance == null)
         {
-            Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply created = new Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply();
-            ProtoReader.NoteObject(created, source);
-            instance = created;
+            ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimOpenedTimedBoosterReply(), source);
         }
         return instance;
     }

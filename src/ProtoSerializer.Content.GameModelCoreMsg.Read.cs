@@ -37,12 +37,10 @@ public sealed partial class ProtoSerializer : TypeModel {
         // caller-supplied instance is then filled in place, and a null one is only allocated once
         // data arrives.
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
           // NoteObject registers the new object with the reader before any nested element is read.
           // protobuf-net's reference tracking can then resolve references back to this root while
           // its children are still being decoded.
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         // When the instance already holds a list for this field, elements are added to that same
         // list. Entries split across several separate runs of field 1 then all end up there, in
@@ -86,9 +84,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 2) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.QuestMsg> achievementQuestTable = instance.achievementQuestTable;
         if (achievementQuestTable == null)
@@ -112,9 +108,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 3) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.AchievementMsg> achievementTable = instance.achievementTable;
         if (achievementTable == null)
@@ -135,9 +129,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 4) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.AssetBundleEntryMsg> assetBundleEntries = instance.assetBundleEntries;
         if (assetBundleEntries == null)
@@ -158,9 +150,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 5) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.BoosterParamsMsg> boosterParamsTable = instance.boosterParamsTable;
         if (boosterParamsTable == null)
@@ -182,9 +172,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 6) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.BoosterShopItemMsg> boosterShopItemTable = instance.boosterShopItemTable;
         if (boosterShopItemTable == null)
@@ -205,9 +193,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 7) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.BoosterMsg> boosterTable = instance.boosterTable;
         if (boosterTable == null)
@@ -227,9 +213,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 8) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.BuffMsg> buffTable = instance.buffTable;
         if (buffTable == null)
@@ -250,9 +234,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 9) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ChallengeRewardsMsg> challengeRewardsTable = instance.challengeRewardsTable;
         if (challengeRewardsTable == null)
@@ -272,9 +254,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 10) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ChallengeMsg> challengeTable = instance.challengeTable;
         if (challengeTable == null)
@@ -295,9 +275,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 11) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ChampionshipBagMsg> championshipBagTable = instance.championshipBagTable;
         if (championshipBagTable == null)
@@ -318,9 +296,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 12) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ChampionshipRewardsMsg> championshipRewardsTable = instance.championshipRewardsTable;
         if (championshipRewardsTable == null)
@@ -340,9 +316,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 13) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ChampionshipScheduleMsg> championshipScheduleTable = instance.championshipScheduleTable;
         if (championshipScheduleTable == null)
@@ -363,9 +337,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 14) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ChampionshipMsg> championshipTable = instance.championshipTable;
         if (championshipTable == null)
@@ -386,9 +358,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 15) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.CharactersAssetsMsg> charactersAssetsTable = instance.charactersAssetsTable;
         if (charactersAssetsTable == null)
@@ -409,9 +379,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 16) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ClanAvatarMsg> clanAvatarTable = instance.clanAvatarTable;
         if (clanAvatarTable == null)
@@ -432,9 +400,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 17) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ClanChestMsg> clanChestTable = instance.clanChestTable;
         if (clanChestTable == null)
@@ -454,9 +420,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 18) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ClanEventMsg> clanEventMsgList = instance.clanEvents;
         if (clanEventMsgList == null)
@@ -479,9 +443,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 19) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ClanLeagueMsg> clanLeagueMsgList = instance.clanLeagues;
         if (clanLeagueMsgList == null)
@@ -501,9 +463,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 20) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ClanSettingsMsg> clanSettingsTable = instance.clanSettingsTable;
         if (clanSettingsTable == null)
@@ -523,9 +483,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 21) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.CountryMsg> countryList = instance.countryList;
         if (countryList == null)
@@ -545,9 +503,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 22) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.CycledOffersSegmentMsg> offersSegmentTable = instance.cycledOffersSegmentTable;
         if (offersSegmentTable == null)
@@ -567,9 +523,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 23) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.UI_DisableMsg> disable = instance.disable;
         if (disable == null)
@@ -589,9 +543,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 24) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.DuelChatMsg> duelChatTable = instance.duelChatTable;
         if (duelChatTable == null)
@@ -611,9 +563,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 25) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.FisheryProbabilityPackMsg> probabilityTable = instance.duelFisheryProbabilityTable;
         if (probabilityTable == null)
@@ -633,9 +583,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 26) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.DuelRewardOrderMsg> duelRewardOrderTable = instance.duelRewardOrderTable;
         if (duelRewardOrderTable == null)
@@ -655,9 +603,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 27) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.DuelSettingsMsg> duelSettingsTable = instance.duelSettingsTable;
         if (duelSettingsTable == null)
@@ -677,9 +623,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 28) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.EventDrivenLureMsg> drivenLureTable = instance.eventDrivenLureTable;
         if (drivenLureTable == null)
@@ -700,9 +644,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 29) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ExpAnimationMsg> expAnimations = instance.expAnimations;
         if (expAnimations == null)
@@ -722,9 +664,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 30) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ExtendedGearPerkMsg> extendedGearPerkMsgList = instance.extendedGearPerkTable;
         if (extendedGearPerkMsgList == null)
@@ -745,9 +685,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 31) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ExtendedGearShuffleMsg> shuffleMsgList = instance.extendedGearShuffleTable;
         if (shuffleMsgList == null)
@@ -768,9 +706,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 32) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ExtendedGearMsg> extendedGearTable = instance.extendedGearTable;
         if (extendedGearTable == null)
@@ -790,9 +726,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 33) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ExtendedGearUpgradeMsg> extendedGearUpgradeTable = instance.extendedGearUpgradeTable;
         if (extendedGearUpgradeTable == null)
@@ -812,9 +746,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 34) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.FacebookProductMsg> facebookStoreTable = instance.facebookStoreTable;
         if (facebookStoreTable == null)
@@ -835,9 +767,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 35) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.FishAggressionModifierMsg> aggressionModifierTable = instance.fishAggressionModifierTable;
         if (aggressionModifierTable == null)
@@ -857,9 +787,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 36) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.FishSizeCategoriesMsg> sizeCategoriesTable = instance.fishSizeCategoriesTable;
         if (sizeCategoriesTable == null)
@@ -880,9 +808,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 37) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.FishMsg> fishTable = instance.fishTable;
         if (fishTable == null)
@@ -902,9 +828,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 38) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.FishTagMsg> fishTagsTable = instance.fishTagsTable;
         if (fishTagsTable == null)
@@ -924,9 +848,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 39) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.FisheryEventMsg> fisheryEventTable = instance.fisheryEventTable;
         if (fisheryEventTable == null)
@@ -947,9 +869,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 40) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.FisheryMsg> fisheryTable = instance.fisheryTable;
         if (fisheryTable == null)
@@ -969,9 +889,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 41) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ForcedChampionshipBoosterDrawsMsg> boosterDrawsTable = instance.forcedChampionshipBoosterDrawsTable;
         if (boosterDrawsTable == null)
@@ -991,9 +909,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 42) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.FreeRewardMsg> freeRewardTable = instance.freeRewardTable;
         if (freeRewardTable == null)
@@ -1013,9 +929,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 43) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.GearPerkGeneratorMsg> perkGeneratorTable = instance.gearPerkGeneratorTable;
         if (perkGeneratorTable == null)
@@ -1036,9 +950,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 44) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.AssetBundleEntryMsg> assetBundleEntryMsgList2 = instance.iconAssetBundleEntries;
         if (assetBundleEntryMsgList2 == null)
@@ -1060,9 +972,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 45) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg> purchasePacksPriceTable = instance.inAppPurchasePacksPriceTable;
         if (purchasePacksPriceTable == null)
@@ -1082,9 +992,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 46) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.InAppPurchasePackMsg> appTable = instance.inAppTable;
         if (appTable == null)
@@ -1103,9 +1011,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 47) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.InboxMessageMsg> inboxTable = instance.inboxTable;
         if (inboxTable == null)
@@ -1125,9 +1031,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 48) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.IncreasingPriceMsg> increasingPriceTable = instance.increasingPriceTable;
         if (increasingPriceTable == null)
@@ -1147,9 +1051,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 49) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.LanguageMsg> languageList = instance.languageList;
         if (languageList == null)
@@ -1169,9 +1071,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 50) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.LeagueMsg> leagueTable = instance.leagueTable;
         if (leagueTable == null)
@@ -1191,9 +1091,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 51) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.LevelMsg> levelTable = instance.levelTable;
         if (levelTable == null)
@@ -1212,9 +1110,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 52) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.LockFeatureMsg> lockFeatureTable = instance.lockFeatureTable;
         if (lockFeatureTable == null)
@@ -1234,9 +1130,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 53) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.LureShopOrderMsg> lureShopOrderTable = instance.lureShopOrderTable;
         if (lureShopOrderTable == null)
@@ -1256,9 +1150,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 54) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.LureShopParamScheduleMsg> paramScheduleTable = instance.lureShopParamScheduleTable;
         if (paramScheduleTable == null)
@@ -1278,9 +1170,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 55) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.LureShopParamMsg> lureShopParamTable = instance.lureShopParamTable;
         if (lureShopParamTable == null)
@@ -1300,9 +1190,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 56) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.LureSlotShopParamMsg> slotShopParamTable = instance.lureSlotShopParamTable;
         if (slotShopParamTable == null)
@@ -1322,9 +1210,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 57) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.LureMsg> lureTable = instance.lureTable;
         if (lureTable == null)
@@ -1344,9 +1230,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 58) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.LureUpgradeMsg> upgradeTable = instance.lureUpgradeTable;
         if (upgradeTable == null)
@@ -1365,9 +1249,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 59) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.OfferPackMsg> offerPackTable = instance.offerPackTable;
         if (offerPackTable == null)
@@ -1387,9 +1269,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 60) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.PackMsg> packTable = instance.packTable;
         if (packTable == null)
@@ -1409,9 +1289,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 61) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.PredefinedRodMsg> predefinedRodTable = instance.predefinedRodTable;
         if (predefinedRodTable == null)
@@ -1432,9 +1310,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 62) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.PremiumBoosterShopItemMsg> boosterShopItemTable = instance.premiumBoosterShopItemTable;
         if (boosterShopItemTable == null)
@@ -1456,9 +1332,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 63) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.PrestigePointsLeagueMsg> prestigePointsTable = instance.prestigePointsTable;
         if (prestigePointsTable == null)
@@ -1478,9 +1352,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 64) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.PropertyRedrawPriceMsg> redrawPriceTable = instance.propertyRedrawPriceTable;
         if (redrawPriceTable == null)
@@ -1499,9 +1371,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 65) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.QualityLevelMsg> qualityLevelTable = instance.qualityLevelTable;
         if (qualityLevelTable == null)
@@ -1520,9 +1390,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 66) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ResourceIconMsg> resourceIconTable = instance.resourceIconTable;
         if (resourceIconTable == null)
@@ -1541,9 +1409,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 67) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ReventMsg> reventTable = instance.reventTable;
         if (reventTable == null)
@@ -1563,9 +1429,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 68) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.RewardMsg> rewardTable = instance.rewardTable;
         if (rewardTable == null)
@@ -1584,9 +1448,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 69) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.RewardedAdMsg> rewardedAdsTable = instance.rewardedAdsTable;
         if (rewardedAdsTable == null)
@@ -1606,9 +1468,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 70) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.RodModificatorIconMsg> modificatorIconsTable = instance.rodModificatorIconsTable;
         if (modificatorIconsTable == null)
@@ -1628,9 +1488,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 71) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.RodPropertiesBasketMsg> propertiesBasketTable = instance.rodPropertiesBasketTable;
         if (propertiesBasketTable == null)
@@ -1650,9 +1508,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 72) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.RodPropertyMsg> rodPropertiesTable = instance.rodPropertiesTable;
         if (rodPropertiesTable == null)
@@ -1672,9 +1528,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 73) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.RodMsg> rodsTable = instance.rodsTable;
         if (rodsTable == null)
@@ -1695,9 +1549,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 74) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> booterTargetTable = instance.seBoosterTargetTable;
         if (booterTargetTable == null)
@@ -1719,9 +1571,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 75) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventChallengeTargetMsg> challengeTargetTable = instance.seChallengeTargetTable;
         if (challengeTargetTable == null)
@@ -1741,9 +1591,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 76) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventChampionshipTargetMsg> championshipTargetTable = instance.seChampionshipTargetTable;
         if (championshipTargetTable == null)
@@ -1764,9 +1612,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 77) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> chestOpenTargetTable = instance.seClanChestOpenTargetTable;
         if (chestOpenTargetTable == null)
@@ -1787,9 +1633,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 78) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg> clanHookGainTargetTable = instance.seClanHookGainTargetTable;
         if (clanHookGainTargetTable == null)
@@ -1809,9 +1653,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 79) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg> clanJoinTargetTable = instance.seClanJoinTargetTable;
         if (clanJoinTargetTable == null)
@@ -1831,9 +1673,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 80) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventCriticalHitsTargetMsg> hitTargetTable = instance.seCriticalHitTargetTable;
         if (hitTargetTable == null)
@@ -1855,9 +1695,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 81) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventInflictDamageTargetMsg> damageTargetTable = instance.seDamageInflictedTargetTable;
         if (damageTargetTable == null)
@@ -1877,9 +1715,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 82) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg> duelStreakTargetTable = instance.seDuelStreakTargetTable;
         if (duelStreakTargetTable == null)
@@ -1901,9 +1737,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 83) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> duelTargetTable = instance.seDuelTargetTable;
         if (duelTargetTable == null)
@@ -1923,9 +1757,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 84) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> seFishFisheryTargetTable = instance.seFishFisheryTargetTable;
         if (seFishFisheryTargetTable == null)
@@ -1945,9 +1777,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 85) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> fishRarityTargetTable = instance.seFishRarityTargetTable;
         if (fishRarityTargetTable == null)
@@ -1967,9 +1797,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 86) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> fishTargetTable = instance.seFishTargetTable;
         if (fishTargetTable == null)
@@ -1989,9 +1817,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 87) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> getBuffTargetTable = instance.seGetBuffTargetTable;
         if (getBuffTargetTable == null)
@@ -2010,9 +1836,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 88) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> getResourceTargetTable = instance.seGetResourceTargetTable;
         if (getResourceTargetTable == null)
@@ -2033,9 +1857,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 89) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> donateIdTargetTable = instance.seLureDonateIdTargetTable;
         if (donateIdTargetTable == null)
@@ -2055,9 +1877,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 90) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> seLureDonateRarityTargetTable = instance.seLureDonateRarityTargetTable;
         if (seLureDonateRarityTargetTable == null)
@@ -2077,9 +1897,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 91) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg> lureDonateTargetTable = instance.seLureDonateTargetTable;
         if (lureDonateTargetTable == null)
@@ -2099,9 +1917,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 92) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> lureFuseFisheryTargetTable = instance.seLureFuseFisheryTargetTable;
         if (lureFuseFisheryTargetTable == null)
@@ -2121,9 +1937,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 93) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIntTargetMsg> fuseLevelTargetTable = instance.seLureFuseLevelTargetTable;
         if (fuseLevelTargetTable == null)
@@ -2142,9 +1956,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 94) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> lureFuseRarityTargetTable = instance.seLureFuseRarityTargetTable;
         if (lureFuseRarityTargetTable == null)
@@ -2164,9 +1976,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 95) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> fuseTargetTable = instance.seLureFuseTargetTable;
         if (fuseTargetTable == null)
@@ -2185,9 +1995,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 96) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> lureGetRarityTargetTable = instance.seLureGetRarityTargetTable;
         if (lureGetRarityTargetTable == null)
@@ -2207,9 +2015,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 97) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> lureGetTargetTable = instance.seLureGetTargetTable;
         if (lureGetTargetTable == null)
@@ -2229,9 +2035,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 98) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventNoneTargetMsg> competitionTargetTable = instance.sePerkCompetitionTargetTable;
         if (competitionTargetTable == null)
@@ -2250,9 +2054,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 99) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> perkFishRarityTargetTable = instance.sePerkFishRarityTargetTable;
         if (perkFishRarityTargetTable == null)
@@ -2273,9 +2075,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 100) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> perkFishTargetTable = instance.sePerkFishTargetTable;
         if (perkFishTargetTable == null)
@@ -2295,9 +2095,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 101) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> perkGearTargetTable = instance.sePerkGearTargetTable;
         if (perkGearTargetTable == null)
@@ -2317,9 +2115,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 102) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventPerkTargetMsg> perkTargetTable = instance.sePerkTargetTable;
         if (perkTargetTable == null)
@@ -2339,9 +2135,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 103) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventRodEvolveTargetMsg> evolveTargetTable = instance.seRodEvolveTargetTable;
         if (evolveTargetTable == null)
@@ -2361,9 +2155,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 104) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventRodGetTargetMsg> getTargetTable = instance.seRodGetTargetTable;
         if (getTargetTable == null)
@@ -2383,9 +2175,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 105) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventRodRedrawPropertyValueTargetMsg> redrawTargetTable = instance.seRodRedrawPropertyValueTargetTable;
         if (redrawTargetTable == null)
@@ -2405,9 +2195,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 106) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventIdTargetMsg> useBuffTargetTable = instance.seUseBuffTargetTable;
         if (useBuffTargetTable == null)
@@ -2427,9 +2215,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 107) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.SettingsMsg> settingsTable = instance.settingsTable;
         if (settingsTable == null)
@@ -2448,9 +2234,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 108) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShopBundleMsg> shopBundleTable = instance.shopBundleTable;
         if (shopBundleTable == null)
@@ -2469,9 +2253,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 109) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShopCategoryMsg> shopCategoriesTable = instance.shopCategoriesTable;
         if (shopCategoriesTable == null)
@@ -2491,9 +2273,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 110) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShopItemMsg> shopItemTable = instance.shopItemTable;
         if (shopItemTable == null)
@@ -2513,9 +2293,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 111) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventBasketMsg> shortEventBasketTable = instance.shortEventBasketTable;
         if (shortEventBasketTable == null)
@@ -2534,9 +2312,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 112) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventRankingMsg> shortEventRankingTable = instance.shortEventRankingTable;
         if (shortEventRankingTable == null)
@@ -2555,9 +2331,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 113) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventScheduleMsg> shortEventScheduleTable = instance.shortEventScheduleTable;
         if (shortEventScheduleTable == null)
@@ -2577,9 +2351,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 114) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventMsg> shortEventTable = instance.shortEventTable;
         if (shortEventTable == null)
@@ -2599,9 +2371,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 115) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventThresholdMsg> shortEventThresholdTable = instance.shortEventThresholdTable;
         if (shortEventThresholdTable == null)
@@ -2620,9 +2390,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 116) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.SpecialPerkScheduleMsg> specialPerkScheduleTable = instance.specialPerkScheduleTable;
         if (specialPerkScheduleTable == null)
@@ -2642,9 +2410,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 117) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.SpecialPerksMsg> specialPerksTable = instance.specialPerksTable;
         if (specialPerksTable == null)
@@ -2664,9 +2430,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 118) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.StarsPerRarityPerLevelMsg> starsPerLevelPerRarityTable = instance.starsPerLevelPerRarityTable;
         if (starsPerLevelPerRarityTable == null)
@@ -2685,9 +2449,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 119) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.StartingPlayerMsg> startingPlayerTable = instance.startingPlayerTable;
         if (startingPlayerTable == null)
@@ -2707,9 +2469,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 120) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.QuestMsg> storyQuestTable = instance.storyQuestTable;
         if (storyQuestTable == null)
@@ -2729,9 +2489,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 121) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.StoryQuestsGroupMsg> sceneQuestsGroupTable = instance.storyQuestsGroupTable;
         if (sceneQuestsGroupTable == null)
@@ -2751,9 +2509,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 122) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.TimeLimitedLureMsg> limitedLureTable = instance.timeLimitedLureTable;
         if (limitedLureTable == null)
@@ -2772,9 +2528,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 123) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.TimedBoosterMsg> timedBoosterTable = instance.timedBoosterTable;
         if (timedBoosterTable == null)
@@ -2794,9 +2548,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 124) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.TutorialAfterPlayerStateMsg> afterPlayerStateTable = instance.tutorialAfterPlayerStateTable;
         if (afterPlayerStateTable == null)
@@ -2816,9 +2568,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 125) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.TutorialDuelEndMsg> duelEndTable = instance.tutorialDuelEndTable;
         if (duelEndTable == null)
@@ -2838,9 +2588,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 126) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.TutorialDuelStartMsg> duelStartTable = instance.tutorialDuelStartTable;
         if (duelStartTable == null)
@@ -2860,9 +2608,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 127) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         // tutorialFishTable is what is read from the instance here, whatever the local's name
         // suggests.
@@ -2884,9 +2630,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 128) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.TutorialMsg> tutorialTable = instance.tutorialTable;
         if (tutorialTable == null)
@@ -2905,9 +2649,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 129) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.WindowIntroductionMsg> windowIntroductionTable = instance.windowIntroductionTable;
         if (windowIntroductionTable == null)
@@ -2926,9 +2668,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 130) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.EventTargetTypeMsg> eventTargetTypeTable = instance.eventTargetTypeTable;
         if (eventTargetTypeTable == null)
@@ -2947,9 +2687,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 131) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.ShortEventPaymentFilterMsg> zshortEventPaymentFilterTable = instance.zshortEventPaymentFilterTable;
         if (zshortEventPaymentFilterTable == null)
@@ -2970,9 +2708,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       if (num != 132) {
       } else {
         if (instance == null) {
-          Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-          global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-          instance = gameModelCoreMsg;
+          global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
         }
         List<Assets.Code.Model.Proto.Content.FishAgressionMsg> zzfishAgressionTable = instance.zzfishAgressionTable;
         if (zzfishAgressionTable == null)
@@ -2993,9 +2729,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       // extension data needs an object to hold it even if the unknown field is the first in the
       // stream.
       if (instance == null) {
-        Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-        global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-        instance = gameModelCoreMsg;
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
       }
       // AppendExtensionData copies the unrecognised field, header and value, into the instance's
       // extension store; the cast needs GameModelCoreMsg to implement IExtensible. Example: a
@@ -3006,9 +2740,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     // after the loop. Creating it here ensures callers always get an object, with every table left
     // as the constructor set it.
     if (instance == null) {
-      Assets.Code.Model.Proto.Content.GameModelCoreMsg gameModelCoreMsg = new Assets.Code.Model.Proto.Content.GameModelCoreMsg();
-      global::ProtoBuf.ProtoReader.NoteObject(gameModelCoreMsg, source);
-      instance = gameModelCoreMsg;
+      global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.Content.GameModelCoreMsg(), source);
     }
     // Returns the supplied instance when one was passed, otherwise the object created lazily
     // above.

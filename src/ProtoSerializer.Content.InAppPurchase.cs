@@ -11,9 +11,7 @@
           case 1:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg(), reader);
             }
             bool bestOffer;
             bestOffer = reader.ReadBoolean();
@@ -23,9 +21,7 @@
           case 2:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg(), reader);
             }
             string frameColor;
             frameColor = reader.ReadString();
@@ -36,9 +32,7 @@
           case 3:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg(), reader);
             }
             string id;
             id = reader.ReadString();
@@ -49,9 +43,7 @@
           case 4:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg(), reader);
             }
             global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg largeIconEntry = instance.largeIconAssetBundleEntry;
             global::ProtoBuf.SubItemToken largeIconToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -63,9 +55,7 @@
           case 5:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg(), reader);
             }
             global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg modelEntry = instance.modelAssetBundleEntry;
             global::ProtoBuf.SubItemToken modelToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -77,9 +67,7 @@
           case 6:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg(), reader);
             }
             bool mostPopular;
             mostPopular = reader.ReadBoolean();
@@ -89,9 +77,7 @@
           case 7:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg(), reader);
             }
             int order;
             order = reader.ReadInt32();
@@ -101,9 +87,7 @@
           case 8:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg(), reader);
             }
             string reward;
             reward = reader.ReadString();
@@ -114,9 +98,7 @@
           case 9:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg(), reader);
             }
             global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg smallIconEntry = instance.smallIconAssetBundleEntry;
             global::ProtoBuf.SubItemToken smallIconToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -128,9 +110,7 @@
           case 10:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg(), reader);
             }
             int storeValue;
             storeValue = reader.ReadInt32();
@@ -144,9 +124,7 @@
           case 11:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg(), reader);
             }
             string translationId;
             translationId = reader.ReadString();
@@ -157,9 +135,7 @@
           case 12:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg(), reader);
             }
             int typeValue;
             typeValue = reader.ReadInt32();
@@ -173,18 +149,14 @@
           default:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg(), reader);
             }
             reader.AppendExtensionData(instance);
             break;
         }
       if (instance == null)
       {
-        global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg();
-        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-        instance = created;
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackMsg(), reader);
       }
       return instance;
     }
@@ -232,9 +204,7 @@
           case 1:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg(), reader);
             }
             string currencyCode;
             currencyCode = reader.ReadString();
@@ -245,9 +215,7 @@
           case 2:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg(), reader);
             }
             string id;
             id = reader.ReadString();
@@ -258,9 +226,7 @@
           case 3:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg(), reader);
             }
             int price;
             price = reader.ReadInt32();
@@ -270,18 +236,14 @@
           default:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg(), reader);
             }
             reader.AppendExtensionData(instance);
             break;
         }
       if (instance == null)
       {
-        global::Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg();
-        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-        instance = created;
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePackPriceMsg(), reader);
       }
       return instance;
     }
@@ -326,9 +288,7 @@
           case 1:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePriceMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePriceMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePriceMsg(), reader);
             }
             global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.StorePurchasePriceMsg> prices;
             prices = instance.prices;
@@ -348,9 +308,7 @@
           case 2:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePriceMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePriceMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePriceMsg(), reader);
             }
             int purchaseTypeValue;
             purchaseTypeValue = reader.ReadInt32();
@@ -364,18 +322,14 @@
           default:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InAppPurchasePriceMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePriceMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePriceMsg(), reader);
             }
             reader.AppendExtensionData(instance);
             break;
         }
       if (instance == null)
       {
-        global::Assets.Code.Model.Proto.Content.InAppPurchasePriceMsg created = new global::Assets.Code.Model.Proto.Content.InAppPurchasePriceMsg();
-        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-        instance = created;
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InAppPurchasePriceMsg(), reader);
       }
       return instance;
     }
@@ -470,9 +424,7 @@
           case 1:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InboxMessageMsg created = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg(), reader);
             }
             string id;
             id = reader.ReadString();
@@ -483,9 +435,7 @@
           case 2:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InboxMessageMsg created = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg(), reader);
             }
             string link;
             link = reader.ReadString();
@@ -496,9 +446,7 @@
           case 3:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InboxMessageMsg created = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg(), reader);
             }
             global::Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg levelRange = instance.playerLevelRange;
             global::ProtoBuf.SubItemToken levelRangeToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -510,9 +458,7 @@
           case 4:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InboxMessageMsg created = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg(), reader);
             }
             int postTime;
             postTime = reader.ReadInt32();
@@ -522,9 +468,7 @@
           case 5:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InboxMessageMsg created = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg(), reader);
             }
             string text;
             text = reader.ReadString();
@@ -535,9 +479,7 @@
           case 6:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InboxMessageMsg created = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg(), reader);
             }
             string title;
             title = reader.ReadString();
@@ -548,9 +490,7 @@
           case 7:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InboxMessageMsg created = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg(), reader);
             }
             int ttl;
             ttl = reader.ReadInt32();
@@ -560,9 +500,7 @@
           case 8:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InboxMessageMsg created = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg(), reader);
             }
             global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg tutor = instance.tutor;
             global::ProtoBuf.SubItemToken tutorToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -574,18 +512,14 @@
           default:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.InboxMessageMsg created = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg(), reader);
             }
             reader.AppendExtensionData(instance);
             break;
         }
       if (instance == null)
       {
-        global::Assets.Code.Model.Proto.Content.InboxMessageMsg created = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg();
-        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-        instance = created;
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.InboxMessageMsg(), reader);
       }
       return instance;
     }
@@ -628,9 +562,7 @@
           case 1:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.IncreasingPriceMsg created = new global::Assets.Code.Model.Proto.Content.IncreasingPriceMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.IncreasingPriceMsg(), reader);
             }
             string id;
             id = reader.ReadString();
@@ -641,9 +573,7 @@
           case 2:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.IncreasingPriceMsg created = new global::Assets.Code.Model.Proto.Content.IncreasingPriceMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.IncreasingPriceMsg(), reader);
             }
             global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.PriceModelMsg> prices;
             prices = instance.prices;
@@ -663,18 +593,14 @@
           default:
             if (instance == null)
             {
-              global::Assets.Code.Model.Proto.Content.IncreasingPriceMsg created = new global::Assets.Code.Model.Proto.Content.IncreasingPriceMsg();
-              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-              instance = created;
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.IncreasingPriceMsg(), reader);
             }
             reader.AppendExtensionData(instance);
             break;
         }
       if (instance == null)
       {
-        global::Assets.Code.Model.Proto.Content.IncreasingPriceMsg created = new global::Assets.Code.Model.Proto.Content.IncreasingPriceMsg();
-        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-        instance = created;
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.Content.IncreasingPriceMsg(), reader);
       }
       return instance;
     }

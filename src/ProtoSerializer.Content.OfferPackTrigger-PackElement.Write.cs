@@ -121,9 +121,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // with the reader before its fields are filled.
             if (obj == null)
             {
-              object subItem;
-              ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.OfferPackTriggerMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.OfferPackTriggerMsg) subItem;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.OfferPackTriggerMsg(), reader);
             }
             // An existing list is reused, so parameters read here are added after any that are
             // already present.
@@ -149,9 +147,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           case 2:
             if (obj == null)
             {
-              object subItem;
-              ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.OfferPackTriggerMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.OfferPackTriggerMsg) subItem;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.OfferPackTriggerMsg(), reader);
             }
             // Reads the varint written by Write; numbers outside 0 to 7 are rejected below.
             int num = reader.ReadInt32();
@@ -201,9 +197,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           default:
             if (obj == null)
             {
-              object subItem;
-              ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.OfferPackTriggerMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.OfferPackTriggerMsg) subItem;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.OfferPackTriggerMsg(), reader);
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
             continue;
@@ -213,9 +207,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       // flag false.
       if (obj == null)
       {
-        object subItem;
-        ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.OfferPackTriggerMsg(), reader);
-        obj = (Assets.Code.Model.Proto.Content.OfferPackTriggerMsg) subItem;
+        ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.OfferPackTriggerMsg(), reader);
       }
       return obj;
     }
@@ -269,9 +261,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           case 1:
             if (obj == null)
             {
-              object subItem;
-              ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg) subItem;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg(), reader);
             }
             // A non-null result replaces the current id, and the presence flag is set in either
             // case.
@@ -285,9 +275,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           case 2:
             if (obj == null)
             {
-              object subItem;
-              ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg) subItem;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg(), reader);
             }
             // Same handling as id, for field 2.
             string str2 = reader.ReadString();
@@ -299,9 +287,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           default:
             if (obj == null)
             {
-              object subItem;
-              ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg) subItem;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg(), reader);
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
             continue;
@@ -310,9 +296,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       // With no fields present, an instance with both flags false is returned.
       if (obj == null)
       {
-        object subItem;
-        ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg(), reader);
-        obj = (Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg) subItem;
+        ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg(), reader);
       }
       return obj;
     }
@@ -361,9 +345,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           case 1:
             if (obj == null)
             {
-              object subItem;
-              ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.OptionalIntegerMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.OptionalIntegerMsg) subItem;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.OptionalIntegerMsg(), reader);
             }
             // Any non-zero varint reads as true.
             bool flag = reader.ReadBoolean();
@@ -373,9 +355,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           case 2:
             if (obj == null)
             {
-              object subItem;
-              ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.OptionalIntegerMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.OptionalIntegerMsg) subItem;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.OptionalIntegerMsg(), reader);
             }
             // If field 2 appears more than once, the last value overwrites the earlier ones.
             int num = reader.ReadInt32();
@@ -385,9 +365,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           default:
             if (obj == null)
             {
-              object subItem;
-              ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.OptionalIntegerMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.OptionalIntegerMsg) subItem;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.OptionalIntegerMsg(), reader);
             }
             // Unknown fields are preserved for round-tripping.
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -397,9 +375,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       // An empty message gives an instance with both presence flags false.
       if (obj == null)
       {
-        object subItem;
-        ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.OptionalIntegerMsg(), reader);
-        obj = (Assets.Code.Model.Proto.Content.OptionalIntegerMsg) subItem;
+        ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.OptionalIntegerMsg(), reader);
       }
       return obj;
     }
@@ -446,9 +422,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           case 1:
             if (obj == null)
             {
-              object subItem;
-              ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.OptionalStringMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.OptionalStringMsg) subItem;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.OptionalStringMsg(), reader);
             }
             bool flag = reader.ReadBoolean();
             obj.specified = flag;
@@ -457,9 +431,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           case 2:
             if (obj == null)
             {
-              object subItem;
-              ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.OptionalStringMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.OptionalStringMsg) subItem;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.OptionalStringMsg(), reader);
             }
             // The flag is set even if the read result is null; a non-null string replaces the
             // current value.
@@ -471,9 +443,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           default:
             if (obj == null)
             {
-              object subItem;
-              ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.OptionalStringMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.OptionalStringMsg) subItem;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.OptionalStringMsg(), reader);
             }
             // Unknown fields are preserved for round-tripping.
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -483,9 +453,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       // An empty message yields an instance with both presence flags false.
       if (obj == null)
       {
-        object subItem;
-        ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.OptionalStringMsg(), reader);
-        obj = (Assets.Code.Model.Proto.Content.OptionalStringMsg) subItem;
+        ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.OptionalStringMsg(), reader);
       }
       return obj;
     }
@@ -601,9 +569,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           case 1:
             if (obj == null)
             {
-              object subItem;
-              ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.PackElementMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.PackElementMsg) subItem;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.PackElementMsg(), reader);
             }
             // The MinMaxMsg overload is handed the current amount, which is null if none has been
             // read yet.
@@ -624,9 +590,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           case 2:
             if (obj == null)
             {
-              object subItem;
-              ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.PackElementMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.PackElementMsg) subItem;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.PackElementMsg(), reader);
             }
             // A non-null string replaces the id, and the flag is set either way, so a later Write
             // re-emits it.
@@ -638,9 +602,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           case 3:
             if (obj == null)
             {
-              object obj1;
-              ProtoBuf.ProtoReader.NoteObject(obj1 = (object) new Assets.Code.Model.Proto.Content.PackElementMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.PackElementMsg) obj1;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.PackElementMsg(), reader);
             }
             // Only the numbers 0 to 8 are accepted; this is the same mapping Write uses for field
             // 3.
@@ -689,9 +651,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           case 4:
             if (obj == null)
             {
-              object subItem;
-              ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.PackElementMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.PackElementMsg) subItem;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.PackElementMsg(), reader);
             }
             // Extra parameters are added after any already in an existing list.
             List<Assets.Code.Model.Proto.Content.ExtraPackParameterMsg> extraPackParameterMsgList = obj.packParameters ??= new List<Assets.Code.Model.Proto.Content.ExtraPackParameterMsg>();
@@ -713,9 +673,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           default:
             if (obj == null)
             {
-              object subItem;
-              ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.PackElementMsg(), reader);
-              obj = (Assets.Code.Model.Proto.Content.PackElementMsg) subItem;
+              ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.PackElementMsg(), reader);
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
             continue;
@@ -725,9 +683,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       // flag.
       if (obj == null)
       {
-        object subItem;
-        ProtoBuf.ProtoReader.NoteObject(subItem = (object) new Assets.Code.Model.Proto.Content.PackElementMsg(), reader);
-        obj = (Assets.Code.Model.Proto.Content.PackElementMsg) subItem;
+        ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.PackElementMsg(), reader);
       }
       return obj;
     }

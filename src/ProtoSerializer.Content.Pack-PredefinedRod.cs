@@ -42,9 +42,7 @@
                     case 2: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PackMsg obj = new Assets.Code.Model.Proto.Content.PackMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PackMsg(), b);
                                 }
                             // Starts from the message's current packElements list when one exists.
                             // New elements are appended after any elements already held, so
@@ -84,9 +82,7 @@
                     case 3: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PackMsg obj = new Assets.Code.Model.Proto.Content.PackMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PackMsg(), b);
                                 }
                             // Field 3 is another length-delimited string. A null result leaves
                             // translationId unchanged, but the specified flag below is still set.
@@ -102,9 +98,7 @@
                     default: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PackMsg obj = new Assets.Code.Model.Proto.Content.PackMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PackMsg(), b);
                                 }
                             // Copies the unknown field's raw bytes into the message's extension
                             // storage. A later Write that appends extension data then emits them
@@ -119,9 +113,7 @@
             // no instance was passed in. The method therefore never returns null; the result is a
             // PackMsg with all specified flags false.
             if(null == a) {
-                Assets.Code.Model.Proto.Content.PackMsg obj = new Assets.Code.Model.Proto.Content.PackMsg();
-                ProtoBuf.ProtoReader.NoteObject(obj, b);
-                a = obj;
+                ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PackMsg(), b);
             }
             return a;
         }
@@ -184,9 +176,7 @@
                     case 1: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg obj = new Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg(), b);
                                 }
                             // When the message already holds parameters, new ones are added after
                             // them, in stream order.
@@ -215,9 +205,7 @@
                     case 2: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg obj = new Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg(), b);
                                 }
                             // Field 2 is the translation identifier string. The specified flag is
                             // set even if this read returns null, matching how the Write above
@@ -232,9 +220,7 @@
                     default: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg obj = new Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg(), b);
                                 }
                             // Unrecognised field numbers are stored raw on the message rather than
                             // skipped, so Write can emit them again unchanged.
@@ -246,9 +232,7 @@
             // An input with no fields still yields a new, empty ParametrizedTranslationMsg rather
             // than null.
             if(null == a) {
-                Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg obj = new Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg();
-                ProtoBuf.ProtoReader.NoteObject(obj, b);
-                a = obj;
+                ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.ParametrizedTranslationMsg(), b);
             }
             return a;
         }
@@ -391,9 +375,7 @@
                     case 1: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PerksShuffleMsg obj = new Assets.Code.Model.Proto.Content.PerksShuffleMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PerksShuffleMsg(), b);
                                 }
                             // Starts from the existing perks list when there is one, so strings
                             // are appended after any the message already holds.
@@ -414,9 +396,7 @@
                     case 2: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PerksShuffleMsg obj = new Assets.Code.Model.Proto.Content.PerksShuffleMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PerksShuffleMsg(), b);
                                 }
                             // Same pattern for shuffles: existing entries are kept, and field-2
                             // strings are added in stream order.
@@ -436,9 +416,7 @@
                     default: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PerksShuffleMsg obj = new Assets.Code.Model.Proto.Content.PerksShuffleMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PerksShuffleMsg(), b);
                                 }
                             // Unknown fields are attached to the message as raw extension data,
                             // creating the instance first if this is the first field seen.
@@ -450,9 +428,7 @@
             // With no fields in the input and no seed object, a new empty PerksShuffleMsg is
             // returned.
             if(null == a) {
-                Assets.Code.Model.Proto.Content.PerksShuffleMsg obj = new Assets.Code.Model.Proto.Content.PerksShuffleMsg();
-                ProtoBuf.ProtoReader.NoteObject(obj, b);
-                a = obj;
+                ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PerksShuffleMsg(), b);
             }
             return a;
         }
@@ -562,9 +538,7 @@
                     case 1: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PlayerLevelMsg obj = new Assets.Code.Model.Proto.Content.PlayerLevelMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PlayerLevelMsg(), b);
                                 }
                             // The varint is read as Int32. Setting the flag right after means that
                             // a value of 0 on the wire is still recorded as present.
@@ -576,9 +550,7 @@
                     default: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PlayerLevelMsg obj = new Assets.Code.Model.Proto.Content.PlayerLevelMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PlayerLevelMsg(), b);
                                 }
                             // Unknown fields are stored raw on the message so the Write above can
                             // re-emit them.
@@ -589,9 +561,7 @@
             }
             // An empty input gives a new PlayerLevelMsg with levelSpecified false, not null.
             if(null == a) {
-                Assets.Code.Model.Proto.Content.PlayerLevelMsg obj = new Assets.Code.Model.Proto.Content.PlayerLevelMsg();
-                ProtoBuf.ProtoReader.NoteObject(obj, b);
-                a = obj;
+                ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PlayerLevelMsg(), b);
             }
             return a;
         }
@@ -636,9 +606,7 @@
                     case 1: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg obj = new Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg(), b);
                                 }
                             num2 = b.ReadInt32();
                             a.max = num2;
@@ -650,9 +618,7 @@
                     case 2: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg obj = new Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg(), b);
                                 }
                             num2 = b.ReadInt32();
                             a.min = num2;
@@ -662,9 +628,7 @@
                     default: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg obj = new Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg(), b);
                                 }
                             b.AppendExtensionData((ProtoBuf.IExtensible)a);
                             break;
@@ -673,9 +637,7 @@
             }
             // With no fields present, the result is a new range with both flags false.
             if(null == a) {
-                Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg obj = new Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg();
-                ProtoBuf.ProtoReader.NoteObject(obj, b);
-                a = obj;
+                ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PlayerLevelRangeMsg(), b);
             }
             return a;
         }
@@ -715,9 +677,7 @@
                     case 1: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg obj = new Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg(), b);
                                 }
                             // The last occurrence of field 1 in the stream decides max.
                             num2 = b.ReadInt32();
@@ -728,9 +688,7 @@
                     case 2: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg obj = new Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg(), b);
                                 }
                             // Field 2 sets min, independently of whether max has been seen.
                             num2 = b.ReadInt32();
@@ -741,9 +699,7 @@
                     default: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg obj = new Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg(), b);
                                 }
                             // Unrecognised fields are stored so they are emitted again on write.
                             b.AppendExtensionData((ProtoBuf.IExtensible)a);
@@ -752,9 +708,7 @@
                 }
             }
             if(null == a) {
-                Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg obj = new Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg();
-                ProtoBuf.ProtoReader.NoteObject(obj, b);
-                a = obj;
+                ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PlayerPaymentRangeMsg(), b);
             }
             return a;
         }
@@ -798,9 +752,7 @@
                     case 1: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PointMsg obj = new Assets.Code.Model.Proto.Content.PointMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PointMsg(), b);
                                 }
                             // ReadSingle takes the four fixed bytes written by the Write above, so
                             // the float value is reproduced bit for bit.
@@ -812,9 +764,7 @@
                     case 2: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PointMsg obj = new Assets.Code.Model.Proto.Content.PointMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PointMsg(), b);
                                 }
                             num2 = b.ReadSingle();
                             a.time = num2;
@@ -824,9 +774,7 @@
                     default: {
                             if(null == a)
                                 {
-                                    Assets.Code.Model.Proto.Content.PointMsg obj = new Assets.Code.Model.Proto.Content.PointMsg();
-                                    ProtoBuf.ProtoReader.NoteObject(obj, b);
-                                    a = obj;
+                                    ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PointMsg(), b);
                                 }
                             // Fields other than 1 and 2 are kept raw on the message for
                             // re-emission.
@@ -836,9 +784,7 @@
                 }
             }
             if(null == a) {
-                Assets.Code.Model.Proto.Content.PointMsg obj = new Assets.Code.Model.Proto.Content.PointMsg();
-                ProtoBuf.ProtoReader.NoteObject(obj, b);
-                a = obj;
+                ProtoBuf.ProtoReader.NoteObject(a = new Assets.Code.Model.Proto.Content.PointMsg(), b);
             }
             return a;
         }

@@ -45,9 +45,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 2:
           if (instance == null)
           {
-            PredefinedRodMsg instance1 = new PredefinedRodMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new PredefinedRodMsg(), source);
           }
           string str1 = source.ReadString();
           // Only a non-null string replaces the current id, but the flag is set either way, so
@@ -59,9 +57,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 3:
           if (instance == null)
           {
-            PredefinedRodMsg instance1 = new PredefinedRodMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new PredefinedRodMsg(), source);
           }
           string str2 = source.ReadString();
           if (str2 != null)
@@ -71,9 +67,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 4:
           if (instance == null)
           {
-            PredefinedRodMsg instance1 = new PredefinedRodMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new PredefinedRodMsg(), source);
           }
           // Field 4 is a repeated message: each element arrives as its own field-4 entry, and this
           // loop reads every consecutive one.
@@ -99,9 +93,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 5:
           if (instance == null)
           {
-            PredefinedRodMsg instance1 = new PredefinedRodMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new PredefinedRodMsg(), source);
           }
           string str3 = source.ReadString();
           if (str3 != null)
@@ -111,9 +103,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         default:
           if (instance == null)
           {
-            PredefinedRodMsg instance1 = new PredefinedRodMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new PredefinedRodMsg(), source);
           }
           // An unrecognised field number is not lost: its raw bytes are stored on the instance and
           // written back by the matching Write.
@@ -125,9 +115,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     // null.
     if (instance == null)
     {
-      PredefinedRodMsg instance1 = new PredefinedRodMsg();
-      ProtoReader.NoteObject(instance1, source);
-      instance = instance1;
+      ProtoReader.NoteObject(instance = new PredefinedRodMsg(), source);
     }
     return instance;
   }
@@ -178,9 +166,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           if (instance == null)
           {
-            PremiumBoosterShopItemMsg instance1 = new PremiumBoosterShopItemMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new PremiumBoosterShopItemMsg(), source);
           }
           string str1 = source.ReadString();
           if (str1 != null)
@@ -190,9 +176,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 2:
           if (instance == null)
           {
-            PremiumBoosterShopItemMsg instance1 = new PremiumBoosterShopItemMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new PremiumBoosterShopItemMsg(), source);
           }
           string str2 = source.ReadString();
           if (str2 != null)
@@ -202,9 +186,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 3:
           if (instance == null)
           {
-            PremiumBoosterShopItemMsg instance1 = new PremiumBoosterShopItemMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new PremiumBoosterShopItemMsg(), source);
           }
           // A zero probability is still recorded as present because the flag is set
           // unconditionally.
@@ -215,9 +197,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         default:
           if (instance == null)
           {
-            PremiumBoosterShopItemMsg instance1 = new PremiumBoosterShopItemMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new PremiumBoosterShopItemMsg(), source);
           }
           source.AppendExtensionData((IExtensible) instance);
           continue;
@@ -225,9 +205,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     }
     if (instance == null)
     {
-      PremiumBoosterShopItemMsg instance1 = new PremiumBoosterShopItemMsg();
-      ProtoReader.NoteObject(instance1, source);
-      instance = instance1;
+      ProtoReader.NoteObject(instance = new PremiumBoosterShopItemMsg(), source);
     }
     return instance;
   }
@@ -280,9 +258,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           if (instance == null)
           {
-            PrestigePointsLeagueMsg instance1 = new PrestigePointsLeagueMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new PrestigePointsLeagueMsg(), source);
           }
           System.Collections.Generic.List<ClanEventRankingPlaceMsg> collection = instance.clanEventRankingMap;
           if (collection == null)
@@ -303,9 +279,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 2:
           if (instance == null)
           {
-            PrestigePointsLeagueMsg instance1 = new PrestigePointsLeagueMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new PrestigePointsLeagueMsg(), source);
           }
           // A null from ReadString keeps the current id while still marking it as present.
           string str = source.ReadString();
@@ -316,9 +290,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         default:
           if (instance == null)
           {
-            PrestigePointsLeagueMsg instance1 = new PrestigePointsLeagueMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new PrestigePointsLeagueMsg(), source);
           }
           source.AppendExtensionData((IExtensible) instance);
           continue;
@@ -326,9 +298,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     }
     if (instance == null)
     {
-      PrestigePointsLeagueMsg instance1 = new PrestigePointsLeagueMsg();
-      ProtoReader.NoteObject(instance1, source);
-      instance = instance1;
+      ProtoReader.NoteObject(instance = new PrestigePointsLeagueMsg(), source);
     }
     return instance;
   }
@@ -372,9 +342,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       {
         if (instance == null)
         {
-          PriceModelMsg instance1 = new PriceModelMsg();
-          ProtoReader.NoteObject(instance1, source);
-          instance = instance1;
+          ProtoReader.NoteObject(instance = new PriceModelMsg(), source);
         }
         System.Collections.Generic.List<SinglePriceModelMsg> collection = instance.prices;
         if (collection == null)
@@ -397,18 +365,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // Unknown fields are kept on the instance and are written back after the prices.
         if (instance == null)
         {
-          PriceModelMsg instance1 = new PriceModelMsg();
-          ProtoReader.NoteObject(instance1, source);
-          instance = instance1;
+          ProtoReader.NoteObject(instance = new PriceModelMsg(), source);
         }
         source.AppendExtensionData((IExtensible) instance);
       }
     }
     if (instance == null)
     {
-      PriceModelMsg instance1 = new PriceModelMsg();
-      ProtoReader.NoteObject(instance1, source);
-      instance = instance1;
+      ProtoReader.NoteObject(instance = new PriceModelMsg(), source);
     }
     return instance;
   }
@@ -451,9 +415,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           if (instance == null)
           {
-            PropertyRedrawPriceMsg instance1 = new PropertyRedrawPriceMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new PropertyRedrawPriceMsg(), source);
           }
           string str = source.ReadString();
           if (str != null)
@@ -463,9 +425,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 2:
           if (instance == null)
           {
-            PropertyRedrawPriceMsg instance1 = new PropertyRedrawPriceMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new PropertyRedrawPriceMsg(), source);
           }
           // The current inGamePrice is passed to Read, so a second field-2 entry adds its prices
           // to the existing model, as protobuf merge rules expect for embedded messages.
@@ -482,9 +442,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         default:
           if (instance == null)
           {
-            PropertyRedrawPriceMsg instance1 = new PropertyRedrawPriceMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new PropertyRedrawPriceMsg(), source);
           }
           source.AppendExtensionData((IExtensible) instance);
           continue;
@@ -492,9 +450,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     }
     if (instance == null)
     {
-      PropertyRedrawPriceMsg instance1 = new PropertyRedrawPriceMsg();
-      ProtoReader.NoteObject(instance1, source);
-      instance = instance1;
+      ProtoReader.NoteObject(instance = new PropertyRedrawPriceMsg(), source);
     }
     return instance;
   }
@@ -597,9 +553,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           if (instance == null)
           {
-            QualityAdaptMsg instance1 = new QualityAdaptMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new QualityAdaptMsg(), source);
           }
           // Field 1 goes to UpperTargetFPSMaxOffset; the other cases follow the same field-number
           // order as Write.
@@ -610,9 +564,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 2:
           if (instance == null)
           {
-            QualityAdaptMsg instance1 = new QualityAdaptMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new QualityAdaptMsg(), source);
           }
           num2 = source.ReadInt32();
           instance.lowerFPSThreshold = num2;
@@ -621,9 +573,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 3:
           if (instance == null)
           {
-            QualityAdaptMsg instance1 = new QualityAdaptMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new QualityAdaptMsg(), source);
           }
           num2 = source.ReadInt32();
           instance.numberOfSamplesToAdopt = num2;
@@ -632,9 +582,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 4:
           if (instance == null)
           {
-            QualityAdaptMsg instance1 = new QualityAdaptMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new QualityAdaptMsg(), source);
           }
           num2 = source.ReadInt32();
           instance.requiredStabilityLevel = num2;
@@ -643,9 +591,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         default:
           if (instance == null)
           {
-            QualityAdaptMsg instance1 = new QualityAdaptMsg();
-            ProtoReader.NoteObject(instance1, source);
-            instance = instance1;
+            ProtoReader.NoteObject(instance = new QualityAdaptMsg(), source);
           }
           // Unknown fields are kept so that a later Write emits them unchanged after fields 1 to
           // 4.
@@ -657,9 +603,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     // false.
     if (instance == null)
     {
-      QualityAdaptMsg instance1 = new QualityAdaptMsg();
-      ProtoReader.NoteObject(instance1, source);
-      instance = instance1;
+      ProtoReader.NoteObject(instance = new QualityAdaptMsg(), source);
     }
     return instance;
   }

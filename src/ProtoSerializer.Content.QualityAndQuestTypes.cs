@@ -149,9 +149,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				// one in the stream.
 				if (obj == null)
 				{
-					QualityLevelMsg obj3 = new QualityLevelMsg();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					ProtoReader.NoteObject(obj = new QualityLevelMsg(), reader);
 				}
 				string text4 = reader.ReadString();
 				// A null string from the reader leaves the previous value in place, yet the flag
@@ -167,9 +165,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					QualityLevelMsg obj4 = new QualityLevelMsg();
-					ProtoReader.NoteObject(obj4, reader);
-					obj = obj4;
+					ProtoReader.NoteObject(obj = new QualityLevelMsg(), reader);
 				}
 				string text3 = reader.ReadString();
 				if (text3 != null)
@@ -183,9 +179,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					QualityLevelMsg obj5 = new QualityLevelMsg();
-					ProtoReader.NoteObject(obj5, reader);
-					obj = obj5;
+					ProtoReader.NoteObject(obj = new QualityLevelMsg(), reader);
 				}
 				string text2 = reader.ReadString();
 				if (text2 != null)
@@ -199,9 +193,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					QualityLevelMsg obj6 = new QualityLevelMsg();
-					ProtoReader.NoteObject(obj6, reader);
-					obj = obj6;
+					ProtoReader.NoteObject(obj = new QualityLevelMsg(), reader);
 				}
 				int num2 = reader.ReadInt32();
 				// Inverse of the writer's table; a number outside 0 to 5 throws instead of storing
@@ -238,9 +230,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					QualityLevelMsg obj2 = new QualityLevelMsg();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					ProtoReader.NoteObject(obj = new QualityLevelMsg(), reader);
 				}
 				// Example: input holding only field 5 with varint 2048 yields a new object with
 				// minimalGpuRam 2048 and minimalGpuRamSpecified true, and every other flag false.
@@ -252,9 +242,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					QualityLevelMsg obj9 = new QualityLevelMsg();
-					ProtoReader.NoteObject(obj9, reader);
-					obj = obj9;
+					ProtoReader.NoteObject(obj = new QualityLevelMsg(), reader);
 				}
 				obj.targetFrameRate = reader.ReadInt32();
 				obj.targetFrameRateSpecified = true;
@@ -265,9 +253,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					QualityLevelMsg obj7 = new QualityLevelMsg();
-					ProtoReader.NoteObject(obj7, reader);
-					obj = obj7;
+					ProtoReader.NoteObject(obj = new QualityLevelMsg(), reader);
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -277,9 +263,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// rather than null.
 		if (obj == null)
 		{
-			QualityLevelMsg obj8 = new QualityLevelMsg();
-			ProtoReader.NoteObject(obj8, reader);
-			obj = obj8;
+			ProtoReader.NoteObject(obj = new QualityLevelMsg(), reader);
 		}
 		return obj;
 	}
@@ -394,9 +378,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					QualityLimitMsg obj2 = new QualityLimitMsg();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					ProtoReader.NoteObject(obj = new QualityLimitMsg(), reader);
 				}
 				string text2 = reader.ReadString();
 				// A null string keeps the existing deviceModel but still marks it specified.
@@ -411,9 +393,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					QualityLimitMsg obj4 = new QualityLimitMsg();
-					ProtoReader.NoteObject(obj4, reader);
-					obj = obj4;
+					ProtoReader.NoteObject(obj = new QualityLimitMsg(), reader);
 				}
 				string text3 = reader.ReadString();
 				if (text3 != null)
@@ -427,9 +407,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					QualityLimitMsg obj3 = new QualityLimitMsg();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					ProtoReader.NoteObject(obj = new QualityLimitMsg(), reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -443,9 +421,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					QualityLimitMsg obj5 = new QualityLimitMsg();
-					ProtoReader.NoteObject(obj5, reader);
-					obj = obj5;
+					ProtoReader.NoteObject(obj = new QualityLimitMsg(), reader);
 				}
 				int num2 = reader.ReadInt32();
 				// Numbers 0 to 5 map back to the same six members as in the writer; anything else
@@ -481,9 +457,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					QualityLimitMsg obj6 = new QualityLimitMsg();
-					ProtoReader.NoteObject(obj6, reader);
-					obj = obj6;
+					ProtoReader.NoteObject(obj = new QualityLimitMsg(), reader);
 				}
 				// Keeps unrecognised fields such as number 9 so Write can append them unchanged.
 				reader.AppendExtensionData(obj);
@@ -493,9 +467,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// Returns a default instance with no flags set when the input has no fields.
 		if (obj == null)
 		{
-			QualityLimitMsg obj7 = new QualityLimitMsg();
-			ProtoReader.NoteObject(obj7, reader);
-			obj = obj7;
+			ProtoReader.NoteObject(obj = new QualityLimitMsg(), reader);
 		}
 		return obj;
 	}

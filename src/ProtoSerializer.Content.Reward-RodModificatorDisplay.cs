@@ -125,9 +125,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         // repeats this step because any field may come first.
                         if (message == null)
                         {
-                            RewardMsg created = new RewardMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RewardMsg(), reader);
                         }
                         string defaultPack = reader.ReadString();
                         if (defaultPack != null)
@@ -143,9 +141,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RewardMsg created = new RewardMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RewardMsg(), reader);
                         }
                         // The current description is handed to the nested Read as its target. Only
                         // a non-null result is stored back on the message.
@@ -163,9 +159,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RewardMsg created = new RewardMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RewardMsg(), reader);
                         }
                         string id = reader.ReadString();
                         if (id != null)
@@ -179,9 +173,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RewardMsg created = new RewardMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RewardMsg(), reader);
                         }
                         List<RewardCategoryMsg> rewards = message.rewardsForFishery;
                         if (rewards == null)
@@ -209,9 +201,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RewardMsg created = new RewardMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RewardMsg(), reader);
                         }
                         List<RewardCategoryMsg> rewards = message.rewardsForLeague;
                         if (rewards == null)
@@ -234,9 +224,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RewardMsg created = new RewardMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RewardMsg(), reader);
                         }
                         string translationId = reader.ReadString();
                         if (translationId != null)
@@ -251,9 +239,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         // Any other field number is unknown to this type.
                         if (message == null)
                         {
-                            RewardMsg created = new RewardMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RewardMsg(), reader);
                         }
                         // AppendExtensionData copies the field's header and payload into the
                         // message's extension store, from which Write later re-emits it.
@@ -265,9 +251,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // therefore never returns null.
         if (message == null)
         {
-            RewardMsg created = new RewardMsg();
-            ProtoReader.NoteObject(created, reader);
-            message = created;
+            ProtoReader.NoteObject(message = new RewardMsg(), reader);
         }
         return message;
     }
@@ -347,9 +331,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodGroupMsg created = new RodGroupMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodGroupMsg(), reader);
                         }
                         List<string> fisheries = message.fisheries;
                         if (fisheries == null)
@@ -370,9 +352,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodGroupMsg created = new RodGroupMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodGroupMsg(), reader);
                         }
                         List<GuaranteedRodMsg> guaranteedRods = message.guaranteedRods;
                         if (guaranteedRods == null)
@@ -395,9 +375,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodGroupMsg created = new RodGroupMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodGroupMsg(), reader);
                         }
                         List<RandomValueMsg> levels = message.levels;
                         if (levels == null)
@@ -418,9 +396,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodGroupMsg created = new RodGroupMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodGroupMsg(), reader);
                         }
                         // Unlike the list entries, the single random amount is read into the
                         // existing value, and it is assigned back only when the nested Read
@@ -439,9 +415,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodGroupMsg created = new RodGroupMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodGroupMsg(), reader);
                         }
                         reader.AppendExtensionData((IExtensible)message);
                     }
@@ -451,9 +425,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // present.
         if (message == null)
         {
-            RodGroupMsg created = new RodGroupMsg();
-            ProtoReader.NoteObject(created, reader);
-            message = created;
+            ProtoReader.NoteObject(message = new RodGroupMsg(), reader);
         }
         return message;
     }
@@ -567,9 +539,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodLevelMsg created = new RodLevelMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodLevelMsg(), reader);
                         }
                         // ReadSingle consumes the 4-byte Fixed32 payload that Write produced for
                         // this field.
@@ -582,9 +552,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodLevelMsg created = new RodLevelMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodLevelMsg(), reader);
                         }
                         float value = reader.ReadSingle();
                         message.dps = value;
@@ -595,9 +563,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodLevelMsg created = new RodLevelMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodLevelMsg(), reader);
                         }
                         // The current large icon entry is handed to the nested Read as its target,
                         // and the message field is replaced only by a non-null result. Fields 4 to
@@ -616,9 +582,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodLevelMsg created = new RodLevelMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodLevelMsg(), reader);
                         }
                         AssetBundleEntryMsg current = message.gearLine;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -634,9 +598,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodLevelMsg created = new RodLevelMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodLevelMsg(), reader);
                         }
                         AssetBundleEntryMsg current = message.gearModel;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -652,9 +614,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodLevelMsg created = new RodLevelMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodLevelMsg(), reader);
                         }
                         AssetBundleEntryMsg current = message.gearSmallIcon;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -670,9 +630,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodLevelMsg created = new RodLevelMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodLevelMsg(), reader);
                         }
                         float value = reader.ReadSingle();
                         message.lineStrength = value;
@@ -683,9 +641,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodLevelMsg created = new RodLevelMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodLevelMsg(), reader);
                         }
                         string propertyBasket = reader.ReadString();
                         if (propertyBasket != null)
@@ -699,9 +655,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodLevelMsg created = new RodLevelMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodLevelMsg(), reader);
                         }
                         // ReadInt32 decodes the varint that Write emitted for field 9.
                         int rodsRequiredForEvolve = reader.ReadInt32();
@@ -713,9 +667,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodLevelMsg created = new RodLevelMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodLevelMsg(), reader);
                         }
                         float value = reader.ReadSingle();
                         message.strikeDamage = value;
@@ -726,9 +678,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodLevelMsg created = new RodLevelMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodLevelMsg(), reader);
                         }
                         // Unrecognised fields are kept for re-emission by Write, as in the other
                         // readers.
@@ -739,9 +689,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // Creating the instance here when the body had no fields keeps the result non-null.
         if (message == null)
         {
-            RodLevelMsg created = new RodLevelMsg();
-            ProtoReader.NoteObject(created, reader);
-            message = created;
+            ProtoReader.NoteObject(message = new RodLevelMsg(), reader);
         }
         return message;
     }
@@ -847,9 +795,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodModificatorIconMsg created = new RodModificatorIconMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodModificatorIconMsg(), reader);
                         }
                         string id = reader.ReadString();
                         if (id != null)
@@ -865,9 +811,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodModificatorIconMsg created = new RodModificatorIconMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodModificatorIconMsg(), reader);
                         }
                         AssetBundleEntryMsg current = message.modificatorIcon;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -883,9 +827,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         if (message == null)
                         {
-                            RodModificatorIconMsg created = new RodModificatorIconMsg();
-                            ProtoReader.NoteObject(created, reader);
-                            message = created;
+                            ProtoReader.NoteObject(message = new RodModificatorIconMsg(), reader);
                         }
                         reader.AppendExtensionData((IExtensible)message);
                     }
@@ -894,9 +836,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // An empty body still yields a new, registered instance, so callers never receive null.
         if (message == null)
         {
-            RodModificatorIconMsg created = new RodModificatorIconMsg();
-            ProtoReader.NoteObject(created, reader);
-            message = created;
+            ProtoReader.NoteObject(message = new RodModificatorIconMsg(), reader);
         }
         return message;
     }

@@ -24,17 +24,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (value == null)
 			{
-				T instance = new T();
-				ProtoReader.NoteObject(instance, source);
-				value = instance;
+				ProtoReader.NoteObject(value = new T(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			T instance = new T();
-			ProtoReader.NoteObject(instance, source);
-			value = instance;
+			ProtoReader.NoteObject(value = new T(), source);
 		}
 		return value;
 	}

@@ -11,36 +11,28 @@ public sealed partial class ProtoSerializer : TypeModel {
       switch (fieldNumber) {
         case 1:
           if (value == null) {
-            Assets.Code.Model.Proto.FishAggression aggression = new Assets.Code.Model.Proto.FishAggression();
-            ProtoReader.NoteObject(aggression, reader);
-            value = aggression;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishAggression(), reader);
           }
           float time = reader.ReadSingle();
           value.time = time;
           break;
         case 2:
           if (value == null) {
-            Assets.Code.Model.Proto.FishAggression fishAggression = new Assets.Code.Model.Proto.FishAggression();
-            ProtoReader.NoteObject(fishAggression, reader);
-            value = fishAggression;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishAggression(), reader);
           }
           float force = reader.ReadSingle();
           value.force = force;
           break;
         default:
           if (value == null) {
-            Assets.Code.Model.Proto.FishAggression fishAggression1 = new Assets.Code.Model.Proto.FishAggression();
-            ProtoReader.NoteObject(fishAggression1, reader);
-            value = fishAggression1;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishAggression(), reader);
           }
           reader.AppendExtensionData(value);
           break;
       }
     }
     if (value == null) {
-      Assets.Code.Model.Proto.FishAggression fishAggression2 = new Assets.Code.Model.Proto.FishAggression();
-      ProtoReader.NoteObject(fishAggression2, reader);
-      value = fishAggression2;
+      ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishAggression(), reader);
     }
     return value;
   }
@@ -90,9 +82,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       switch (fieldNumber) {
         case 1:
           if (value == null) {
-            Assets.Code.Model.Proto.FishCollection fishCollection = new Assets.Code.Model.Proto.FishCollection();
-            ProtoReader.NoteObject(fishCollection, reader);
-            value = fishCollection;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishCollection(), reader);
           }
           int statusValue = reader.ReadInt32();
           switch (statusValue) {
@@ -114,9 +104,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
         case 2:
           if (value == null) {
-            Assets.Code.Model.Proto.FishCollection fishCollection1 = new Assets.Code.Model.Proto.FishCollection();
-            ProtoReader.NoteObject(fishCollection1, reader);
-            value = fishCollection1;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishCollection(), reader);
           }
           string str = reader.ReadString();
           if (str != null) {
@@ -125,9 +113,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
         case 3:
           if (value == null) {
-            Assets.Code.Model.Proto.FishCollection fishCollection2 = new Assets.Code.Model.Proto.FishCollection();
-            ProtoReader.NoteObject(fishCollection2, reader);
-            value = fishCollection2;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishCollection(), reader);
           }
           List<Assets.Code.Model.Proto.FishInCollection> fishInCollections = value.fish;
           if (fishInCollections == null) {
@@ -145,27 +131,21 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
         case 4:
           if (value == null) {
-            Assets.Code.Model.Proto.FishCollection fishCollection3 = new Assets.Code.Model.Proto.FishCollection();
-            ProtoReader.NoteObject(fishCollection3, reader);
-            value = fishCollection3;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishCollection(), reader);
           }
           int level = reader.ReadInt32();
           value.level = level;
           break;
         default:
           if (value == null) {
-            Assets.Code.Model.Proto.FishCollection fishCollection4 = new Assets.Code.Model.Proto.FishCollection();
-            ProtoReader.NoteObject(fishCollection4, reader);
-            value = fishCollection4;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishCollection(), reader);
           }
           reader.AppendExtensionData(value);
           break;
       }
     }
     if (value == null) {
-      Assets.Code.Model.Proto.FishCollection fishCollection5 = new Assets.Code.Model.Proto.FishCollection();
-      ProtoReader.NoteObject(fishCollection5, reader);
-      value = fishCollection5;
+      ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishCollection(), reader);
     }
     return value;
   }
@@ -259,9 +239,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       switch (fieldNumber) {
         case 1:
           if (value == null) {
-            Assets.Code.Model.Proto.Fishery fishery = new Assets.Code.Model.Proto.Fishery();
-            ProtoReader.NoteObject(fishery, reader);
-            value = fishery;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.Fishery(), reader);
           }
           string str = reader.ReadString();
           if (str != null) {
@@ -270,9 +248,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
         case 2:
           if (value == null) {
-            Assets.Code.Model.Proto.Fishery fishery1 = new Assets.Code.Model.Proto.Fishery();
-            ProtoReader.NoteObject(fishery1, reader);
-            value = fishery1;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.Fishery(), reader);
           }
           List<string> strs = value.caughtFish;
           if (strs == null) {
@@ -286,9 +262,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
         case 5:
           if (value == null) {
-            Assets.Code.Model.Proto.Fishery fishery2 = new Assets.Code.Model.Proto.Fishery();
-            ProtoReader.NoteObject(fishery2, reader);
-            value = fishery2;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.Fishery(), reader);
           }
           List<string> strs1 = value.caughtBosses;
           if (strs1 == null) {
@@ -302,9 +276,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
         case 6:
           if (value == null) {
-            Assets.Code.Model.Proto.Fishery fishery3 = new Assets.Code.Model.Proto.Fishery();
-            ProtoReader.NoteObject(fishery3, reader);
-            value = fishery3;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.Fishery(), reader);
           }
           List<Assets.Code.Model.Proto.FishCollection> fishCollections = value.collections;
           if (fishCollections == null) {
@@ -322,9 +294,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
         case 8:
           if (value == null) {
-            Assets.Code.Model.Proto.Fishery fishery4 = new Assets.Code.Model.Proto.Fishery();
-            ProtoReader.NoteObject(fishery4, reader);
-            value = fishery4;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.Fishery(), reader);
           }
           Assets.Code.Model.Proto.ExtendedGearSimpleInfo extendedGearInfo = value.extendedGearInfo;
           SubItemToken subItemToken1 = ProtoReader.StartSubItem(reader);
@@ -337,9 +307,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
         case 9:
           if (value == null) {
-            Assets.Code.Model.Proto.Fishery fishery5 = new Assets.Code.Model.Proto.Fishery();
-            ProtoReader.NoteObject(fishery5, reader);
-            value = fishery5;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.Fishery(), reader);
           }
           Assets.Code.Model.Proto.StoryQuestInfo storyQuest = value.storyQuest;
           SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
@@ -352,18 +320,14 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
         default:
           if (value == null) {
-            Assets.Code.Model.Proto.Fishery fishery6 = new Assets.Code.Model.Proto.Fishery();
-            ProtoReader.NoteObject(fishery6, reader);
-            value = fishery6;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.Fishery(), reader);
           }
           reader.AppendExtensionData(value);
           break;
       }
     }
     if (value == null) {
-      Assets.Code.Model.Proto.Fishery fishery7 = new Assets.Code.Model.Proto.Fishery();
-      ProtoReader.NoteObject(fishery7, reader);
-      value = fishery7;
+      ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.Fishery(), reader);
     }
     return value;
   }
@@ -389,9 +353,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       switch (fieldNumber) {
         case 1:
           if (value == null) {
-            Assets.Code.Model.Proto.FishInCollection fishInCollection = new Assets.Code.Model.Proto.FishInCollection();
-            ProtoReader.NoteObject(fishInCollection, reader);
-            value = fishInCollection;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishInCollection(), reader);
           }
           string str = reader.ReadString();
           if (str != null) {
@@ -400,9 +362,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
         case 2:
           if (value == null) {
-            Assets.Code.Model.Proto.FishInCollection fishInCollection1 = new Assets.Code.Model.Proto.FishInCollection();
-            ProtoReader.NoteObject(fishInCollection1, reader);
-            value = fishInCollection1;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishInCollection(), reader);
           }
           string str1 = reader.ReadString();
           if (str1 != null) {
@@ -411,18 +371,14 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
         default:
           if (value == null) {
-            Assets.Code.Model.Proto.FishInCollection fishInCollection2 = new Assets.Code.Model.Proto.FishInCollection();
-            ProtoReader.NoteObject(fishInCollection2, reader);
-            value = fishInCollection2;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishInCollection(), reader);
           }
           reader.AppendExtensionData(value);
           break;
       }
     }
     if (value == null) {
-      Assets.Code.Model.Proto.FishInCollection fishInCollection3 = new Assets.Code.Model.Proto.FishInCollection();
-      ProtoReader.NoteObject(fishInCollection3, reader);
-      value = fishInCollection3;
+      ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishInCollection(), reader);
     }
     return value;
   }
@@ -452,36 +408,28 @@ public sealed partial class ProtoSerializer : TypeModel {
       switch (fieldNumber) {
         case 1:
           if (value == null) {
-            Assets.Code.Model.Proto.FishingCap fishingCap = new Assets.Code.Model.Proto.FishingCap();
-            ProtoReader.NoteObject(fishingCap, reader);
-            value = fishingCap;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishingCap(), reader);
           }
           int caught = reader.ReadInt32();
           value.caught = caught;
           break;
         case 2:
           if (value == null) {
-            Assets.Code.Model.Proto.FishingCap fishingCap1 = new Assets.Code.Model.Proto.FishingCap();
-            ProtoReader.NoteObject(fishingCap1, reader);
-            value = fishingCap1;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishingCap(), reader);
           }
           int limit = reader.ReadInt32();
           value.limit = limit;
           break;
         case 3:
           if (value == null) {
-            Assets.Code.Model.Proto.FishingCap fishingCap2 = new Assets.Code.Model.Proto.FishingCap();
-            ProtoReader.NoteObject(fishingCap2, reader);
-            value = fishingCap2;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishingCap(), reader);
           }
           bool capped = reader.ReadBoolean();
           value.capped = capped;
           break;
         case 4:
           if (value == null) {
-            Assets.Code.Model.Proto.FishingCap fishingCap3 = new Assets.Code.Model.Proto.FishingCap();
-            ProtoReader.NoteObject(fishingCap3, reader);
-            value = fishingCap3;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishingCap(), reader);
           }
           int timeToNext = reader.ReadInt32();
           value.timeToNext = timeToNext;
@@ -489,18 +437,14 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
         default:
           if (value == null) {
-            Assets.Code.Model.Proto.FishingCap fishingCap4 = new Assets.Code.Model.Proto.FishingCap();
-            ProtoReader.NoteObject(fishingCap4, reader);
-            value = fishingCap4;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishingCap(), reader);
           }
           reader.AppendExtensionData(value);
           break;
       }
     }
     if (value == null) {
-      Assets.Code.Model.Proto.FishingCap fishingCap5 = new Assets.Code.Model.Proto.FishingCap();
-      ProtoReader.NoteObject(fishingCap5, reader);
-      value = fishingCap5;
+      ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishingCap(), reader);
     }
     return value;
   }
@@ -534,72 +478,56 @@ public sealed partial class ProtoSerializer : TypeModel {
       switch (fieldNumber) {
         case 1:
           if (value == null) {
-            Assets.Code.Model.Proto.FishingDetails fishingDetail = new Assets.Code.Model.Proto.FishingDetails();
-            ProtoReader.NoteObject(fishingDetail, reader);
-            value = fishingDetail;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishingDetails(), reader);
           }
           int pointsForLevel = reader.ReadInt32();
           value.pointsForLevel = pointsForLevel;
           break;
         case 2:
           if (value == null) {
-            Assets.Code.Model.Proto.FishingDetails fishingDetail1 = new Assets.Code.Model.Proto.FishingDetails();
-            ProtoReader.NoteObject(fishingDetail1, reader);
-            value = fishingDetail1;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishingDetails(), reader);
           }
           int pointsForBuffs = reader.ReadInt32();
           value.pointsForBuffs = pointsForBuffs;
           break;
         case 3:
           if (value == null) {
-            Assets.Code.Model.Proto.FishingDetails fishingDetail2 = new Assets.Code.Model.Proto.FishingDetails();
-            ProtoReader.NoteObject(fishingDetail2, reader);
-            value = fishingDetail2;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishingDetails(), reader);
           }
           int pointsForPerks = reader.ReadInt32();
           value.pointsForPerks = pointsForPerks;
           break;
         case 4:
           if (value == null) {
-            Assets.Code.Model.Proto.FishingDetails fishingDetail3 = new Assets.Code.Model.Proto.FishingDetails();
-            ProtoReader.NoteObject(fishingDetail3, reader);
-            value = fishingDetail3;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishingDetails(), reader);
           }
           int pointsForCombo = reader.ReadInt32();
           value.pointsForCombo = pointsForCombo;
           break;
         case 5:
           if (value == null) {
-            Assets.Code.Model.Proto.FishingDetails fishingDetail4 = new Assets.Code.Model.Proto.FishingDetails();
-            ProtoReader.NoteObject(fishingDetail4, reader);
-            value = fishingDetail4;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishingDetails(), reader);
           }
           int pointsForLuck = reader.ReadInt32();
           value.pointsForLuck = pointsForLuck;
           break;
         case 6:
           if (value == null) {
-            Assets.Code.Model.Proto.FishingDetails fishingDetail5 = new Assets.Code.Model.Proto.FishingDetails();
-            ProtoReader.NoteObject(fishingDetail5, reader);
-            value = fishingDetail5;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishingDetails(), reader);
           }
           int pointsForGear = reader.ReadInt32();
           value.pointsForGear = pointsForGear;
           break;
         default:
           if (value == null) {
-            Assets.Code.Model.Proto.FishingDetails fishingDetail6 = new Assets.Code.Model.Proto.FishingDetails();
-            ProtoReader.NoteObject(fishingDetail6, reader);
-            value = fishingDetail6;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishingDetails(), reader);
           }
           reader.AppendExtensionData(value);
           break;
       }
     }
     if (value == null) {
-      Assets.Code.Model.Proto.FishingDetails fishingDetail7 = new Assets.Code.Model.Proto.FishingDetails();
-      ProtoReader.NoteObject(fishingDetail7, reader);
-      value = fishingDetail7;
+      ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishingDetails(), reader);
     }
     return value;
   }
@@ -627,9 +555,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       switch (fieldNumber) {
         case 1:
           if (value == null) {
-            Assets.Code.Model.Proto.FishInstance fishInstance = new Assets.Code.Model.Proto.FishInstance();
-            ProtoReader.NoteObject(fishInstance, reader);
-            value = fishInstance;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishInstance(), reader);
           }
           string str = reader.ReadString();
           if (str != null) {
@@ -638,9 +564,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
         case 2:
           if (value == null) {
-            Assets.Code.Model.Proto.FishInstance fishInstance1 = new Assets.Code.Model.Proto.FishInstance();
-            ProtoReader.NoteObject(fishInstance1, reader);
-            value = fishInstance1;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishInstance(), reader);
           }
           Assets.Code.Model.Proto.CaughtFishStats stats = value.stats;
           SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
@@ -653,18 +577,14 @@ public sealed partial class ProtoSerializer : TypeModel {
           break;
         default:
           if (value == null) {
-            Assets.Code.Model.Proto.FishInstance fishInstance2 = new Assets.Code.Model.Proto.FishInstance();
-            ProtoReader.NoteObject(fishInstance2, reader);
-            value = fishInstance2;
+            ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishInstance(), reader);
           }
           reader.AppendExtensionData(value);
           break;
       }
     }
     if (value == null) {
-      Assets.Code.Model.Proto.FishInstance fishInstance3 = new Assets.Code.Model.Proto.FishInstance();
-      ProtoReader.NoteObject(fishInstance3, reader);
-      value = fishInstance3;
+      ProtoReader.NoteObject(value = new Assets.Code.Model.Proto.FishInstance(), reader);
     }
     return value;
   }

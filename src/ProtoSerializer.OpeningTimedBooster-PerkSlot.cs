@@ -20,18 +20,14 @@ public sealed partial class ProtoSerializer : TypeModel
 				case 1:
 					if (value == null)
 					{
-						OpeningTimedBoosterInfo openingTimedBoosterInfo = new OpeningTimedBoosterInfo();
-						ProtoReader.NoteObject(openingTimedBoosterInfo, source);
-						value = openingTimedBoosterInfo;
+						ProtoReader.NoteObject(value = new OpeningTimedBoosterInfo(), source);
 					}
 					value.index = source.ReadInt32();
 					continue;
 				case 2:
 					if (value == null)
 					{
-						OpeningTimedBoosterInfo openingTimedBoosterInfo2 = new OpeningTimedBoosterInfo();
-						ProtoReader.NoteObject(openingTimedBoosterInfo2, source);
-						value = openingTimedBoosterInfo2;
+						ProtoReader.NoteObject(value = new OpeningTimedBoosterInfo(), source);
 					}
 					value.timeToOpen = source.ReadInt32();
 					continue;
@@ -39,9 +35,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (value == null)
 					{
-						OpeningTimedBoosterInfo openingTimedBoosterInfo3 = new OpeningTimedBoosterInfo();
-						ProtoReader.NoteObject(openingTimedBoosterInfo3, source);
-						value = openingTimedBoosterInfo3;
+						ProtoReader.NoteObject(value = new OpeningTimedBoosterInfo(), source);
 					}
 					List<TimedBoosterInstantOpenPrice> prices = value.prices ??= new List<TimedBoosterInstantOpenPrice>();
 					int fieldNumber = source.FieldNumber;
@@ -58,17 +52,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (value == null)
 			{
-				OpeningTimedBoosterInfo openingTimedBoosterInfo4 = new OpeningTimedBoosterInfo();
-				ProtoReader.NoteObject(openingTimedBoosterInfo4, source);
-				value = openingTimedBoosterInfo4;
+				ProtoReader.NoteObject(value = new OpeningTimedBoosterInfo(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			OpeningTimedBoosterInfo openingTimedBoosterInfo5 = new OpeningTimedBoosterInfo();
-			ProtoReader.NoteObject(openingTimedBoosterInfo5, source);
-			value = openingTimedBoosterInfo5;
+			ProtoReader.NoteObject(value = new OpeningTimedBoosterInfo(), source);
 		}
 		return value;
 	}
@@ -133,17 +123,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (value == null)
 			{
-				OpponentFoundMessage opponentFoundMessage = new OpponentFoundMessage();
-				ProtoReader.NoteObject(opponentFoundMessage, source);
-				value = opponentFoundMessage;
+				ProtoReader.NoteObject(value = new OpponentFoundMessage(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			OpponentFoundMessage opponentFoundMessage2 = new OpponentFoundMessage();
-			ProtoReader.NoteObject(opponentFoundMessage2, source);
-			value = opponentFoundMessage2;
+			ProtoReader.NoteObject(value = new OpponentFoundMessage(), source);
 		}
 		return value;
 	}
@@ -194,9 +180,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				case 1:
 					if (value == null)
 					{
-						ParametrizedTranslation parametrizedTranslation = new ParametrizedTranslation();
-						ProtoReader.NoteObject(parametrizedTranslation, source);
-						value = parametrizedTranslation;
+						ProtoReader.NoteObject(value = new ParametrizedTranslation(), source);
 					}
 					value.isSet = source.ReadBoolean();
 					continue;
@@ -204,9 +188,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (value == null)
 					{
-						ParametrizedTranslation parametrizedTranslation2 = new ParametrizedTranslation();
-						ProtoReader.NoteObject(parametrizedTranslation2, source);
-						value = parametrizedTranslation2;
+						ProtoReader.NoteObject(value = new ParametrizedTranslation(), source);
 					}
 					string text = source.ReadString();
 					bool flag = text != null;
@@ -220,9 +202,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (value == null)
 					{
-						ParametrizedTranslation parametrizedTranslation3 = new ParametrizedTranslation();
-						ProtoReader.NoteObject(parametrizedTranslation3, source);
-						value = parametrizedTranslation3;
+						ProtoReader.NoteObject(value = new ParametrizedTranslation(), source);
 					}
 					List<ParametrizedTranslationParameter> parameters = value.parameters ??= new List<ParametrizedTranslationParameter>();
 					int fieldNumber = source.FieldNumber;
@@ -239,17 +219,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (value == null)
 			{
-				ParametrizedTranslation parametrizedTranslation4 = new ParametrizedTranslation();
-				ProtoReader.NoteObject(parametrizedTranslation4, source);
-				value = parametrizedTranslation4;
+				ProtoReader.NoteObject(value = new ParametrizedTranslation(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			ParametrizedTranslation parametrizedTranslation5 = new ParametrizedTranslation();
-			ProtoReader.NoteObject(parametrizedTranslation5, source);
-			value = parametrizedTranslation5;
+			ProtoReader.NoteObject(value = new ParametrizedTranslation(), source);
 		}
 		return value;
 	}
@@ -292,9 +268,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					{
 						if (value == null)
 						{
-							ParametrizedTranslationParameter parametrizedTranslationParameter = new ParametrizedTranslationParameter();
-							ProtoReader.NoteObject(parametrizedTranslationParameter, source);
-							value = parametrizedTranslationParameter;
+							ProtoReader.NoteObject(value = new ParametrizedTranslationParameter(), source);
 						}
 						string text = source.ReadString();
 						bool flag = text != null;
@@ -308,9 +282,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					{
 						if (value == null)
 						{
-							ParametrizedTranslationParameter parametrizedTranslationParameter2 = new ParametrizedTranslationParameter();
-							ProtoReader.NoteObject(parametrizedTranslationParameter2, source);
-							value = parametrizedTranslationParameter2;
+							ProtoReader.NoteObject(value = new ParametrizedTranslationParameter(), source);
 						}
 						string text2 = source.ReadString();
 						bool flag2 = text2 != null;
@@ -323,17 +295,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (value == null)
 			{
-				ParametrizedTranslationParameter parametrizedTranslationParameter3 = new ParametrizedTranslationParameter();
-				ProtoReader.NoteObject(parametrizedTranslationParameter3, source);
-				value = parametrizedTranslationParameter3;
+				ProtoReader.NoteObject(value = new ParametrizedTranslationParameter(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			ParametrizedTranslationParameter parametrizedTranslationParameter4 = new ParametrizedTranslationParameter();
-			ProtoReader.NoteObject(parametrizedTranslationParameter4, source);
-			value = parametrizedTranslationParameter4;
+			ProtoReader.NoteObject(value = new ParametrizedTranslationParameter(), source);
 		}
 		return value;
 	}
@@ -372,9 +340,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					{
 						if (value == null)
 						{
-							PerkEffect perkEffect = new PerkEffect();
-							ProtoReader.NoteObject(perkEffect, source);
-							value = perkEffect;
+							ProtoReader.NoteObject(value = new PerkEffect(), source);
 						}
 						string text = source.ReadString();
 						bool flag = text != null;
@@ -387,26 +353,20 @@ public sealed partial class ProtoSerializer : TypeModel
 				case 2:
 					if (value == null)
 					{
-						PerkEffect perkEffect2 = new PerkEffect();
-						ProtoReader.NoteObject(perkEffect2, source);
-						value = perkEffect2;
+						ProtoReader.NoteObject(value = new PerkEffect(), source);
 					}
 					value.effect = source.ReadSingle();
 					continue;
 			}
 			if (value == null)
 			{
-				PerkEffect perkEffect3 = new PerkEffect();
-				ProtoReader.NoteObject(perkEffect3, source);
-				value = perkEffect3;
+				ProtoReader.NoteObject(value = new PerkEffect(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			PerkEffect perkEffect4 = new PerkEffect();
-			ProtoReader.NoteObject(perkEffect4, source);
-			value = perkEffect4;
+			ProtoReader.NoteObject(value = new PerkEffect(), source);
 		}
 		return value;
 	}
@@ -455,9 +415,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					{
 						if (value == null)
 						{
-							PerkInSlot perkInSlot = new PerkInSlot();
-							ProtoReader.NoteObject(perkInSlot, source);
-							value = perkInSlot;
+							ProtoReader.NoteObject(value = new PerkInSlot(), source);
 						}
 						string text = source.ReadString();
 						bool flag = text != null;
@@ -471,9 +429,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					{
 						if (value == null)
 						{
-							PerkInSlot perkInSlot2 = new PerkInSlot();
-							ProtoReader.NoteObject(perkInSlot2, source);
-							value = perkInSlot2;
+							ProtoReader.NoteObject(value = new PerkInSlot(), source);
 						}
 						List<PerkEffect> perkEffects = value.perkEffects ??= new List<PerkEffect>();
 						int fieldNumber = source.FieldNumber;
@@ -490,17 +446,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (value == null)
 			{
-				PerkInSlot perkInSlot3 = new PerkInSlot();
-				ProtoReader.NoteObject(perkInSlot3, source);
-				value = perkInSlot3;
+				ProtoReader.NoteObject(value = new PerkInSlot(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			PerkInSlot perkInSlot4 = new PerkInSlot();
-			ProtoReader.NoteObject(perkInSlot4, source);
-			value = perkInSlot4;
+			ProtoReader.NoteObject(value = new PerkInSlot(), source);
 		}
 		return value;
 	}
@@ -551,9 +503,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				case 1:
 					if (value == null)
 					{
-						PerkSlot perkSlot = new PerkSlot();
-						ProtoReader.NoteObject(perkSlot, source);
-						value = perkSlot;
+						ProtoReader.NoteObject(value = new PerkSlot(), source);
 					}
 					value.slotIndex = source.ReadInt32();
 					continue;
@@ -561,9 +511,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (value == null)
 					{
-						PerkSlot perkSlot2 = new PerkSlot();
-						ProtoReader.NoteObject(perkSlot2, source);
-						value = perkSlot2;
+						ProtoReader.NoteObject(value = new PerkSlot(), source);
 					}
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					PerkInSlot readPerkInfo = Read(value.perkInfo, source);
@@ -580,9 +528,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (value == null)
 					{
-						PerkSlot perkSlot3 = new PerkSlot();
-						ProtoReader.NoteObject(perkSlot3, source);
-						value = perkSlot3;
+						ProtoReader.NoteObject(value = new PerkSlot(), source);
 					}
 					List<string> shuffleIds = value.shuffleIds ??= new List<string>();
 					int fieldNumber = source.FieldNumber;
@@ -596,17 +542,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (value == null)
 			{
-				PerkSlot perkSlot4 = new PerkSlot();
-				ProtoReader.NoteObject(perkSlot4, source);
-				value = perkSlot4;
+				ProtoReader.NoteObject(value = new PerkSlot(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			PerkSlot perkSlot5 = new PerkSlot();
-			ProtoReader.NoteObject(perkSlot5, source);
-			value = perkSlot5;
+			ProtoReader.NoteObject(value = new PerkSlot(), source);
 		}
 		return value;
 	}

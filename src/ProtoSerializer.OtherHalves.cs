@@ -22,9 +22,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 1:
 				if (value == null)
 				{
-					BuyReply buyReply = new BuyReply();
-					ProtoReader.NoteObject(buyReply, source);
-					value = buyReply;
+					ProtoReader.NoteObject(value = new BuyReply(), source);
 				}
 				value.result = source.ReadBoolean();
 				continue;
@@ -32,9 +30,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					BuyReply buyReply = new BuyReply();
-					ProtoReader.NoteObject(buyReply, source);
-					value = buyReply;
+					ProtoReader.NoteObject(value = new BuyReply(), source);
 				}
 				SubItemToken token = ProtoReader.StartSubItem(source);
 				ClaimableReward readReward = Read(value.reward, source);
@@ -49,17 +45,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (value == null)
 			{
-				BuyReply buyReply = new BuyReply();
-				ProtoReader.NoteObject(buyReply, source);
-				value = buyReply;
+				ProtoReader.NoteObject(value = new BuyReply(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			BuyReply buyReply = new BuyReply();
-			ProtoReader.NoteObject(buyReply, source);
-			value = buyReply;
+			ProtoReader.NoteObject(value = new BuyReply(), source);
 		}
 		return value;
 	}
@@ -115,9 +107,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						Assets.Code.Model.Proto.ClaimOpenedTimedBoosterRequest created = new Assets.Code.Model.Proto.ClaimOpenedTimedBoosterRequest();
-						ProtoReader.NoteObject(created, source);
-						instance = created;
+						ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimOpenedTimedBoosterRequest(), source);
 					}
 					int index = source.ReadInt32();
 					instance.index = index;
@@ -127,9 +117,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						Assets.Code.Model.Proto.ClaimOpenedTimedBoosterRequest created = new Assets.Code.Model.Proto.ClaimOpenedTimedBoosterRequest();
-						ProtoReader.NoteObject(created, source);
-						instance = created;
+						ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimOpenedTimedBoosterRequest(), source);
 					}
 					source.AppendExtensionData(instance);
 					break;
@@ -138,9 +126,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			Assets.Code.Model.Proto.ClaimOpenedTimedBoosterRequest created = new Assets.Code.Model.Proto.ClaimOpenedTimedBoosterRequest();
-			ProtoReader.NoteObject(created, source);
-			instance = created;
+			ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.ClaimOpenedTimedBoosterRequest(), source);
 		}
 		return instance;
 	}
@@ -373,9 +359,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Assets.Code.Model.Proto.PlayerProfileRequest playerProfileRequest = new Assets.Code.Model.Proto.PlayerProfileRequest();
-					global::ProtoBuf.ProtoReader.NoteObject(playerProfileRequest, source);
-					instance = playerProfileRequest;
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PlayerProfileRequest(), source);
 				}
 				source.AppendExtensionData(instance);
 			}
@@ -383,9 +367,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Assets.Code.Model.Proto.PlayerProfileRequest playerProfileRequest2 = new Assets.Code.Model.Proto.PlayerProfileRequest();
-					global::ProtoBuf.ProtoReader.NoteObject(playerProfileRequest2, source);
-					instance = playerProfileRequest2;
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PlayerProfileRequest(), source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -396,9 +378,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			Assets.Code.Model.Proto.PlayerProfileRequest playerProfileRequest = new Assets.Code.Model.Proto.PlayerProfileRequest();
-			global::ProtoBuf.ProtoReader.NoteObject(playerProfileRequest, source);
-			instance = playerProfileRequest;
+			global::ProtoBuf.ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.PlayerProfileRequest(), source);
 		}
 		return instance;
 	}
@@ -412,18 +392,14 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (message == null)
 				{
-					ShortEventRewardsMessage shortEventRewardsMessage2 = new ShortEventRewardsMessage();
-					ProtoReader.NoteObject(shortEventRewardsMessage2, reader);
-					message = shortEventRewardsMessage2;
+					ProtoReader.NoteObject(message = new ShortEventRewardsMessage(), reader);
 				}
 				reader.AppendExtensionData(message);
 				continue;
 			}
 			if (message == null)
 			{
-				ShortEventRewardsMessage shortEventRewardsMessage = new ShortEventRewardsMessage();
-				ProtoReader.NoteObject(shortEventRewardsMessage, reader);
-				message = shortEventRewardsMessage;
+				ProtoReader.NoteObject(message = new ShortEventRewardsMessage(), reader);
 			}
 			List<GivenShortEventReward> list = message.rewards;
 			if (list == null)
@@ -443,9 +419,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (message == null)
 		{
-			ShortEventRewardsMessage shortEventRewardsMessage3 = new ShortEventRewardsMessage();
-			ProtoReader.NoteObject(shortEventRewardsMessage3, reader);
-			message = shortEventRewardsMessage3;
+			ProtoReader.NoteObject(message = new ShortEventRewardsMessage(), reader);
 		}
 		return message;
 	}
@@ -461,18 +435,14 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (a == null)
 					{
-						TimedBoosterInfo timedBoosterInfo = new TimedBoosterInfo();
-						ProtoReader.NoteObject(timedBoosterInfo, b);
-						a = timedBoosterInfo;
+						ProtoReader.NoteObject(a = new TimedBoosterInfo(), b);
 					}
 					b.AppendExtensionData(a);
 					continue;
 				}
 				if (a == null)
 				{
-					TimedBoosterInfo timedBoosterInfo2 = new TimedBoosterInfo();
-					ProtoReader.NoteObject(timedBoosterInfo2, b);
-					a = timedBoosterInfo2;
+					ProtoReader.NoteObject(a = new TimedBoosterInfo(), b);
 				}
 				OpeningTimedBoosterInfo value = a.openingBoosterInfo;
 				SubItemToken token = ProtoReader.StartSubItem(b);
@@ -487,9 +457,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					TimedBoosterInfo timedBoosterInfo3 = new TimedBoosterInfo();
-					ProtoReader.NoteObject(timedBoosterInfo3, b);
-					a = timedBoosterInfo3;
+					ProtoReader.NoteObject(a = new TimedBoosterInfo(), b);
 				}
 				List<TimedBooster> list = a.timedBoosters;
 				if (list == null)
@@ -510,9 +478,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (a == null)
 		{
-			TimedBoosterInfo timedBoosterInfo4 = new TimedBoosterInfo();
-			ProtoReader.NoteObject(timedBoosterInfo4, b);
-			a = timedBoosterInfo4;
+			ProtoReader.NoteObject(a = new TimedBoosterInfo(), b);
 		}
 		return a;
 	}

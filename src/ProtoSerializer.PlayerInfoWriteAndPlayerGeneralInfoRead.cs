@@ -18,9 +18,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        PlayerGeneralInfo playerGeneralInfo = new PlayerGeneralInfo();
-                        ProtoReader.NoteObject(playerGeneralInfo, source);
-                        instance = playerGeneralInfo;
+                        ProtoReader.NoteObject(instance = new PlayerGeneralInfo(), source);
                     }
                     text = source.ReadString();
                     if (text != null)
@@ -33,9 +31,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        PlayerGeneralInfo playerGeneralInfo = new PlayerGeneralInfo();
-                        ProtoReader.NoteObject(playerGeneralInfo, source);
-                        instance = playerGeneralInfo;
+                        ProtoReader.NoteObject(instance = new PlayerGeneralInfo(), source);
                     }
                     text = source.ReadString();
                     if (text != null)
@@ -48,9 +44,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        PlayerGeneralInfo playerGeneralInfo = new PlayerGeneralInfo();
-                        ProtoReader.NoteObject(playerGeneralInfo, source);
-                        instance = playerGeneralInfo;
+                        ProtoReader.NoteObject(instance = new PlayerGeneralInfo(), source);
                     }
                     text = source.ReadString();
                     if (text != null)
@@ -63,9 +57,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        PlayerGeneralInfo playerGeneralInfo = new PlayerGeneralInfo();
-                        ProtoReader.NoteObject(playerGeneralInfo, source);
-                        instance = playerGeneralInfo;
+                        ProtoReader.NoteObject(instance = new PlayerGeneralInfo(), source);
                     }
                     int num2 = source.ReadInt32();
                     instance.rank = num2;
@@ -75,9 +67,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        PlayerGeneralInfo playerGeneralInfo = new PlayerGeneralInfo();
-                        ProtoReader.NoteObject(playerGeneralInfo, source);
-                        instance = playerGeneralInfo;
+                        ProtoReader.NoteObject(instance = new PlayerGeneralInfo(), source);
                     }
                     text = source.ReadString();
                     if (text != null)
@@ -91,9 +81,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        PlayerGeneralInfo playerGeneralInfo = new PlayerGeneralInfo();
-                        ProtoReader.NoteObject(playerGeneralInfo, source);
-                        instance = playerGeneralInfo;
+                        ProtoReader.NoteObject(instance = new PlayerGeneralInfo(), source);
                     }
                     int num3 = source.ReadInt32();
                     instance.throphies = num3;
@@ -103,9 +91,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        PlayerGeneralInfo playerGeneralInfo = new PlayerGeneralInfo();
-                        ProtoReader.NoteObject(playerGeneralInfo, source);
-                        instance = playerGeneralInfo;
+                        ProtoReader.NoteObject(instance = new PlayerGeneralInfo(), source);
                     }
                     text = source.ReadString();
                     if (text != null)
@@ -118,9 +104,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        PlayerGeneralInfo playerGeneralInfo = new PlayerGeneralInfo();
-                        ProtoReader.NoteObject(playerGeneralInfo, source);
-                        instance = playerGeneralInfo;
+                        ProtoReader.NoteObject(instance = new PlayerGeneralInfo(), source);
                     }
                     int num4 = source.ReadInt32();
                     instance.level = num4;
@@ -130,9 +114,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        PlayerGeneralInfo playerGeneralInfo = new PlayerGeneralInfo();
-                        ProtoReader.NoteObject(playerGeneralInfo, source);
-                        instance = playerGeneralInfo;
+                        ProtoReader.NoteObject(instance = new PlayerGeneralInfo(), source);
                     }
                     text = source.ReadString();
                     if (text != null)
@@ -146,9 +128,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        PlayerGeneralInfo playerGeneralInfo = new PlayerGeneralInfo();
-                        ProtoReader.NoteObject(playerGeneralInfo, source);
-                        instance = playerGeneralInfo;
+                        ProtoReader.NoteObject(instance = new PlayerGeneralInfo(), source);
                     }
                     int num5 = source.ReadInt32();
                     instance.clanBadge = num5;
@@ -159,9 +139,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        PlayerGeneralInfo playerGeneralInfo = new PlayerGeneralInfo();
-                        ProtoReader.NoteObject(playerGeneralInfo, source);
-                        instance = playerGeneralInfo;
+                        ProtoReader.NoteObject(instance = new PlayerGeneralInfo(), source);
                     }
                     long num6 = source.ReadInt64();
                     instance.clanId = num6;
@@ -172,9 +150,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        PlayerGeneralInfo playerGeneralInfo = new PlayerGeneralInfo();
-                        ProtoReader.NoteObject(playerGeneralInfo, source);
-                        instance = playerGeneralInfo;
+                        ProtoReader.NoteObject(instance = new PlayerGeneralInfo(), source);
                     }
                     int num7 = source.ReadInt32();
                     instance.prestigePoints = num7;
@@ -185,9 +161,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        PlayerGeneralInfo playerGeneralInfo = new PlayerGeneralInfo();
-                        ProtoReader.NoteObject(playerGeneralInfo, source);
-                        instance = playerGeneralInfo;
+                        ProtoReader.NoteObject(instance = new PlayerGeneralInfo(), source);
                     }
                     int num8 = source.ReadInt32();
                     instance.playerId = num8;
@@ -197,17 +171,13 @@ public sealed partial class ProtoSerializer : TypeModel
             }
             if (instance == null)
             {
-                PlayerGeneralInfo playerGeneralInfo = new PlayerGeneralInfo();
-                ProtoReader.NoteObject(playerGeneralInfo, source);
-                instance = playerGeneralInfo;
+                ProtoReader.NoteObject(instance = new PlayerGeneralInfo(), source);
             }
             source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            PlayerGeneralInfo playerGeneralInfo = new PlayerGeneralInfo();
-            ProtoReader.NoteObject(playerGeneralInfo, source);
-            instance = playerGeneralInfo;
+            ProtoReader.NoteObject(instance = new PlayerGeneralInfo(), source);
         }
         return instance;
     }

@@ -16,9 +16,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo, source);
-                                instance = playerInfo;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             List<Model.Proto.Resource> resources = instance.resources;
                             if (resources == null)
@@ -41,9 +39,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo2 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo2, source);
-                                instance = playerInfo2;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             Model.Proto.Backpack backpack = instance.backpack;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -60,9 +56,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo3 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo3, source);
-                                instance = playerInfo3;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             Model.Proto.Equipment equipment = instance.equipment;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -79,9 +73,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo4 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo4, source);
-                                instance = playerInfo4;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             List<Model.Proto.Quest> storyQuests = instance.storyQuests;
                             if (storyQuests == null)
@@ -104,9 +96,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo5 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo5, source);
-                                instance = playerInfo5;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             List<Model.Proto.Quest> achievementQuest = instance.achievementQuest;
                             if (achievementQuest == null)
@@ -129,9 +119,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo6 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo6, source);
-                                instance = playerInfo6;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             List<Model.Proto.Achievement> achievements = instance.achievements;
                             if (achievements == null)
@@ -154,9 +142,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo7 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo7, source);
-                                instance = playerInfo7;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             string text = source.ReadString();
                             if (text != null)
@@ -170,9 +156,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo8 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo8, source);
-                                instance = playerInfo8;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             List<Model.Proto.Fishery> fisheries = instance.fisheries;
                             if (fisheries == null)
@@ -195,9 +179,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo9 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo9, source);
-                                instance = playerInfo9;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             int num2 = source.ReadInt32();
                             instance.recordMinigameCombo = num2;
@@ -208,9 +190,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo10 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo10, source);
-                                instance = playerInfo10;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             Model.Proto.FreeReward freeReward = instance.freeReward;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -227,9 +207,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo11 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo11, source);
-                                instance = playerInfo11;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             Model.Proto.Tutorial tutorial = instance.tutorial;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -246,9 +224,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo12 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo12, source);
-                                instance = playerInfo12;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             Model.Proto.PlayerGeneralInfo generalInfo = instance.generalInfo;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -265,9 +241,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo13 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo13, source);
-                                instance = playerInfo13;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             Model.Proto.Lure favouriteLure = instance.favouriteLure;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -284,9 +258,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo14 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo14, source);
-                                instance = playerInfo14;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             int num2 = source.ReadInt32();
                             instance.caughtFishAmount = num2;
@@ -297,9 +269,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo15 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo15, source);
-                                instance = playerInfo15;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             int num2 = source.ReadInt32();
                             instance.uniqueLureAmount = num2;
@@ -310,9 +280,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo16 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo16, source);
-                                instance = playerInfo16;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             string text = source.ReadString();
                             if (text != null)
@@ -326,9 +294,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo17 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo17, source);
-                                instance = playerInfo17;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             Model.Proto.FishInstance bestFish = instance.bestFish;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -345,9 +311,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo18 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo18, source);
-                                instance = playerInfo18;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             Model.Proto.TimedBoosterInfo timedBoosterInfo = instance.timedBoosterInfo;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -364,9 +328,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo19 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo19, source);
-                                instance = playerInfo19;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             Model.Proto.DuelsInfo duelsInfo = instance.duelsInfo;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -383,9 +345,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo20 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo20, source);
-                                instance = playerInfo20;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             Model.Proto.DuelBoosterInfo duelBoosterInfo = instance.duelBoosterInfo;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -402,9 +362,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo21 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo21, source);
-                                instance = playerInfo21;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             List<Model.Proto.OfferedBundle> offeredBundles = instance.offeredBundles;
                             if (offeredBundles == null)
@@ -427,9 +385,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo22 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo22, source);
-                                instance = playerInfo22;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             List<string> offerPacksInfos = instance.offerPacksInfos;
                             if (offerPacksInfos == null)
@@ -448,9 +404,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo23 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo23, source);
-                                instance = playerInfo23;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             List<string> availableRewardedAds = instance.availableRewardedAds;
                             if (availableRewardedAds == null)
@@ -469,9 +423,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo24 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo24, source);
-                                instance = playerInfo24;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             List<Model.Proto.FishInstance> fishRecords = instance.fishRecords;
                             if (fishRecords == null)
@@ -494,9 +446,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo25 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo25, source);
-                                instance = playerInfo25;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             List<Model.Proto.WindowIntroduction> windowIntroductions = instance.windowIntroductions;
                             if (windowIntroductions == null)
@@ -519,9 +469,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo26 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo26, source);
-                                instance = playerInfo26;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             bool rewardedAdsEnabled = source.ReadBoolean();
                             instance.rewardedAdsEnabled = rewardedAdsEnabled;
@@ -531,9 +479,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo27 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo27, source);
-                                instance = playerInfo27;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             Model.Proto.ExtendedGearsInfo extendedGears = instance.extendedGears;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -550,9 +496,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo28 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo28, source);
-                                instance = playerInfo28;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             List<Model.Proto.ActivationElementCollectionInfo> activationElements = instance.activationElements;
                             if (activationElements == null)
@@ -575,9 +519,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo29 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo29, source);
-                                instance = playerInfo29;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             List<Model.Proto.TimeLimitedLureInfo> timeLimitedLureInfo = instance.timeLimitedLureInfo;
                             if (timeLimitedLureInfo == null)
@@ -600,9 +542,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerInfo playerInfo30 = new Model.Proto.PlayerInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerInfo30, source);
-                                instance = playerInfo30;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                             }
                             string text = source.ReadString();
                             if (text != null)
@@ -615,17 +555,13 @@ using Model = Assets.Code.Model;
                 }
                 if (instance == null)
                 {
-                    Model.Proto.PlayerInfo playerInfo = new Model.Proto.PlayerInfo();
-                    global::ProtoBuf.ProtoReader.NoteObject(playerInfo, source);
-                    instance = playerInfo;
+                    global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
                 }
                 source.AppendExtensionData(instance);
             }
             if (instance == null)
             {
-                Model.Proto.PlayerInfo playerInfo = new Model.Proto.PlayerInfo();
-                global::ProtoBuf.ProtoReader.NoteObject(playerInfo, source);
-                instance = playerInfo;
+                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerInfo(), source);
             }
             return instance;
         }
@@ -667,9 +603,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerLastActivityInfo playerLastActivityInfo = new Model.Proto.PlayerLastActivityInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerLastActivityInfo, source);
-                                instance = playerLastActivityInfo;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerLastActivityInfo(), source);
                             }
                             source.AppendExtensionData(instance);
                         }
@@ -677,9 +611,7 @@ using Model = Assets.Code.Model;
                         {
                             if (instance == null)
                             {
-                                Model.Proto.PlayerLastActivityInfo playerLastActivityInfo2 = new Model.Proto.PlayerLastActivityInfo();
-                                global::ProtoBuf.ProtoReader.NoteObject(playerLastActivityInfo2, source);
-                                instance = playerLastActivityInfo2;
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerLastActivityInfo(), source);
                             }
                             string text = source.ReadString();
                             if (text != null)
@@ -692,9 +624,7 @@ using Model = Assets.Code.Model;
                     {
                         if (instance == null)
                         {
-                            Model.Proto.PlayerLastActivityInfo playerLastActivityInfo3 = new Model.Proto.PlayerLastActivityInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(playerLastActivityInfo3, source);
-                            instance = playerLastActivityInfo3;
+                            global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerLastActivityInfo(), source);
                         }
                         uint secondsAgo = source.ReadUInt32();
                         instance.secondsAgo = secondsAgo;
@@ -704,9 +634,7 @@ using Model = Assets.Code.Model;
                 {
                     if (instance == null)
                     {
-                        Model.Proto.PlayerLastActivityInfo playerLastActivityInfo4 = new Model.Proto.PlayerLastActivityInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(playerLastActivityInfo4, source);
-                        instance = playerLastActivityInfo4;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerLastActivityInfo(), source);
                     }
                     string text = source.ReadString();
                     if (text != null)
@@ -717,9 +645,7 @@ using Model = Assets.Code.Model;
             }
             if (instance == null)
             {
-                Model.Proto.PlayerLastActivityInfo playerLastActivityInfo = new Model.Proto.PlayerLastActivityInfo();
-                global::ProtoBuf.ProtoReader.NoteObject(playerLastActivityInfo, source);
-                instance = playerLastActivityInfo;
+                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerLastActivityInfo(), source);
             }
             return instance;
         }
@@ -755,9 +681,7 @@ using Model = Assets.Code.Model;
                     {
                         if (instance == null)
                         {
-                            Model.Proto.PlayerProfileReply playerProfileReply = new Model.Proto.PlayerProfileReply();
-                            global::ProtoBuf.ProtoReader.NoteObject(playerProfileReply, source);
-                            instance = playerProfileReply;
+                            global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerProfileReply(), source);
                         }
                         source.AppendExtensionData(instance);
                     }
@@ -765,9 +689,7 @@ using Model = Assets.Code.Model;
                     {
                         if (instance == null)
                         {
-                            Model.Proto.PlayerProfileReply playerProfileReply2 = new Model.Proto.PlayerProfileReply();
-                            global::ProtoBuf.ProtoReader.NoteObject(playerProfileReply2, source);
-                            instance = playerProfileReply2;
+                            global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerProfileReply(), source);
                         }
                         Model.Proto.PlayerInfo profile = instance.profile;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -784,9 +706,7 @@ using Model = Assets.Code.Model;
                 {
                     if (instance == null)
                     {
-                        Model.Proto.PlayerProfileReply playerProfileReply3 = new Model.Proto.PlayerProfileReply();
-                        global::ProtoBuf.ProtoReader.NoteObject(playerProfileReply3, source);
-                        instance = playerProfileReply3;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerProfileReply(), source);
                     }
                     bool result = source.ReadBoolean();
                     instance.result = result;
@@ -794,9 +714,7 @@ using Model = Assets.Code.Model;
             }
             if (instance == null)
             {
-                Model.Proto.PlayerProfileReply playerProfileReply = new Model.Proto.PlayerProfileReply();
-                global::ProtoBuf.ProtoReader.NoteObject(playerProfileReply, source);
-                instance = playerProfileReply;
+                global::ProtoBuf.ProtoReader.NoteObject(instance = new Model.Proto.PlayerProfileReply(), source);
             }
             return instance;
         }

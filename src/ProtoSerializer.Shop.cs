@@ -65,18 +65,14 @@ public sealed partial class ProtoSerializer : TypeModel
 					{
 						if (message == null)
 						{
-							ShopAdditionalItemsMessage shopAdditionalItemsMessage4 = new ShopAdditionalItemsMessage();
-							ProtoReader.NoteObject(shopAdditionalItemsMessage4, reader);
-							message = shopAdditionalItemsMessage4;
+							ProtoReader.NoteObject(message = new ShopAdditionalItemsMessage(), reader);
 						}
 						reader.AppendExtensionData(message);
 						continue;
 					}
 					if (message == null)
 					{
-						ShopAdditionalItemsMessage shopAdditionalItemsMessage = new ShopAdditionalItemsMessage();
-						ProtoReader.NoteObject(shopAdditionalItemsMessage, reader);
-						message = shopAdditionalItemsMessage;
+						ProtoReader.NoteObject(message = new ShopAdditionalItemsMessage(), reader);
 					}
 					List<string> list = message.boosters;
 					if (list == null)
@@ -94,9 +90,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (message == null)
 					{
-						ShopAdditionalItemsMessage shopAdditionalItemsMessage2 = new ShopAdditionalItemsMessage();
-						ProtoReader.NoteObject(shopAdditionalItemsMessage2, reader);
-						message = shopAdditionalItemsMessage2;
+						ProtoReader.NoteObject(message = new ShopAdditionalItemsMessage(), reader);
 					}
 					List<ShopAdditionalItemsGroupMessage> list2 = message.premiumBoosters;
 					if (list2 == null)
@@ -119,9 +113,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (message == null)
 				{
-					ShopAdditionalItemsMessage shopAdditionalItemsMessage3 = new ShopAdditionalItemsMessage();
-					ProtoReader.NoteObject(shopAdditionalItemsMessage3, reader);
-					message = shopAdditionalItemsMessage3;
+					ProtoReader.NoteObject(message = new ShopAdditionalItemsMessage(), reader);
 				}
 				List<ShopAdditionalItemsGroupMessage> list4 = message.lures;
 				if (list4 == null)
@@ -142,9 +134,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (message == null)
 		{
-			ShopAdditionalItemsMessage shopAdditionalItemsMessage5 = new ShopAdditionalItemsMessage();
-			ProtoReader.NoteObject(shopAdditionalItemsMessage5, reader);
-			message = shopAdditionalItemsMessage5;
+			ProtoReader.NoteObject(message = new ShopAdditionalItemsMessage(), reader);
 		}
 		return message;
 	}
@@ -315,18 +305,14 @@ public sealed partial class ProtoSerializer : TypeModel
 							{
 								if (message == null)
 								{
-									ShopEnterRequest shopEnterRequest6 = new ShopEnterRequest();
-									ProtoReader.NoteObject(shopEnterRequest6, reader);
-									message = shopEnterRequest6;
+									ProtoReader.NoteObject(message = new ShopEnterRequest(), reader);
 								}
 								reader.AppendExtensionData(message);
 								continue;
 							}
 							if (message == null)
 							{
-								ShopEnterRequest shopEnterRequest = new ShopEnterRequest();
-								ProtoReader.NoteObject(shopEnterRequest, reader);
-								message = shopEnterRequest;
+								ProtoReader.NoteObject(message = new ShopEnterRequest(), reader);
 							}
 							string text = reader.ReadString();
 							if (text != null)
@@ -339,9 +325,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						{
 							if (message == null)
 							{
-								ShopEnterRequest shopEnterRequest2 = new ShopEnterRequest();
-								ProtoReader.NoteObject(shopEnterRequest2, reader);
-								message = shopEnterRequest2;
+								ProtoReader.NoteObject(message = new ShopEnterRequest(), reader);
 							}
 							int num2 = reader.ReadInt32();
 							ShopEnterRequest.Resource resource;
@@ -390,9 +374,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					{
 						if (message == null)
 						{
-							ShopEnterRequest shopEnterRequest3 = new ShopEnterRequest();
-							ProtoReader.NoteObject(shopEnterRequest3, reader);
-							message = shopEnterRequest3;
+							ProtoReader.NoteObject(message = new ShopEnterRequest(), reader);
 						}
 						bool inDuel = reader.ReadBoolean();
 						message.inDuel = inDuel;
@@ -403,9 +385,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (message == null)
 					{
-						ShopEnterRequest shopEnterRequest4 = new ShopEnterRequest();
-						ProtoReader.NoteObject(shopEnterRequest4, reader);
-						message = shopEnterRequest4;
+						ProtoReader.NoteObject(message = new ShopEnterRequest(), reader);
 					}
 					string text2 = reader.ReadString();
 					if (text2 != null)
@@ -419,9 +399,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (message == null)
 				{
-					ShopEnterRequest shopEnterRequest5 = new ShopEnterRequest();
-					ProtoReader.NoteObject(shopEnterRequest5, reader);
-					message = shopEnterRequest5;
+					ProtoReader.NoteObject(message = new ShopEnterRequest(), reader);
 				}
 				int num3 = reader.ReadInt32();
 				ShopEnterRequest.EnterSource source;
@@ -463,9 +441,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (message == null)
 		{
-			ShopEnterRequest shopEnterRequest7 = new ShopEnterRequest();
-			ProtoReader.NoteObject(shopEnterRequest7, reader);
-			message = shopEnterRequest7;
+			ProtoReader.NoteObject(message = new ShopEnterRequest(), reader);
 		}
 		return message;
 	}
@@ -723,18 +699,14 @@ public sealed partial class ProtoSerializer : TypeModel
 									{
 										if (message == null)
 										{
-											ShopItem shopItem8 = new ShopItem();
-											ProtoReader.NoteObject(shopItem8, reader);
-											message = shopItem8;
+											ProtoReader.NoteObject(message = new ShopItem(), reader);
 										}
 										reader.AppendExtensionData(message);
 										continue;
 									}
 									if (message == null)
 									{
-										ShopItem shopItem = new ShopItem();
-										ProtoReader.NoteObject(shopItem, reader);
-										message = shopItem;
+										ProtoReader.NoteObject(message = new ShopItem(), reader);
 									}
 									int num2 = reader.ReadInt32();
 									message.contentAmount = num2;
@@ -743,9 +715,7 @@ public sealed partial class ProtoSerializer : TypeModel
 								{
 									if (message == null)
 									{
-										ShopItem shopItem2 = new ShopItem();
-										ProtoReader.NoteObject(shopItem2, reader);
-										message = shopItem2;
+										ProtoReader.NoteObject(message = new ShopItem(), reader);
 									}
 									int num3 = reader.ReadInt32();
 									message.order = num3;
@@ -755,9 +725,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							{
 								if (message == null)
 								{
-									ShopItem shopItem3 = new ShopItem();
-									ProtoReader.NoteObject(shopItem3, reader);
-									message = shopItem3;
+									ProtoReader.NoteObject(message = new ShopItem(), reader);
 								}
 								Price price = message.price;
 								SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -774,9 +742,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						{
 							if (message == null)
 							{
-								ShopItem shopItem4 = new ShopItem();
-								ProtoReader.NoteObject(shopItem4, reader);
-								message = shopItem4;
+								ProtoReader.NoteObject(message = new ShopItem(), reader);
 							}
 							int num4 = reader.ReadInt32();
 							message.alreadyBoughtAmount = num4;
@@ -786,9 +752,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					{
 						if (message == null)
 						{
-							ShopItem shopItem5 = new ShopItem();
-							ProtoReader.NoteObject(shopItem5, reader);
-							message = shopItem5;
+							ProtoReader.NoteObject(message = new ShopItem(), reader);
 						}
 						int num5 = reader.ReadInt32();
 						message.purchasedLimit = num5;
@@ -798,9 +762,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (message == null)
 					{
-						ShopItem shopItem6 = new ShopItem();
-						ProtoReader.NoteObject(shopItem6, reader);
-						message = shopItem6;
+						ProtoReader.NoteObject(message = new ShopItem(), reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
@@ -813,9 +775,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (message == null)
 				{
-					ShopItem shopItem7 = new ShopItem();
-					ProtoReader.NoteObject(shopItem7, reader);
-					message = shopItem7;
+					ProtoReader.NoteObject(message = new ShopItem(), reader);
 				}
 				string text2 = reader.ReadString();
 				if (text2 != null)
@@ -826,9 +786,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (message == null)
 		{
-			ShopItem shopItem9 = new ShopItem();
-			ProtoReader.NoteObject(shopItem9, reader);
-			message = shopItem9;
+			ProtoReader.NoteObject(message = new ShopItem(), reader);
 		}
 		return message;
 	}

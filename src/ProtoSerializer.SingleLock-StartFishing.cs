@@ -89,9 +89,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						Assets.Code.Model.Proto.SingleLock singleLock = new Assets.Code.Model.Proto.SingleLock();
-						ProtoReader.NoteObject(singleLock, source);
-						instance = singleLock;
+						ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.SingleLock(), source);
 					}
 					source.AppendExtensionData(instance);
 				}
@@ -99,9 +97,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						Assets.Code.Model.Proto.SingleLock singleLock2 = new Assets.Code.Model.Proto.SingleLock();
-						ProtoReader.NoteObject(singleLock2, source);
-						instance = singleLock2;
+						ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.SingleLock(), source);
 					}
 					instance.parameter = source.ReadUInt32();
 					instance.parameterSpecified = true;
@@ -111,9 +107,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Assets.Code.Model.Proto.SingleLock singleLock3 = new Assets.Code.Model.Proto.SingleLock();
-					ProtoReader.NoteObject(singleLock3, source);
-					instance = singleLock3;
+					ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.SingleLock(), source);
 				}
 				int num2 = source.ReadInt32();
 				if (num2 != 1)
@@ -144,9 +138,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			Assets.Code.Model.Proto.SingleLock singleLock4 = new Assets.Code.Model.Proto.SingleLock();
-			ProtoReader.NoteObject(singleLock4, source);
-			instance = singleLock4;
+			ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.SingleLock(), source);
 		}
 		return instance;
 	}
@@ -217,9 +209,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					{
 						if (instance == null)
 						{
-							Assets.Code.Model.Proto.SinglePrice singlePrice = new Assets.Code.Model.Proto.SinglePrice();
-							ProtoReader.NoteObject(singlePrice, source);
-							instance = singlePrice;
+							ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.SinglePrice(), source);
 						}
 						source.AppendExtensionData(instance);
 					}
@@ -227,9 +217,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					{
 						if (instance == null)
 						{
-							Assets.Code.Model.Proto.SinglePrice singlePrice2 = new Assets.Code.Model.Proto.SinglePrice();
-							ProtoReader.NoteObject(singlePrice2, source);
-							instance = singlePrice2;
+							ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.SinglePrice(), source);
 						}
 						int num2 = source.ReadInt32();
 						if (num2 != 0)
@@ -262,9 +250,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						Assets.Code.Model.Proto.SinglePrice singlePrice3 = new Assets.Code.Model.Proto.SinglePrice();
-						ProtoReader.NoteObject(singlePrice3, source);
-						instance = singlePrice3;
+						ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.SinglePrice(), source);
 					}
 					int num2 = source.ReadInt32();
 					instance.price = num2;
@@ -275,9 +261,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Assets.Code.Model.Proto.SinglePrice singlePrice4 = new Assets.Code.Model.Proto.SinglePrice();
-					ProtoReader.NoteObject(singlePrice4, source);
-					instance = singlePrice4;
+					ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.SinglePrice(), source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -289,9 +273,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			Assets.Code.Model.Proto.SinglePrice singlePrice5 = new Assets.Code.Model.Proto.SinglePrice();
-			ProtoReader.NoteObject(singlePrice5, source);
-			instance = singlePrice5;
+			ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.SinglePrice(), source);
 		}
 		return instance;
 	}
@@ -317,9 +299,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Assets.Code.Model.Proto.SkipTutorialReply skipTutorialReply = new Assets.Code.Model.Proto.SkipTutorialReply();
-					ProtoReader.NoteObject(skipTutorialReply, source);
-					instance = skipTutorialReply;
+					ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.SkipTutorialReply(), source);
 				}
 				source.AppendExtensionData(instance);
 			}
@@ -327,18 +307,14 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Assets.Code.Model.Proto.SkipTutorialReply skipTutorialReply2 = new Assets.Code.Model.Proto.SkipTutorialReply();
-					ProtoReader.NoteObject(skipTutorialReply2, source);
-					instance = skipTutorialReply2;
+					ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.SkipTutorialReply(), source);
 				}
 				instance.result = source.ReadBoolean();
 			}
 		}
 		if (instance == null)
 		{
-			Assets.Code.Model.Proto.SkipTutorialReply skipTutorialReply3 = new Assets.Code.Model.Proto.SkipTutorialReply();
-			ProtoReader.NoteObject(skipTutorialReply3, source);
-			instance = skipTutorialReply3;
+			ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.SkipTutorialReply(), source);
 		}
 		return instance;
 	}
@@ -367,9 +343,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Assets.Code.Model.Proto.SkipTutorialRequest skipTutorialRequest = new Assets.Code.Model.Proto.SkipTutorialRequest();
-					ProtoReader.NoteObject(skipTutorialRequest, source);
-					instance = skipTutorialRequest;
+					ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.SkipTutorialRequest(), source);
 				}
 				source.AppendExtensionData(instance);
 			}
@@ -377,9 +351,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Assets.Code.Model.Proto.SkipTutorialRequest skipTutorialRequest2 = new Assets.Code.Model.Proto.SkipTutorialRequest();
-					ProtoReader.NoteObject(skipTutorialRequest2, source);
-					instance = skipTutorialRequest2;
+					ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.SkipTutorialRequest(), source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -390,9 +362,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			Assets.Code.Model.Proto.SkipTutorialRequest skipTutorialRequest3 = new Assets.Code.Model.Proto.SkipTutorialRequest();
-			ProtoReader.NoteObject(skipTutorialRequest3, source);
-			instance = skipTutorialRequest3;
+			ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.SkipTutorialRequest(), source);
 		}
 		return instance;
 	}
@@ -574,9 +544,7 @@ public sealed partial class ProtoSerializer : TypeModel
 																{
 																	if (instance == null)
 																	{
-																		Assets.Code.Model.Proto.StartFishingReply startFishingReply = new Assets.Code.Model.Proto.StartFishingReply();
-																		ProtoReader.NoteObject(startFishingReply, source);
-																		instance = startFishingReply;
+																		ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingReply(), source);
 																	}
 																	source.AppendExtensionData(instance);
 																}
@@ -584,9 +552,7 @@ public sealed partial class ProtoSerializer : TypeModel
 																{
 																	if (instance == null)
 																	{
-																		Assets.Code.Model.Proto.StartFishingReply startFishingReply2 = new Assets.Code.Model.Proto.StartFishingReply();
-																		ProtoReader.NoteObject(startFishingReply2, source);
-																		instance = startFishingReply2;
+																		ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingReply(), source);
 																	}
 																	instance.firstStrikeDamage = source.ReadSingle();
 																	instance.firstStrikeDamageSpecified = true;
@@ -596,9 +562,7 @@ public sealed partial class ProtoSerializer : TypeModel
 															{
 																if (instance == null)
 																{
-																	Assets.Code.Model.Proto.StartFishingReply startFishingReply3 = new Assets.Code.Model.Proto.StartFishingReply();
-																	ProtoReader.NoteObject(startFishingReply3, source);
-																	instance = startFishingReply3;
+																	ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingReply(), source);
 																}
 																instance.lineBreakDuration = source.ReadSingle();
 																instance.lineBreakDurationSpecified = true;
@@ -608,9 +572,7 @@ public sealed partial class ProtoSerializer : TypeModel
 														{
 															if (instance == null)
 															{
-																Assets.Code.Model.Proto.StartFishingReply startFishingReply4 = new Assets.Code.Model.Proto.StartFishingReply();
-																ProtoReader.NoteObject(startFishingReply4, source);
-																instance = startFishingReply4;
+																ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingReply(), source);
 															}
 															instance.criticalStrike = source.ReadBoolean();
 															instance.criticalStrikeSpecified = true;
@@ -620,9 +582,7 @@ public sealed partial class ProtoSerializer : TypeModel
 													{
 														if (instance == null)
 														{
-															Assets.Code.Model.Proto.StartFishingReply startFishingReply5 = new Assets.Code.Model.Proto.StartFishingReply();
-															ProtoReader.NoteObject(startFishingReply5, source);
-															instance = startFishingReply5;
+															ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingReply(), source);
 														}
 														instance.instantFishing = source.ReadBoolean();
 														instance.instantFishingSpecified = true;
@@ -632,9 +592,7 @@ public sealed partial class ProtoSerializer : TypeModel
 												{
 													if (instance == null)
 													{
-														Assets.Code.Model.Proto.StartFishingReply startFishingReply6 = new Assets.Code.Model.Proto.StartFishingReply();
-														ProtoReader.NoteObject(startFishingReply6, source);
-														instance = startFishingReply6;
+														ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingReply(), source);
 													}
 													int num2 = source.ReadInt32();
 													instance.minPoints = num2;
@@ -645,9 +603,7 @@ public sealed partial class ProtoSerializer : TypeModel
 											{
 												if (instance == null)
 												{
-													Assets.Code.Model.Proto.StartFishingReply startFishingReply7 = new Assets.Code.Model.Proto.StartFishingReply();
-													ProtoReader.NoteObject(startFishingReply7, source);
-													instance = startFishingReply7;
+													ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingReply(), source);
 												}
 												int num2 = source.ReadInt32();
 												instance.maxPoints = num2;
@@ -658,9 +614,7 @@ public sealed partial class ProtoSerializer : TypeModel
 										{
 											if (instance == null)
 											{
-												Assets.Code.Model.Proto.StartFishingReply startFishingReply8 = new Assets.Code.Model.Proto.StartFishingReply();
-												ProtoReader.NoteObject(startFishingReply8, source);
-												instance = startFishingReply8;
+												ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingReply(), source);
 											}
 											instance.lineMax = source.ReadSingle();
 											instance.lineMaxSpecified = true;
@@ -670,9 +624,7 @@ public sealed partial class ProtoSerializer : TypeModel
 									{
 										if (instance == null)
 										{
-											Assets.Code.Model.Proto.StartFishingReply startFishingReply9 = new Assets.Code.Model.Proto.StartFishingReply();
-											ProtoReader.NoteObject(startFishingReply9, source);
-											instance = startFishingReply9;
+											ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingReply(), source);
 										}
 										int num2 = source.ReadInt32();
 										if (num2 != 1)
@@ -698,9 +650,7 @@ public sealed partial class ProtoSerializer : TypeModel
 								{
 									if (instance == null)
 									{
-										Assets.Code.Model.Proto.StartFishingReply startFishingReply10 = new Assets.Code.Model.Proto.StartFishingReply();
-										ProtoReader.NoteObject(startFishingReply10, source);
-										instance = startFishingReply10;
+										ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingReply(), source);
 									}
 									instance.damage = source.ReadSingle();
 									instance.damageSpecified = true;
@@ -710,9 +660,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							{
 								if (instance == null)
 								{
-									Assets.Code.Model.Proto.StartFishingReply startFishingReply11 = new Assets.Code.Model.Proto.StartFishingReply();
-									ProtoReader.NoteObject(startFishingReply11, source);
-									instance = startFishingReply11;
+									ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingReply(), source);
 								}
 								int num2 = source.ReadInt32();
 								if (num2 != 1)
@@ -738,9 +686,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						{
 							if (instance == null)
 							{
-								Assets.Code.Model.Proto.StartFishingReply startFishingReply12 = new Assets.Code.Model.Proto.StartFishingReply();
-								ProtoReader.NoteObject(startFishingReply12, source);
-								instance = startFishingReply12;
+								ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingReply(), source);
 							}
 							instance.fishHP = source.ReadSingle();
 							instance.fishHPSpecified = true;
@@ -750,9 +696,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					{
 						if (instance == null)
 						{
-							Assets.Code.Model.Proto.StartFishingReply startFishingReply13 = new Assets.Code.Model.Proto.StartFishingReply();
-							ProtoReader.NoteObject(startFishingReply13, source);
-							instance = startFishingReply13;
+							ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingReply(), source);
 						}
 						List<Assets.Code.Model.Proto.FishAggression> fishAggressions = instance.fishAggressions;
 						if (fishAggressions == null)
@@ -775,9 +719,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						Assets.Code.Model.Proto.StartFishingReply startFishingReply23 = new Assets.Code.Model.Proto.StartFishingReply();
-						ProtoReader.NoteObject(startFishingReply23, source);
-						instance = startFishingReply23;
+						ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingReply(), source);
 					}
 					instance.weight = source.ReadSingle();
 					instance.weightSpecified = true;
@@ -787,9 +729,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Assets.Code.Model.Proto.StartFishingReply startFishingReply24 = new Assets.Code.Model.Proto.StartFishingReply();
-					ProtoReader.NoteObject(startFishingReply24, source);
-					instance = startFishingReply24;
+					ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingReply(), source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -801,9 +741,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			Assets.Code.Model.Proto.StartFishingReply startFishingReply25 = new Assets.Code.Model.Proto.StartFishingReply();
-			ProtoReader.NoteObject(startFishingReply25, source);
-			instance = startFishingReply25;
+			ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingReply(), source);
 		}
 		return instance;
 	}
@@ -908,17 +846,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (instance == null)
 			{
-				Assets.Code.Model.Proto.StartFishingRequest startFishingRequest = new Assets.Code.Model.Proto.StartFishingRequest();
-				ProtoReader.NoteObject(startFishingRequest, source);
-				instance = startFishingRequest;
+				ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingRequest(), source);
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			Assets.Code.Model.Proto.StartFishingRequest startFishingRequest2 = new Assets.Code.Model.Proto.StartFishingRequest();
-			ProtoReader.NoteObject(startFishingRequest2, source);
-			instance = startFishingRequest2;
+			ProtoReader.NoteObject(instance = new Assets.Code.Model.Proto.StartFishingRequest(), source);
 		}
 		return instance;
 	}

@@ -62,9 +62,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (a == null)
 			{
-				StartOpenTimedBoosterReply startOpenTimedBoosterReply2 = new StartOpenTimedBoosterReply();
-				ProtoReader.NoteObject(startOpenTimedBoosterReply2, b);
-				a = startOpenTimedBoosterReply2;
+				ProtoReader.NoteObject(a = new StartOpenTimedBoosterReply(), b);
 			}
 			// If field 1 appears more than once, each occurrence overwrites the last, so the final
 			// value on the wire wins.
@@ -74,9 +72,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// A message with no fields still yields a new, registered instance rather than null.
 		if (a == null)
 		{
-			StartOpenTimedBoosterReply startOpenTimedBoosterReply3 = new StartOpenTimedBoosterReply();
-			ProtoReader.NoteObject(startOpenTimedBoosterReply3, b);
-			a = startOpenTimedBoosterReply3;
+			ProtoReader.NoteObject(a = new StartOpenTimedBoosterReply(), b);
 		}
 		return a;
 	}
@@ -105,27 +101,21 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					StartOpenTimedBoosterRequest startOpenTimedBoosterRequest = new StartOpenTimedBoosterRequest();
-					ProtoReader.NoteObject(startOpenTimedBoosterRequest, b);
-					a = startOpenTimedBoosterRequest;
+					ProtoReader.NoteObject(a = new StartOpenTimedBoosterRequest(), b);
 				}
 				b.AppendExtensionData(a);
 				continue;
 			}
 			if (a == null)
 			{
-				StartOpenTimedBoosterRequest startOpenTimedBoosterRequest2 = new StartOpenTimedBoosterRequest();
-				ProtoReader.NoteObject(startOpenTimedBoosterRequest2, b);
-				a = startOpenTimedBoosterRequest2;
+				ProtoReader.NoteObject(a = new StartOpenTimedBoosterRequest(), b);
 			}
 			int index = b.ReadInt32();
 			a.index = index;
 		}
 		if (a == null)
 		{
-			StartOpenTimedBoosterRequest startOpenTimedBoosterRequest3 = new StartOpenTimedBoosterRequest();
-			ProtoReader.NoteObject(startOpenTimedBoosterRequest3, b);
-			a = startOpenTimedBoosterRequest3;
+			ProtoReader.NoteObject(a = new StartOpenTimedBoosterRequest(), b);
 		}
 		return a;
 	}
@@ -276,18 +266,14 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (a == null)
 					{
-						StoryQuestInfo storyQuestInfo = new StoryQuestInfo();
-						ProtoReader.NoteObject(storyQuestInfo, b);
-						a = storyQuestInfo;
+						ProtoReader.NoteObject(a = new StoryQuestInfo(), b);
 					}
 					b.AppendExtensionData(a);
 					continue;
 				}
 				if (a == null)
 				{
-					StoryQuestInfo storyQuestInfo2 = new StoryQuestInfo();
-					ProtoReader.NoteObject(storyQuestInfo2, b);
-					a = storyQuestInfo2;
+					ProtoReader.NoteObject(a = new StoryQuestInfo(), b);
 				}
 				// The existing currentQuest is passed in, so the nested message merges into it
 				// rather than replacing it.
@@ -307,9 +293,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					StoryQuestInfo storyQuestInfo3 = new StoryQuestInfo();
-					ProtoReader.NoteObject(storyQuestInfo3, b);
-					a = storyQuestInfo3;
+					ProtoReader.NoteObject(a = new StoryQuestInfo(), b);
 				}
 				int completedQuestsAmount = b.ReadInt32();
 				a.completedQuestsAmount = completedQuestsAmount;
@@ -317,9 +301,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (a == null)
 		{
-			StoryQuestInfo storyQuestInfo4 = new StoryQuestInfo();
-			ProtoReader.NoteObject(storyQuestInfo4, b);
-			a = storyQuestInfo4;
+			ProtoReader.NoteObject(a = new StoryQuestInfo(), b);
 		}
 		return a;
 	}
@@ -461,9 +443,7 @@ public sealed partial class ProtoSerializer : TypeModel
 											{
 												if (a == null)
 												{
-													SuccessFinishFishingInfo successFinishFishingInfo = new SuccessFinishFishingInfo();
-													ProtoReader.NoteObject(successFinishFishingInfo, b);
-													a = successFinishFishingInfo;
+													ProtoReader.NoteObject(a = new SuccessFinishFishingInfo(), b);
 												}
 												b.AppendExtensionData(a);
 											}
@@ -471,9 +451,7 @@ public sealed partial class ProtoSerializer : TypeModel
 											{
 												if (a == null)
 												{
-													SuccessFinishFishingInfo successFinishFishingInfo2 = new SuccessFinishFishingInfo();
-													ProtoReader.NoteObject(successFinishFishingInfo2, b);
-													a = successFinishFishingInfo2;
+													ProtoReader.NoteObject(a = new SuccessFinishFishingInfo(), b);
 												}
 												FishingDetails value = a.details;
 												SubItemToken token = ProtoReader.StartSubItem(b);
@@ -489,9 +467,7 @@ public sealed partial class ProtoSerializer : TypeModel
 										{
 											if (a == null)
 											{
-												SuccessFinishFishingInfo successFinishFishingInfo3 = new SuccessFinishFishingInfo();
-												ProtoReader.NoteObject(successFinishFishingInfo3, b);
-												a = successFinishFishingInfo3;
+												ProtoReader.NoteObject(a = new SuccessFinishFishingInfo(), b);
 											}
 											int placeInRanking = b.ReadInt32();
 											a.placeInRanking = placeInRanking;
@@ -505,9 +481,7 @@ public sealed partial class ProtoSerializer : TypeModel
 									{
 										if (a == null)
 										{
-											SuccessFinishFishingInfo successFinishFishingInfo4 = new SuccessFinishFishingInfo();
-											ProtoReader.NoteObject(successFinishFishingInfo4, b);
-											a = successFinishFishingInfo4;
+											ProtoReader.NoteObject(a = new SuccessFinishFishingInfo(), b);
 										}
 										FishingCap value2 = a.capInfo;
 										SubItemToken token2 = ProtoReader.StartSubItem(b);
@@ -523,9 +497,7 @@ public sealed partial class ProtoSerializer : TypeModel
 								{
 									if (a == null)
 									{
-										SuccessFinishFishingInfo successFinishFishingInfo5 = new SuccessFinishFishingInfo();
-										ProtoReader.NoteObject(successFinishFishingInfo5, b);
-										a = successFinishFishingInfo5;
+										ProtoReader.NoteObject(a = new SuccessFinishFishingInfo(), b);
 									}
 									ClaimableReward value3 = a.bossReward;
 									SubItemToken token3 = ProtoReader.StartSubItem(b);
@@ -541,9 +513,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							{
 								if (a == null)
 								{
-									SuccessFinishFishingInfo successFinishFishingInfo6 = new SuccessFinishFishingInfo();
-									ProtoReader.NoteObject(successFinishFishingInfo6, b);
-									a = successFinishFishingInfo6;
+									ProtoReader.NoteObject(a = new SuccessFinishFishingInfo(), b);
 								}
 								int bonusComboPoints = b.ReadInt32();
 								a.bonusComboPoints = bonusComboPoints;
@@ -553,9 +523,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						{
 							if (a == null)
 							{
-								SuccessFinishFishingInfo successFinishFishingInfo7 = new SuccessFinishFishingInfo();
-								ProtoReader.NoteObject(successFinishFishingInfo7, b);
-								a = successFinishFishingInfo7;
+								ProtoReader.NoteObject(a = new SuccessFinishFishingInfo(), b);
 							}
 							// When a.badges already holds a list, decoded badges are appended to
 							// it, so reading into an existing instance extends its badges instead
@@ -675,9 +643,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					{
 						if (a == null)
 						{
-							SuccessFinishFishingInfo successFinishFishingInfo8 = new SuccessFinishFishingInfo();
-							ProtoReader.NoteObject(successFinishFishingInfo8, b);
-							a = successFinishFishingInfo8;
+							ProtoReader.NoteObject(a = new SuccessFinishFishingInfo(), b);
 						}
 						int scReward = b.ReadInt32();
 						a.scReward = scReward;
@@ -687,9 +653,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (a == null)
 					{
-						SuccessFinishFishingInfo successFinishFishingInfo9 = new SuccessFinishFishingInfo();
-						ProtoReader.NoteObject(successFinishFishingInfo9, b);
-						a = successFinishFishingInfo9;
+						ProtoReader.NoteObject(a = new SuccessFinishFishingInfo(), b);
 					}
 					int basePoints = b.ReadInt32();
 					a.basePoints = basePoints;
@@ -699,9 +663,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					SuccessFinishFishingInfo successFinishFishingInfo10 = new SuccessFinishFishingInfo();
-					ProtoReader.NoteObject(successFinishFishingInfo10, b);
-					a = successFinishFishingInfo10;
+					ProtoReader.NoteObject(a = new SuccessFinishFishingInfo(), b);
 				}
 				// fishSizeId is replaced only when ReadString returns a non-null string.
 				string text = b.ReadString();
@@ -713,9 +675,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (a == null)
 		{
-			SuccessFinishFishingInfo successFinishFishingInfo11 = new SuccessFinishFishingInfo();
-			ProtoReader.NoteObject(successFinishFishingInfo11, b);
-			a = successFinishFishingInfo11;
+			ProtoReader.NoteObject(a = new SuccessFinishFishingInfo(), b);
 		}
 		return a;
 	}
@@ -846,9 +806,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (a == null)
 					{
-						TimedBooster timedBooster = new TimedBooster();
-						ProtoReader.NoteObject(timedBooster, b);
-						a = timedBooster;
+						ProtoReader.NoteObject(a = new TimedBooster(), b);
 					}
 					b.AppendExtensionData(a);
 				}
@@ -856,9 +814,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (a == null)
 					{
-						TimedBooster timedBooster2 = new TimedBooster();
-						ProtoReader.NoteObject(timedBooster2, b);
-						a = timedBooster2;
+						ProtoReader.NoteObject(a = new TimedBooster(), b);
 					}
 					// Only a non-null string is assigned, and a repeated field 2 replaces the
 					// earlier value.
@@ -873,9 +829,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					TimedBooster timedBooster3 = new TimedBooster();
-					ProtoReader.NoteObject(timedBooster3, b);
-					a = timedBooster3;
+					ProtoReader.NoteObject(a = new TimedBooster(), b);
 				}
 				string text2 = b.ReadString();
 				if (text2 != null)
@@ -886,9 +840,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (a == null)
 		{
-			TimedBooster timedBooster4 = new TimedBooster();
-			ProtoReader.NoteObject(timedBooster4, b);
-			a = timedBooster4;
+			ProtoReader.NoteObject(a = new TimedBooster(), b);
 		}
 		return a;
 	}

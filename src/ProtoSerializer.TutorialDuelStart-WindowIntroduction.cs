@@ -14,9 +14,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			default:
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.TutorialDuelStartMessage obj = new global::Assets.Code.Model.Proto.TutorialDuelStartMessage();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.TutorialDuelStartMessage(), reader);
 				}
 				reader.AppendExtensionData(instance);
 				break;
@@ -24,9 +22,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			{
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.TutorialDuelStartMessage obj = new global::Assets.Code.Model.Proto.TutorialDuelStartMessage();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.TutorialDuelStartMessage(), reader);
 				}
 				global::Assets.Code.Model.Proto.TutorialDuelOpponentInfo tutorialDuelOpponentInfo = instance.opponentProfile;
 				ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -43,9 +39,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			{
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.TutorialDuelStartMessage obj = new global::Assets.Code.Model.Proto.TutorialDuelStartMessage();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.TutorialDuelStartMessage(), reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -58,9 +52,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			{
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.TutorialDuelStartMessage obj = new global::Assets.Code.Model.Proto.TutorialDuelStartMessage();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.TutorialDuelStartMessage(), reader);
 				}
 				global::Assets.Code.Model.Proto.InDuelInfo inDuelInfo = instance.inDuelInfo;
 				ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -77,9 +69,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		if (instance == null)
 		{
-			global::Assets.Code.Model.Proto.TutorialDuelStartMessage obj = new global::Assets.Code.Model.Proto.TutorialDuelStartMessage();
-			ProtoReader.NoteObject(obj, reader);
-			instance = obj;
+			ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.TutorialDuelStartMessage(), reader);
 		}
 		return instance;
 	}
@@ -106,9 +96,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			default:
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UnequipBuffReply obj = new global::Assets.Code.Model.Proto.UnequipBuffReply();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UnequipBuffReply(), reader);
 				}
 				reader.AppendExtensionData(instance);
 				break;
@@ -116,9 +104,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			{
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UnequipBuffReply obj = new global::Assets.Code.Model.Proto.UnequipBuffReply();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UnequipBuffReply(), reader);
 				}
 				bool flag = (instance.result = reader.ReadBoolean());
 				break;
@@ -127,9 +113,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		if (instance == null)
 		{
-			global::Assets.Code.Model.Proto.UnequipBuffReply obj = new global::Assets.Code.Model.Proto.UnequipBuffReply();
-			ProtoReader.NoteObject(obj, reader);
-			instance = obj;
+			ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UnequipBuffReply(), reader);
 		}
 		return instance;
 	}
@@ -158,9 +142,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			default:
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UnequipBuffRequest obj = new global::Assets.Code.Model.Proto.UnequipBuffRequest();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UnequipBuffRequest(), reader);
 				}
 				reader.AppendExtensionData(instance);
 				break;
@@ -168,9 +150,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			{
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UnequipBuffRequest obj = new global::Assets.Code.Model.Proto.UnequipBuffRequest();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UnequipBuffRequest(), reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -183,9 +163,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		if (instance == null)
 		{
-			global::Assets.Code.Model.Proto.UnequipBuffRequest obj = new global::Assets.Code.Model.Proto.UnequipBuffRequest();
-			ProtoReader.NoteObject(obj, reader);
-			instance = obj;
+			ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UnequipBuffRequest(), reader);
 		}
 		return instance;
 	}
@@ -221,9 +199,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			default:
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UnlockedFeatureMessage obj = new global::Assets.Code.Model.Proto.UnlockedFeatureMessage();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UnlockedFeatureMessage(), reader);
 				}
 				reader.AppendExtensionData(instance);
 				break;
@@ -231,9 +207,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			{
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UnlockedFeatureMessage obj = new global::Assets.Code.Model.Proto.UnlockedFeatureMessage();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UnlockedFeatureMessage(), reader);
 				}
 				int num2 = reader.ReadInt32();
 				if (num2 >= 1 && num2 <= 11)
@@ -251,9 +225,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		if (instance == null)
 		{
-			global::Assets.Code.Model.Proto.UnlockedFeatureMessage obj = new global::Assets.Code.Model.Proto.UnlockedFeatureMessage();
-			ProtoReader.NoteObject(obj, reader);
-			instance = obj;
+			ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UnlockedFeatureMessage(), reader);
 		}
 		return instance;
 	}
@@ -290,9 +262,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			default:
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UnlockedFisheryMessage obj = new global::Assets.Code.Model.Proto.UnlockedFisheryMessage();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UnlockedFisheryMessage(), reader);
 				}
 				reader.AppendExtensionData(instance);
 				break;
@@ -300,9 +270,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			{
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UnlockedFisheryMessage obj = new global::Assets.Code.Model.Proto.UnlockedFisheryMessage();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UnlockedFisheryMessage(), reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -315,9 +283,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			{
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UnlockedFisheryMessage obj = new global::Assets.Code.Model.Proto.UnlockedFisheryMessage();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UnlockedFisheryMessage(), reader);
 				}
 				global::Assets.Code.Model.Proto.ClaimableReward claimableReward = instance.reward;
 				ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -334,9 +300,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		if (instance == null)
 		{
-			global::Assets.Code.Model.Proto.UnlockedFisheryMessage obj = new global::Assets.Code.Model.Proto.UnlockedFisheryMessage();
-			ProtoReader.NoteObject(obj, reader);
-			instance = obj;
+			ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UnlockedFisheryMessage(), reader);
 		}
 		return instance;
 	}
@@ -366,9 +330,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			default:
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumReply obj = new global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumReply();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumReply(), reader);
 				}
 				reader.AppendExtensionData(instance);
 				break;
@@ -376,9 +338,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			{
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumReply obj = new global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumReply();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumReply(), reader);
 				}
 				bool flag = (instance.result = reader.ReadBoolean());
 				instance.resultSpecified = true;
@@ -388,9 +348,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		if (instance == null)
 		{
-			global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumReply obj = new global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumReply();
-			ProtoReader.NoteObject(obj, reader);
-			instance = obj;
+			ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumReply(), reader);
 		}
 		return instance;
 	}
@@ -424,9 +382,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			default:
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest obj = new global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest(), reader);
 				}
 				reader.AppendExtensionData(instance);
 				break;
@@ -434,9 +390,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			{
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest obj = new global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest(), reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -450,9 +404,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			{
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest obj = new global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest(), reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -466,9 +418,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		if (instance == null)
 		{
-			global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest obj = new global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest();
-			ProtoReader.NoteObject(obj, reader);
-			instance = obj;
+			ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UpgradeExtendedGearToPremiumRequest(), reader);
 		}
 		return instance;
 	}
@@ -495,9 +445,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			default:
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UpgradeLureReply obj = new global::Assets.Code.Model.Proto.UpgradeLureReply();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UpgradeLureReply(), reader);
 				}
 				reader.AppendExtensionData(instance);
 				break;
@@ -505,9 +453,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			{
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UpgradeLureReply obj = new global::Assets.Code.Model.Proto.UpgradeLureReply();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UpgradeLureReply(), reader);
 				}
 				bool flag = (instance.result = reader.ReadBoolean());
 				break;
@@ -516,9 +462,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		if (instance == null)
 		{
-			global::Assets.Code.Model.Proto.UpgradeLureReply obj = new global::Assets.Code.Model.Proto.UpgradeLureReply();
-			ProtoReader.NoteObject(obj, reader);
-			instance = obj;
+			ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UpgradeLureReply(), reader);
 		}
 		return instance;
 	}
@@ -552,9 +496,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			default:
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UpgradeLureRequest obj = new global::Assets.Code.Model.Proto.UpgradeLureRequest();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UpgradeLureRequest(), reader);
 				}
 				reader.AppendExtensionData(instance);
 				break;
@@ -562,9 +504,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			{
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UpgradeLureRequest obj = new global::Assets.Code.Model.Proto.UpgradeLureRequest();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UpgradeLureRequest(), reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -577,9 +517,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			{
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.UpgradeLureRequest obj = new global::Assets.Code.Model.Proto.UpgradeLureRequest();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UpgradeLureRequest(), reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -592,9 +530,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		if (instance == null)
 		{
-			global::Assets.Code.Model.Proto.UpgradeLureRequest obj = new global::Assets.Code.Model.Proto.UpgradeLureRequest();
-			ProtoReader.NoteObject(obj, reader);
-			instance = obj;
+			ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.UpgradeLureRequest(), reader);
 		}
 		return instance;
 	}
@@ -626,9 +562,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			default:
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.WindowIntroduction obj = new global::Assets.Code.Model.Proto.WindowIntroduction();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.WindowIntroduction(), reader);
 				}
 				reader.AppendExtensionData(instance);
 				break;
@@ -636,9 +570,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			{
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.WindowIntroduction obj = new global::Assets.Code.Model.Proto.WindowIntroduction();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.WindowIntroduction(), reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -651,9 +583,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			{
 				if (instance == null)
 				{
-					global::Assets.Code.Model.Proto.WindowIntroduction obj = new global::Assets.Code.Model.Proto.WindowIntroduction();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.WindowIntroduction(), reader);
 				}
 				int num2 = reader.ReadInt32();
 				instance.timesToShow = num2;
@@ -663,9 +593,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		if (instance == null)
 		{
-			global::Assets.Code.Model.Proto.WindowIntroduction obj = new global::Assets.Code.Model.Proto.WindowIntroduction();
-			ProtoReader.NoteObject(obj, reader);
-			instance = obj;
+			ProtoReader.NoteObject(instance = new global::Assets.Code.Model.Proto.WindowIntroduction(), reader);
 		}
 		return instance;
 	}

@@ -34,9 +34,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 1:
 				if (value == null)
 				{
-					ApplyToClanRequest applyToClanRequest = new ApplyToClanRequest();
-					ProtoReader.NoteObject(applyToClanRequest, source);
-					value = applyToClanRequest;
+					ProtoReader.NoteObject(value = new ApplyToClanRequest(), source);
 				}
 				value.clanId = source.ReadInt64();
 				continue;
@@ -44,9 +42,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					ApplyToClanRequest applyToClanRequest = new ApplyToClanRequest();
-					ProtoReader.NoteObject(applyToClanRequest, source);
-					value = applyToClanRequest;
+					ProtoReader.NoteObject(value = new ApplyToClanRequest(), source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -58,17 +54,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (value == null)
 			{
-				ApplyToClanRequest applyToClanRequest = new ApplyToClanRequest();
-				ProtoReader.NoteObject(applyToClanRequest, source);
-				value = applyToClanRequest;
+				ProtoReader.NoteObject(value = new ApplyToClanRequest(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			ApplyToClanRequest applyToClanRequest = new ApplyToClanRequest();
-			ProtoReader.NoteObject(applyToClanRequest, source);
-			value = applyToClanRequest;
+			ProtoReader.NoteObject(value = new ApplyToClanRequest(), source);
 		}
 		return value;
 	}
@@ -100,9 +92,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					AppsflyerEvents appsflyerEvents = new AppsflyerEvents();
-					ProtoReader.NoteObject(appsflyerEvents, source);
-					value = appsflyerEvents;
+					ProtoReader.NoteObject(value = new AppsflyerEvents(), source);
 				}
 				List<string> obj = value.events ??= new List<string>();
 				int fieldNumber = source.FieldNumber;
@@ -116,18 +106,14 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					AppsflyerEvents appsflyerEvents = new AppsflyerEvents();
-					ProtoReader.NoteObject(appsflyerEvents, source);
-					value = appsflyerEvents;
+					ProtoReader.NoteObject(value = new AppsflyerEvents(), source);
 				}
 				source.AppendExtensionData(value);
 			}
 		}
 		if (value == null)
 		{
-			AppsflyerEvents appsflyerEvents = new AppsflyerEvents();
-			ProtoReader.NoteObject(appsflyerEvents, source);
-			value = appsflyerEvents;
+			ProtoReader.NoteObject(value = new AppsflyerEvents(), source);
 		}
 		return value;
 	}
@@ -164,9 +150,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					AssetBundle assetBundle = new AssetBundle();
-					ProtoReader.NoteObject(assetBundle, source);
-					value = assetBundle;
+					ProtoReader.NoteObject(value = new AssetBundle(), source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -179,9 +163,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					AssetBundle assetBundle = new AssetBundle();
-					ProtoReader.NoteObject(assetBundle, source);
-					value = assetBundle;
+					ProtoReader.NoteObject(value = new AssetBundle(), source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -193,17 +175,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (value == null)
 			{
-				AssetBundle assetBundle = new AssetBundle();
-				ProtoReader.NoteObject(assetBundle, source);
-				value = assetBundle;
+				ProtoReader.NoteObject(value = new AssetBundle(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			AssetBundle assetBundle = new AssetBundle();
-			ProtoReader.NoteObject(assetBundle, source);
-			value = assetBundle;
+			ProtoReader.NoteObject(value = new AssetBundle(), source);
 		}
 		return value;
 	}
@@ -246,9 +224,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					AssignLureToRod assignLureToRod = new AssignLureToRod();
-					ProtoReader.NoteObject(assignLureToRod, source);
-					value = assignLureToRod;
+					ProtoReader.NoteObject(value = new AssignLureToRod(), source);
 				}
 				List<string> obj = value.lureIds ??= new List<string>();
 				int fieldNumber = source.FieldNumber;
@@ -262,9 +238,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 2:
 				if (value == null)
 				{
-					AssignLureToRod assignLureToRod = new AssignLureToRod();
-					ProtoReader.NoteObject(assignLureToRod, source);
-					value = assignLureToRod;
+					ProtoReader.NoteObject(value = new AssignLureToRod(), source);
 				}
 				value.rodInstanceId = source.ReadUInt64();
 				continue;
@@ -272,9 +246,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					AssignLureToRod assignLureToRod = new AssignLureToRod();
-					ProtoReader.NoteObject(assignLureToRod, source);
-					value = assignLureToRod;
+					ProtoReader.NoteObject(value = new AssignLureToRod(), source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -286,17 +258,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (value == null)
 			{
-				AssignLureToRod assignLureToRod = new AssignLureToRod();
-				ProtoReader.NoteObject(assignLureToRod, source);
-				value = assignLureToRod;
+				ProtoReader.NoteObject(value = new AssignLureToRod(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			AssignLureToRod assignLureToRod = new AssignLureToRod();
-			ProtoReader.NoteObject(assignLureToRod, source);
-			value = assignLureToRod;
+			ProtoReader.NoteObject(value = new AssignLureToRod(), source);
 		}
 		return value;
 	}
@@ -316,17 +284,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			if (value == null)
 			{
-				AssignLureToRodReply assignLureToRodReply = new AssignLureToRodReply();
-				ProtoReader.NoteObject(assignLureToRodReply, source);
-				value = assignLureToRodReply;
+				ProtoReader.NoteObject(value = new AssignLureToRodReply(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			AssignLureToRodReply assignLureToRodReply = new AssignLureToRodReply();
-			ProtoReader.NoteObject(assignLureToRodReply, source);
-			value = assignLureToRodReply;
+			ProtoReader.NoteObject(value = new AssignLureToRodReply(), source);
 		}
 		return value;
 	}
@@ -395,9 +359,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					Backpack backpack = new Backpack();
-					ProtoReader.NoteObject(backpack, source);
-					value = backpack;
+					ProtoReader.NoteObject(value = new Backpack(), source);
 				}
 				List<Rod> list = value.rods ??= new List<Rod>();
 				int fieldNumber = source.FieldNumber;
@@ -416,9 +378,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					Backpack backpack = new Backpack();
-					ProtoReader.NoteObject(backpack, source);
-					value = backpack;
+					ProtoReader.NoteObject(value = new Backpack(), source);
 				}
 				List<Lure> list2 = value.lures ??= new List<Lure>();
 				int fieldNumber = source.FieldNumber;
@@ -437,9 +397,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					Backpack backpack = new Backpack();
-					ProtoReader.NoteObject(backpack, source);
-					value = backpack;
+					ProtoReader.NoteObject(value = new Backpack(), source);
 				}
 				List<Buff> list3 = value.buffs ??= new List<Buff>();
 				int fieldNumber = source.FieldNumber;
@@ -458,9 +416,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					Backpack backpack = new Backpack();
-					ProtoReader.NoteObject(backpack, source);
-					value = backpack;
+					ProtoReader.NoteObject(value = new Backpack(), source);
 				}
 				List<Booster> list4 = value.boosters ??= new List<Booster>();
 				int fieldNumber = source.FieldNumber;
@@ -478,17 +434,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (value == null)
 			{
-				Backpack backpack = new Backpack();
-				ProtoReader.NoteObject(backpack, source);
-				value = backpack;
+				ProtoReader.NoteObject(value = new Backpack(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			Backpack backpack = new Backpack();
-			ProtoReader.NoteObject(backpack, source);
-			value = backpack;
+			ProtoReader.NoteObject(value = new Backpack(), source);
 		}
 		return value;
 	}
@@ -530,9 +482,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					Booster booster = new Booster();
-					ProtoReader.NoteObject(booster, source);
-					value = booster;
+					ProtoReader.NoteObject(value = new Booster(), source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -545,9 +495,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					Booster booster = new Booster();
-					ProtoReader.NoteObject(booster, source);
-					value = booster;
+					ProtoReader.NoteObject(value = new Booster(), source);
 				}
 				List<BoostersForFishery> obj = value.boostersForFisheries ??= new List<BoostersForFishery>();
 				int fieldNumber = source.FieldNumber;
@@ -565,17 +513,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			if (value == null)
 			{
-				Booster booster = new Booster();
-				ProtoReader.NoteObject(booster, source);
-				value = booster;
+				ProtoReader.NoteObject(value = new Booster(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			Booster booster = new Booster();
-			ProtoReader.NoteObject(booster, source);
-			value = booster;
+			ProtoReader.NoteObject(value = new Booster(), source);
 		}
 		return value;
 	}
@@ -609,9 +553,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					BoostersForFishery boostersForFishery = new BoostersForFishery();
-					ProtoReader.NoteObject(boostersForFishery, source);
-					value = boostersForFishery;
+					ProtoReader.NoteObject(value = new BoostersForFishery(), source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -623,26 +565,20 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 2:
 				if (value == null)
 				{
-					BoostersForFishery boostersForFishery = new BoostersForFishery();
-					ProtoReader.NoteObject(boostersForFishery, source);
-					value = boostersForFishery;
+					ProtoReader.NoteObject(value = new BoostersForFishery(), source);
 				}
 				value.amount = source.ReadInt32();
 				continue;
 			}
 			if (value == null)
 			{
-				BoostersForFishery boostersForFishery = new BoostersForFishery();
-				ProtoReader.NoteObject(boostersForFishery, source);
-				value = boostersForFishery;
+				ProtoReader.NoteObject(value = new BoostersForFishery(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			BoostersForFishery boostersForFishery = new BoostersForFishery();
-			ProtoReader.NoteObject(boostersForFishery, source);
-			value = boostersForFishery;
+			ProtoReader.NoteObject(value = new BoostersForFishery(), source);
 		}
 		return value;
 	}
@@ -679,9 +615,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					Buff buff = new Buff();
-					ProtoReader.NoteObject(buff, source);
-					value = buff;
+					ProtoReader.NoteObject(value = new Buff(), source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -693,35 +627,27 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 2:
 				if (value == null)
 				{
-					Buff buff = new Buff();
-					ProtoReader.NoteObject(buff, source);
-					value = buff;
+					ProtoReader.NoteObject(value = new Buff(), source);
 				}
 				value.amount = source.ReadUInt32();
 				continue;
 			case 3:
 				if (value == null)
 				{
-					Buff buff = new Buff();
-					ProtoReader.NoteObject(buff, source);
-					value = buff;
+					ProtoReader.NoteObject(value = new Buff(), source);
 				}
 				value.equippable = source.ReadBoolean();
 				continue;
 			}
 			if (value == null)
 			{
-				Buff buff = new Buff();
-				ProtoReader.NoteObject(buff, source);
-				value = buff;
+				ProtoReader.NoteObject(value = new Buff(), source);
 			}
 			source.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
-			Buff buff = new Buff();
-			ProtoReader.NoteObject(buff, source);
-			value = buff;
+			ProtoReader.NoteObject(value = new Buff(), source);
 		}
 		return value;
 	}
