@@ -61,10 +61,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				val = ProtoReader.StartSubItem(reader);
 				ChallengeFish challengeFish2 = Read(challengeFish, reader);
 				ProtoReader.EndSubItem(val, reader);
-				ChallengeFish challengeFish3 = challengeFish2;
-				if (challengeFish3 != null)
+				if (challengeFish2 != null)
 				{
-					obj.myFish = challengeFish3;
+					obj.myFish = challengeFish2;
 				}
 				break;
 			case 5:
@@ -147,10 +146,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				val = ProtoReader.StartSubItem(reader);
 				PlayerGeneralInfo playerGeneralInfo = Read(playerInfo, reader);
 				ProtoReader.EndSubItem(val, reader);
-				PlayerGeneralInfo playerGeneralInfo2 = playerGeneralInfo;
-				if (playerGeneralInfo2 != null)
+				if (playerGeneralInfo != null)
 				{
-					obj.playerInfo = playerGeneralInfo2;
+					obj.playerInfo = playerGeneralInfo;
 				}
 				break;
 			case 3:
@@ -170,10 +168,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				val = ProtoReader.StartSubItem(reader);
 				ExtendedGearSimpleInfo extendedGearSimpleInfo = Read(gearInfo, reader);
 				ProtoReader.EndSubItem(val, reader);
-				ExtendedGearSimpleInfo extendedGearSimpleInfo2 = extendedGearSimpleInfo;
-				if (extendedGearSimpleInfo2 != null)
+				if (extendedGearSimpleInfo != null)
 				{
-					obj.gearInfo = extendedGearSimpleInfo2;
+					obj.gearInfo = extendedGearSimpleInfo;
 				}
 				break;
 			default:
@@ -225,10 +222,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				SubItemToken val = ProtoReader.StartSubItem(reader);
 				ChallengeRanking challengeRanking = Read(ranking, reader);
 				ProtoReader.EndSubItem(val, reader);
-				ChallengeRanking challengeRanking2 = challengeRanking;
-				if (challengeRanking2 != null)
+				if (challengeRanking != null)
 				{
-					obj.ranking = challengeRanking2;
+					obj.ranking = challengeRanking;
 				}
 				break;
 			default:

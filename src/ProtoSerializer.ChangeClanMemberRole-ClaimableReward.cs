@@ -219,8 +219,7 @@ using Assets.Code.Model.Proto;
 				val = Read(obj, protoReader);
 				ProtoReader.EndSubItem(token, protoReader);
 				
-				var objToSet = val;
-				if(objToSet != null)object_.info = (Assets.Code.Model.Proto.DetailedClanInfo)objToSet;
+				if(val != null)object_.info = (Assets.Code.Model.Proto.DetailedClanInfo)val;
 				
 				
 				continue;
@@ -802,8 +801,7 @@ using Assets.Code.Model.Proto;
 				val = Read(obj, protoReader);
 				ProtoReader.EndSubItem(token, protoReader);
 				
-				var objToSet = val;
-				if(objToSet != null)object_.description = objToSet;
+				if(val != null)object_.description = val;
 				
 				
 				continue;
@@ -822,8 +820,7 @@ using Assets.Code.Model.Proto;
 				val = Read(obj, protoReader);
 				ProtoReader.EndSubItem(token, protoReader);
 				
-				var objToSet = val;
-				if(objToSet != null)object_.mainPart = objToSet;
+				if(val != null)object_.mainPart = val;
 				
 				
 				continue;

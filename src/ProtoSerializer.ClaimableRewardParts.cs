@@ -83,10 +83,9 @@ public sealed partial class ProtoSerializer : TypeModel
           SubItemToken token1 = ProtoReader.StartSubItem(source);
           Assets.Code.Model.Proto.AssetBundle assetBundle1 = ProtoSerializer.Read(obj.model, source);
           ProtoReader.EndSubItem(token1, source);
-          Assets.Code.Model.Proto.AssetBundle assetBundle2 = assetBundle1;
-          if (assetBundle2 != null)
+          if (assetBundle1 != null)
           {
-            obj.model = assetBundle2;
+            obj.model = assetBundle1;
             break;
           }
           break;
@@ -99,10 +98,9 @@ public sealed partial class ProtoSerializer : TypeModel
           SubItemToken token2 = ProtoReader.StartSubItem(source);
           Assets.Code.Model.Proto.AssetBundle assetBundle3 = ProtoSerializer.Read(obj.smallIcon, source);
           ProtoReader.EndSubItem(token2, source);
-          Assets.Code.Model.Proto.AssetBundle assetBundle4 = assetBundle3;
-          if (assetBundle4 != null)
+          if (assetBundle3 != null)
           {
-            obj.smallIcon = assetBundle4;
+            obj.smallIcon = assetBundle3;
             break;
           }
           break;
@@ -115,10 +113,9 @@ public sealed partial class ProtoSerializer : TypeModel
           SubItemToken token3 = ProtoReader.StartSubItem(source);
           Assets.Code.Model.Proto.AssetBundle assetBundle5 = ProtoSerializer.Read(obj.largeIcon, source);
           ProtoReader.EndSubItem(token3, source);
-          Assets.Code.Model.Proto.AssetBundle assetBundle6 = assetBundle5;
-          if (assetBundle6 != null)
+          if (assetBundle5 != null)
           {
-            obj.largeIcon = assetBundle6;
+            obj.largeIcon = assetBundle5;
             break;
           }
           break;
@@ -358,10 +355,9 @@ public sealed partial class ProtoSerializer : TypeModel
           SubItemToken token1 = ProtoReader.StartSubItem(source);
           Assets.Code.Model.Proto.ClaimableRewardBoosterInfo boosterInfo1 = ProtoSerializer.Read(obj.boosterInfo, source);
           ProtoReader.EndSubItem(token1, source);
-          Assets.Code.Model.Proto.ClaimableRewardBoosterInfo boosterInfo2 = boosterInfo1;
-          if (boosterInfo2 != null)
+          if (boosterInfo1 != null)
           {
-            obj.boosterInfo = boosterInfo2;
+            obj.boosterInfo = boosterInfo1;
             break;
           }
           break;
@@ -377,11 +373,10 @@ public sealed partial class ProtoSerializer : TypeModel
           int field4 = source.FieldNumber;
           do
           {
-            List<Assets.Code.Model.Proto.ClaimableRewardItem> rewardItemList = lures;
             SubItemToken token2 = ProtoReader.StartSubItem(source);
             Assets.Code.Model.Proto.ClaimableRewardItem rewardItem = ProtoSerializer.Read((Assets.Code.Model.Proto.ClaimableRewardItem) null, source);
             ProtoReader.EndSubItem(token2, source);
-            rewardItemList.Add(rewardItem);
+            lures.Add(rewardItem);
           }
           while (source.TryReadFieldHeader(field4));
           break;
@@ -397,11 +392,10 @@ public sealed partial class ProtoSerializer : TypeModel
           int field5 = source.FieldNumber;
           do
           {
-            List<Assets.Code.Model.Proto.ClaimableRewardItem> rewardItemList = buffs;
             SubItemToken token2 = ProtoReader.StartSubItem(source);
             Assets.Code.Model.Proto.ClaimableRewardItem rewardItem = ProtoSerializer.Read((Assets.Code.Model.Proto.ClaimableRewardItem) null, source);
             ProtoReader.EndSubItem(token2, source);
-            rewardItemList.Add(rewardItem);
+            buffs.Add(rewardItem);
           }
           while (source.TryReadFieldHeader(field5));
           break;
@@ -417,11 +411,10 @@ public sealed partial class ProtoSerializer : TypeModel
           int field6 = source.FieldNumber;
           do
           {
-            List<Assets.Code.Model.Proto.ClaimableRewardResourceItem> rewardResourceItemList = resources;
             SubItemToken token2 = ProtoReader.StartSubItem(source);
             Assets.Code.Model.Proto.ClaimableRewardResourceItem rewardResourceItem = ProtoSerializer.Read((Assets.Code.Model.Proto.ClaimableRewardResourceItem) null, source);
             ProtoReader.EndSubItem(token2, source);
-            rewardResourceItemList.Add(rewardResourceItem);
+            resources.Add(rewardResourceItem);
           }
           while (source.TryReadFieldHeader(field6));
           break;
@@ -437,11 +430,10 @@ public sealed partial class ProtoSerializer : TypeModel
           int field7 = source.FieldNumber;
           do
           {
-            List<Assets.Code.Model.Proto.ClaimableRewardItem> rewardItemList = extendedGears;
             SubItemToken token2 = ProtoReader.StartSubItem(source);
             Assets.Code.Model.Proto.ClaimableRewardItem rewardItem = ProtoSerializer.Read((Assets.Code.Model.Proto.ClaimableRewardItem) null, source);
             ProtoReader.EndSubItem(token2, source);
-            rewardItemList.Add(rewardItem);
+            extendedGears.Add(rewardItem);
           }
           while (source.TryReadFieldHeader(field7));
           break;
@@ -457,11 +449,10 @@ public sealed partial class ProtoSerializer : TypeModel
           int field8 = source.FieldNumber;
           do
           {
-            List<Assets.Code.Model.Proto.ClaimableRewardItem> rewardItemList = premiumExtendedGears;
             SubItemToken token2 = ProtoReader.StartSubItem(source);
             Assets.Code.Model.Proto.ClaimableRewardItem rewardItem = ProtoSerializer.Read((Assets.Code.Model.Proto.ClaimableRewardItem) null, source);
             ProtoReader.EndSubItem(token2, source);
-            rewardItemList.Add(rewardItem);
+            premiumExtendedGears.Add(rewardItem);
           }
           while (source.TryReadFieldHeader(field8));
           break;
@@ -477,11 +468,10 @@ public sealed partial class ProtoSerializer : TypeModel
           int field9 = source.FieldNumber;
           do
           {
-            List<Assets.Code.Model.Proto.ClaimableRewardItem> rewardItemList = timedBoosters;
             SubItemToken token2 = ProtoReader.StartSubItem(source);
             Assets.Code.Model.Proto.ClaimableRewardItem rewardItem = ProtoSerializer.Read((Assets.Code.Model.Proto.ClaimableRewardItem) null, source);
             ProtoReader.EndSubItem(token2, source);
-            rewardItemList.Add(rewardItem);
+            timedBoosters.Add(rewardItem);
           }
           while (source.TryReadFieldHeader(field9));
           break;
@@ -497,11 +487,10 @@ public sealed partial class ProtoSerializer : TypeModel
           int field10 = source.FieldNumber;
           do
           {
-            List<Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures> singleDraftLuresList = draftLures;
             SubItemToken token2 = ProtoReader.StartSubItem(source);
             Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures singleDraftLures = ProtoSerializer.Read((Assets.Code.Model.Proto.ClaimableRewardSingleDraftLures) null, source);
             ProtoReader.EndSubItem(token2, source);
-            singleDraftLuresList.Add(singleDraftLures);
+            draftLures.Add(singleDraftLures);
           }
           while (source.TryReadFieldHeader(field10));
           break;
@@ -517,11 +506,10 @@ public sealed partial class ProtoSerializer : TypeModel
           int field11 = source.FieldNumber;
           do
           {
-            List<Assets.Code.Model.Proto.Rod> rodList = rods;
             SubItemToken token2 = ProtoReader.StartSubItem(source);
             Assets.Code.Model.Proto.Rod rod = ProtoSerializer.Read((Assets.Code.Model.Proto.Rod) null, source);
             ProtoReader.EndSubItem(token2, source);
-            rodList.Add(rod);
+            rods.Add(rod);
           }
           while (source.TryReadFieldHeader(field11));
           break;

@@ -188,12 +188,11 @@ public sealed partial class ProtoSerializer : TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     Assets.Code.Model.Proto.ClaimableReward claimableReward = ProtoSerializer.Read(existingReward, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    Assets.Code.Model.Proto.ClaimableReward claimableReward2 = claimableReward;
                     // A null result from the nested Read leaves the existing reward untouched
                     // instead of clearing it.
-                    if (claimableReward2 != null)
+                    if (claimableReward != null)
                     {
-                        instance.reward = claimableReward2;
+                        instance.reward = claimableReward;
                         break;
                     }
                     break;
@@ -332,11 +331,10 @@ public sealed partial class ProtoSerializer : TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     Assets.Code.Model.Proto.ClaimableReward claimableReward = ProtoSerializer.Read(existingReward, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    Assets.Code.Model.Proto.ClaimableReward claimableReward2 = claimableReward;
                     // A null nested result keeps the reward the instance already had.
-                    if (claimableReward2 != null)
+                    if (claimableReward != null)
                     {
-                        instance.reward = claimableReward2;
+                        instance.reward = claimableReward;
                         break;
                     }
                     break;
@@ -449,10 +447,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     Assets.Code.Model.Proto.ClaimableReward claimableReward = ProtoSerializer.Read(existingReward, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    Assets.Code.Model.Proto.ClaimableReward claimableReward2 = claimableReward;
-                    if (claimableReward2 != null)
+                    if (claimableReward != null)
                     {
-                        instance.reward = claimableReward2;
+                        instance.reward = claimableReward;
                         break;
                     }
                     break;
@@ -612,10 +609,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                     // replaces.
                     Assets.Code.Model.Proto.ClaimableReward claimableReward = ProtoSerializer.Read(existingReward, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    Assets.Code.Model.Proto.ClaimableReward claimableReward2 = claimableReward;
-                    if (claimableReward2 != null)
+                    if (claimableReward != null)
                     {
-                        instance.reward = claimableReward2;
+                        instance.reward = claimableReward;
                         break;
                     }
                     break;
@@ -840,10 +836,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                     // assignment below runs only for a non-null result.
                     Assets.Code.Model.Proto.ClaimableReward claimableReward = ProtoSerializer.Read(existingReward, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    Assets.Code.Model.Proto.ClaimableReward claimableReward2 = claimableReward;
-                    if (claimableReward2 != null)
+                    if (claimableReward != null)
                     {
-                        instance.reward = claimableReward2;
+                        instance.reward = claimableReward;
                         break;
                     }
                     break;

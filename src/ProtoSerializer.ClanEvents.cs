@@ -113,11 +113,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					}
 					num2 = source.FieldNumber;
 					do {
-						List<Assets.Code.Model.Proto.ClanEventPlayerEntryInfo> list2 = list1;
 						token2 = ProtoReader.StartSubItem(source);
 						Assets.Code.Model.Proto.ClanEventPlayerEntryInfo item2 = ProtoSerializer.Read((Assets.Code.Model.Proto.ClanEventPlayerEntryInfo)(null), source);
 						ProtoReader.EndSubItem(token2, source);
-						list2.Add(item2);
+						list1.Add(item2);
 					} while (source.TryReadFieldHeader(num2));
 					continue;
 				case 6:
@@ -177,11 +176,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					}
 					num3 = source.FieldNumber;
 					do {
-						List<Assets.Code.Model.Proto.ClanEventRankingEntry> list4 = list3;
 						token3 = ProtoReader.StartSubItem(source);
 						Assets.Code.Model.Proto.ClanEventRankingEntry item3 = ProtoSerializer.Read((Assets.Code.Model.Proto.ClanEventRankingEntry)(null), source);
 						ProtoReader.EndSubItem(token3, source);
-						list4.Add(item3);
+						list3.Add(item3);
 					} while (source.TryReadFieldHeader(num3));
 					continue;
 				case 10:
@@ -227,11 +225,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					}
 					num4 = source.FieldNumber;
 					do {
-						List<Assets.Code.Model.Proto.PlayerGeneralInfo> list6 = list5;
 						token4 = ProtoReader.StartSubItem(source);
 						Assets.Code.Model.Proto.PlayerGeneralInfo item4 = ProtoSerializer.Read((Assets.Code.Model.Proto.PlayerGeneralInfo)(null), source);
 						ProtoReader.EndSubItem(token4, source);
-						list6.Add(item4);
+						list5.Add(item4);
 					} while (source.TryReadFieldHeader(num4));
 					continue;
 				default:
@@ -682,11 +679,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					Assets.Code.Model.Proto.ClanInfo result = Read(field2, source);
 					ProtoReader.EndSubItem(token, source);
-					Assets.Code.Model.Proto.ClanInfo field2_ = result;
 					// A null result leaves the existing info in place.
-					if(field2_ != null)
+					if(result != null)
 					{
-						object1.info = field2_;
+						object1.info = result;
 					}
 					continue;
 				case 3:
@@ -739,10 +735,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		list2 = object1.rewards;
 		if(list2 != null)
 		{
-			List<Assets.Code.Model.Proto.GivenClanEventReward> list = list2;
-			for (int i = 0; i < list.Count; i ++)
+			for (int i = 0; i < list2.Count; i ++)
 			{
-				Assets.Code.Model.Proto.GivenClanEventReward subItem = list[i];
+				Assets.Code.Model.Proto.GivenClanEventReward subItem = list2[i];
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken token = ProtoWriter.StartSubItem(subItem, dest);
 				ProtoSerializer.Write(subItem, dest);

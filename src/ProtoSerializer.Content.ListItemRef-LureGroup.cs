@@ -180,12 +180,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					global::Assets.Code.Model.Proto.Content.PlayerLevelMsg playerLevelMsg = ProtoSerializer.Read(arg, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					global::Assets.Code.Model.Proto.Content.PlayerLevelMsg playerLevelMsg2 = playerLevelMsg;
 					// unlockLevel is replaced only by a non-null result; either way the loop moves
 					// on to the next field header.
-					if (playerLevelMsg2 != null)
+					if (playerLevelMsg != null)
 					{
-						obj.unlockLevel = playerLevelMsg2;
+						obj.unlockLevel = playerLevelMsg;
 						continue;
 					}
 					continue;
@@ -218,17 +217,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 			{
 				Assets.Code.Model.Proto.Content.LockTypeEnumProto lockType = obj.lockType;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-				Assets.Code.Model.Proto.Content.LockTypeEnumProto lockTypeEnumProto = lockType;
 				// The enum is mapped explicitly to wire numbers: Fishery to 0, Conservation to 1
 				// and MarkerMap to 2. Any other value, such as an integer 7 cast to the enum,
 				// reaches ThrowEnumException instead of being written.
-				if (lockTypeEnumProto != Assets.Code.Model.Proto.Content.LockTypeEnumProto.Fishery)
+				if (lockType != Assets.Code.Model.Proto.Content.LockTypeEnumProto.Fishery)
 				{
-					if (lockTypeEnumProto != Assets.Code.Model.Proto.Content.LockTypeEnumProto.Conservation)
+					if (lockType != Assets.Code.Model.Proto.Content.LockTypeEnumProto.Conservation)
 					{
-						if (lockTypeEnumProto != Assets.Code.Model.Proto.Content.LockTypeEnumProto.MarkerMap)
+						if (lockType != Assets.Code.Model.Proto.Content.LockTypeEnumProto.MarkerMap)
 						{
-							ProtoBuf.ProtoWriter.ThrowEnumException(dest, lockTypeEnumProto);
+							ProtoBuf.ProtoWriter.ThrowEnumException(dest, lockType);
 						}
 						else
 						{
@@ -504,7 +502,6 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 					num = source.FieldNumber;
 					do
 					{
-						List<Assets.Code.Model.Proto.Content.ExpectedCardAmountMsg> expectedCardAmountMsgsNew = expectedCardAmountMsgs;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						// Each entry is read into a fresh object because null is passed, so
 						// entries never merge with one another. For example, three consecutive
@@ -512,7 +509,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						// stream order.
 						Assets.Code.Model.Proto.Content.ExpectedCardAmountMsg expectedCardAmountsNew = ProtoSerializer.Read((Assets.Code.Model.Proto.Content.ExpectedCardAmountMsg)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						expectedCardAmountMsgsNew.Add(expectedCardAmountsNew);
+						expectedCardAmountMsgs.Add(expectedCardAmountsNew);
 					}
 					while (source.TryReadFieldHeader(num));
 					continue;
@@ -529,10 +526,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					global::Assets.Code.Model.Proto.Content.FisheryConditionMsg fisheryConditionMsg = Read(arg, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					global::Assets.Code.Model.Proto.Content.FisheryConditionMsg fishery = fisheryConditionMsg;
-					if (fishery != null)
+					if (fisheryConditionMsg != null)
 					{
-						obj.fishery = fishery;
+						obj.fishery = fisheryConditionMsg;
 						continue;
 					}
 					continue;
@@ -549,11 +545,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 					num = source.FieldNumber;
 					do
 					{
-						List<Assets.Code.Model.Proto.Content.GuaranteedRankMsg> guaranteedRankMsgsNew = guaranteedRankMsgs;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						Assets.Code.Model.Proto.Content.GuaranteedRankMsg guaranteedRanksNew = ProtoSerializer.Read((Assets.Code.Model.Proto.Content.GuaranteedRankMsg)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						guaranteedRankMsgsNew.Add(guaranteedRanksNew);
+						guaranteedRankMsgs.Add(guaranteedRanksNew);
 					}
 					while (source.TryReadFieldHeader(num));
 					continue;

@@ -132,10 +132,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     // 9, 9, 11 is read here as three strings, and the outer loop then handles
                     // field 11.
                     int fieldNumberRepeating = source.FieldNumber;
-                    var newVal1 = value;
                     do
                     {
-                        newVal1.Add(source.ReadString() );
+                        value.Add(source.ReadString() );
                     } while (source.TryReadFieldHeader(fieldNumberRepeating));
                 }
                 break;
@@ -148,7 +147,6 @@ public sealed partial class ProtoSerializer : TypeModel
                 if (value == null) {instance.locks = value = new List<Assets.Code.Model.Proto.Content.LockMsg>();}
                 {
                     int fieldNumberRepeating = source.FieldNumber;
-                    var newVal2 = value;
                     do
                     {
                         // Each lock is a length-delimited sub-item. A fresh LockMsg is always read
@@ -156,7 +154,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         // existing objects. EndSubItem must follow every StartSubItem so the
                         // reader resumes after that lock's bytes.
                         SubItemToken token1 = ProtoReader.StartSubItem(source);
-                        newVal2.Add( Read((Assets.Code.Model.Proto.Content.LockMsg)null, source) );
+                        value.Add( Read((Assets.Code.Model.Proto.Content.LockMsg)null, source) );
                         ProtoReader.EndSubItem(token1, source);
                     } while (source.TryReadFieldHeader(fieldNumberRepeating));
                 }
@@ -435,11 +433,10 @@ public sealed partial class ProtoSerializer : TypeModel
                     // created LureShopParamRangeMsg, because null is passed to Read. Records
                     // separated by another field re-enter this case and are appended again.
                     int fieldNumberRepeating = source.FieldNumber;
-                    var newVal4 = value;
                     do
                     {
                         SubItemToken token1 = ProtoReader.StartSubItem(source);
-                        newVal4.Add( Read((Assets.Code.Model.Proto.Content.LureShopParamRangeMsg)null, source) );
+                        value.Add( Read((Assets.Code.Model.Proto.Content.LureShopParamRangeMsg)null, source) );
                         ProtoReader.EndSubItem(token1, source);
                     } while (source.TryReadFieldHeader(fieldNumberRepeating));
                 }
@@ -526,10 +523,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     // number or at the end of the sub-item, leaving that header for the outer
                     // loop.
                     int fieldNumberRepeating = source.FieldNumber;
-                    var newVal6 = value;
                     do
                     {
-                        newVal6.Add(source.ReadString() );
+                        value.Add(source.ReadString() );
                     } while (source.TryReadFieldHeader(fieldNumberRepeating));
                 }
                 break;
@@ -639,11 +635,10 @@ public sealed partial class ProtoSerializer : TypeModel
                     // Runs of field-1 records become consecutive drafts. Each StartSubItem is
                     // matched by an EndSubItem, so a draft cannot read past its own length.
                     int fieldNumberRepeating = source.FieldNumber;
-                    var newVal7 = value;
                     do
                     {
                         SubItemToken token5 = ProtoReader.StartSubItem(source);
-                        newVal7.Add( Read((Assets.Code.Model.Proto.Content.ScheduledLureShopParamMsg)null, source) );
+                        value.Add( Read((Assets.Code.Model.Proto.Content.ScheduledLureShopParamMsg)null, source) );
                         ProtoReader.EndSubItem(token5, source);
                     } while (source.TryReadFieldHeader(fieldNumberRepeating));
                 }

@@ -204,7 +204,6 @@ public sealed partial class ProtoSerializer : TypeModel
                     var fieldNumber = source.FieldNumber;
                     do
                     {
-                        var target = messages;
                         // StartSubItem limits the reader to the element's length. As a result, the
                         // nested Read loop stops at the element boundary instead of running into
                         // the outer message's fields. EndSubItem restores the outer limit and must
@@ -214,8 +213,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         // elements never merge with one another.
                         var readMessage = Read(default(Assets.Code.Model.Proto.Content.GratificationComboMessageMsg), source);
                         ProtoReader.EndSubItem(token, source);
-                        var message = readMessage;
-                        target.Add(message);
+                        messages.Add(readMessage);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -619,12 +617,11 @@ public sealed partial class ProtoSerializer : TypeModel
                     var iconToken = ProtoReader.StartSubItem(source);
                     var readIcon = Read(currentIcon, source);
                     ProtoReader.EndSubItem(iconToken, source);
-                    var icon = readIcon;
                     // The property is replaced only by a non-null result, so a null return keeps
                     // the earlier entry.
-                    if (icon != null)
+                    if (readIcon != null)
                     {
-                        value.mainscreenIconAssetBundleEntry = icon;
+                        value.mainscreenIconAssetBundleEntry = readIcon;
                     }
                     continue;
                 case 5:
@@ -695,10 +692,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     var priceToken = ProtoReader.StartSubItem(source);
                     var readPrice = Read(currentPrice, source);
                     ProtoReader.EndSubItem(priceToken, source);
-                    var price = readPrice;
-                    if (price != null)
+                    if (readPrice != null)
                     {
-                        value.price = price;
+                        value.price = readPrice;
                     }
                     continue;
                 case 10:
@@ -755,10 +751,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     var thumbnailToken = ProtoReader.StartSubItem(source);
                     var readThumbnail = Read(currentThumbnail, source);
                     ProtoReader.EndSubItem(thumbnailToken, source);
-                    var thumbnail = readThumbnail;
-                    if (thumbnail != null)
+                    if (readThumbnail != null)
                     {
-                        value.thumbnailAssetBundleEntry = thumbnail;
+                        value.thumbnailAssetBundleEntry = readThumbnail;
                     }
                     continue;
                 case 14:
@@ -774,10 +769,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     var triggerToken = ProtoReader.StartSubItem(source);
                     var readTrigger = Read(currentTrigger, source);
                     ProtoReader.EndSubItem(triggerToken, source);
-                    var trigger = readTrigger;
-                    if (trigger != null)
+                    if (readTrigger != null)
                     {
-                        value.trigger = trigger;
+                        value.trigger = readTrigger;
                     }
                     continue;
                 default:

@@ -131,13 +131,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int fieldNumber = reader.FieldNumber;
             do
             {
-              List<Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg> list = offerPackTriggerParamMsgList;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Passing null makes the parameter overload create a fresh instance for every
               // element.
               Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg triggerParamMsg = Read((Assets.Code.Model.Proto.Content.OfferPackTriggerParamMsg) null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              list.Add(triggerParamMsg);
+              offerPackTriggerParamMsgList.Add(triggerParamMsg);
             }
             while (reader.TryReadFieldHeader(fieldNumber));
             // TryReadFieldHeader consumes the next header only if it matches; with fields 1, 1, 2
@@ -579,11 +578,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
             Assets.Code.Model.Proto.Content.MinMaxMsg readAmount = Read(minMaxMsg, reader);
             ProtoBuf.ProtoReader.EndSubItem(token1, reader);
-            Assets.Code.Model.Proto.Content.MinMaxMsg minMaxMsg1 = readAmount;
             // Only a non-null result replaces obj.amount, so an existing amount is kept otherwise.
-            if (minMaxMsg1 != null)
+            if (readAmount != null)
             {
-              obj.amount = minMaxMsg1;
+              obj.amount = readAmount;
               continue;
             }
             continue;
@@ -660,12 +658,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int fieldNumber = reader.FieldNumber;
             do
             {
-              List<Assets.Code.Model.Proto.Content.ExtraPackParameterMsg> list = extraPackParameterMsgList;
               ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Null is passed so each entry becomes a new ExtraPackParameterMsg instance.
               Assets.Code.Model.Proto.Content.ExtraPackParameterMsg packParameterMsg = Read((Assets.Code.Model.Proto.Content.ExtraPackParameterMsg) null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-              list.Add(packParameterMsg);
+              extraPackParameterMsgList.Add(packParameterMsg);
             }
             while (reader.TryReadFieldHeader(fieldNumber));
             continue;

@@ -60,7 +60,6 @@
                             // switch. A non-adjacent field 2 later in the stream comes back
                             // through case 2 and starts a new run.
                             do {
-                                    System.Collections.Generic.List<Assets.Code.Model.Proto.Content.PackElementMsg> objList = list;
                                     // Opens the length-prefixed sub-message so the nested Read
                                     // stops at its end instead of running on into the parent's
                                     // remaining fields.
@@ -74,7 +73,7 @@
                                     // parent's fields. The token must be the one from the matching
                                     // StartSubItem call.
                                     ProtoBuf.ProtoReader.EndSubItem(token, b);
-                                    objList.Add(obj);
+                                    list.Add(obj);
                                 }
                             while (b.TryReadFieldHeader(field));
                             break;
@@ -133,8 +132,7 @@
             // both cases the same way.
             System.Collections.Generic.List<Assets.Code.Model.Proto.Content.TranslationParameterMsg> objList = a.parameters;
             if(null != objList) {
-                    System.Collections.Generic.List<Assets.Code.Model.Proto.Content.TranslationParameterMsg> list = objList;
-                    foreach(Assets.Code.Model.Proto.Content.TranslationParameterMsg item in list) {
+                    foreach(Assets.Code.Model.Proto.Content.TranslationParameterMsg item in objList) {
                             // Every list element gets its own header, field 1 with wire type 2
                             // (length-delimited), which is the tag byte 0x0A. Elements are written
                             // in list order, and the Read below restores them in that order.
@@ -188,7 +186,6 @@
                             // headers are also field 1.
                             int field = b.FieldNumber;
                             do {
-                                    System.Collections.Generic.List<Assets.Code.Model.Proto.Content.TranslationParameterMsg> objList = list;
                                     // Each parameter is length-prefixed. The reader is bounded to
                                     // that length while the nested Read runs, and EndSubItem
                                     // restores the parent's bounds.
@@ -197,7 +194,7 @@
                                     // decoded by the TranslationParameterMsg overload of Read.
                                     Assets.Code.Model.Proto.Content.TranslationParameterMsg obj2 = ProtoSerializer.Read((Assets.Code.Model.Proto.Content.TranslationParameterMsg)null, b);
                                     ProtoBuf.ProtoReader.EndSubItem(token, b);
-                                    objList.Add(obj2);
+                                    list.Add(obj2);
                                 }
                             while (b.TryReadFieldHeader(field));
                             break;
@@ -336,8 +333,7 @@
             // A null perks list writes no field 1 at all, and so does an empty one.
             System.Collections.Generic.List<string> objList = a.perks;
             if(null != objList) {
-                    System.Collections.Generic.List<string> list = objList;
-                    foreach(string item in list) {
+                    foreach(string item in objList) {
                             // Each string is written as a separate length-delimited field-1 entry
                             // (tag 0x0A). This is the non-packed layout that the Read loop below
                             // expects.
@@ -349,8 +345,7 @@
             // shuffles entry, so all field-1 entries come before all field-2 entries.
             objList = a.shuffles;
             if(null != objList) {
-                    System.Collections.Generic.List<string> list = objList;
-                    foreach(string item in list) {
+                    foreach(string item in objList) {
                             // shuffles entries use field 2 (tag 0x12), each as its own
                             // length-delimited string.
                             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
@@ -827,8 +822,7 @@
             // element is written in list order.
             System.Collections.Generic.List<Assets.Code.Model.Proto.Content.ForcedPropertyMsg> objList = a.properties;
             if(null != objList) {
-                    System.Collections.Generic.List<Assets.Code.Model.Proto.Content.ForcedPropertyMsg> list = objList;
-                    foreach(Assets.Code.Model.Proto.Content.ForcedPropertyMsg item in list) {
+                    foreach(Assets.Code.Model.Proto.Content.ForcedPropertyMsg item in objList) {
                             // Each property gets its own field-4 header (tag 0x22) and a
                             // length-prefixed body filled in by the ForcedPropertyMsg overload of
                             // Write.

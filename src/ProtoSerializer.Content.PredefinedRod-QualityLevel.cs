@@ -433,11 +433,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           SubItemToken token = ProtoReader.StartSubItem(source);
           PriceModelMsg priceModelMsg = ProtoSerializer.Read(instance2, source);
           ProtoReader.EndSubItem(token, source);
-          PriceModelMsg obj = priceModelMsg;
           // Read for PriceModelMsg always returns an instance (it creates one even for an empty
           // body), so after any field-2 entry inGamePrice is set.
-          if (obj != null)
-            instance.inGamePrice = obj;
+          if (priceModelMsg != null)
+            instance.inGamePrice = priceModelMsg;
           continue;
         default:
           if (instance == null)

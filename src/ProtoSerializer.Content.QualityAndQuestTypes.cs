@@ -61,21 +61,20 @@ public sealed partial class ProtoSerializer : TypeModel
 			// The field header goes out before the value is checked, so an unmapped level throws
 			// after field 4's header is already in the output.
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			QualityLevelEnumProto qualityLevelEnumProto = level;
 			// Maps by member name, not by the C# enum's numeric value: PC 0, Mobile 1, GBPC 2,
 			// GBMobile 3, SECPC 4, SECMobile 5; for example SECPC writes the field 4 header and
 			// then varint 4.
-			if (qualityLevelEnumProto != QualityLevelEnumProto.PC)
+			if (level != QualityLevelEnumProto.PC)
 			{
-				if (qualityLevelEnumProto != QualityLevelEnumProto.Mobile)
+				if (level != QualityLevelEnumProto.Mobile)
 				{
-					if (qualityLevelEnumProto != QualityLevelEnumProto.GBPC)
+					if (level != QualityLevelEnumProto.GBPC)
 					{
-						if (qualityLevelEnumProto != QualityLevelEnumProto.GBMobile)
+						if (level != QualityLevelEnumProto.GBMobile)
 						{
-							if (qualityLevelEnumProto != QualityLevelEnumProto.SECPC)
+							if (level != QualityLevelEnumProto.SECPC)
 							{
-								if (qualityLevelEnumProto != QualityLevelEnumProto.SECMobile)
+								if (level != QualityLevelEnumProto.SECMobile)
 								{
 									ProtoWriter.ThrowEnumException(writer, level);
 								}
@@ -311,19 +310,18 @@ public sealed partial class ProtoSerializer : TypeModel
 			// As above, the header precedes validation, so an unmapped quality throws with field
 			// 4's header already written.
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			QualityLevelEnumProto qualityLevelEnumProto = quality;
 			// Example: GBMobile writes the field 4 header followed by varint 3.
-			if (qualityLevelEnumProto != QualityLevelEnumProto.PC)
+			if (quality != QualityLevelEnumProto.PC)
 			{
-				if (qualityLevelEnumProto != QualityLevelEnumProto.Mobile)
+				if (quality != QualityLevelEnumProto.Mobile)
 				{
-					if (qualityLevelEnumProto != QualityLevelEnumProto.GBPC)
+					if (quality != QualityLevelEnumProto.GBPC)
 					{
-						if (qualityLevelEnumProto != QualityLevelEnumProto.GBMobile)
+						if (quality != QualityLevelEnumProto.GBMobile)
 						{
-							if (qualityLevelEnumProto != QualityLevelEnumProto.SECPC)
+							if (quality != QualityLevelEnumProto.SECPC)
 							{
-								if (qualityLevelEnumProto != QualityLevelEnumProto.SECMobile)
+								if (quality != QualityLevelEnumProto.SECMobile)
 								{
 									ProtoWriter.ThrowEnumException(writer, quality);
 								}

@@ -11,8 +11,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     }
     System.Collections.Generic.List<Assets.Code.Model.Proto.Content.ConditionMsg> conditions = obj.conditions;
     if (conditions != null) {
-      System.Collections.Generic.List<Assets.Code.Model.Proto.Content.ConditionMsg> list = conditions;
-      foreach (Assets.Code.Model.Proto.Content.ConditionMsg item in list) {
+      foreach (Assets.Code.Model.Proto.Content.ConditionMsg item in conditions) {
         ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem (item, writer);
         Write (item, writer);
@@ -125,9 +124,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem (reader);
           Assets.Code.Model.Proto.Content.GoalMsg goalMsg = Read (goal, reader);
           ProtoBuf.ProtoReader.EndSubItem (token, reader);
-          Assets.Code.Model.Proto.Content.GoalMsg goalMsg2 = goalMsg;
-          if (goalMsg2 != null) {
-            obj.goal = goalMsg2;
+          if (goalMsg != null) {
+            obj.goal = goalMsg;
           }
         }
       } else {
@@ -142,11 +140,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         int num = reader.FieldNumber;
         do {
-          List<Assets.Code.Model.Proto.Content.ConditionMsg> target = list;
           ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem (reader);
           Assets.Code.Model.Proto.Content.ConditionMsg item = Read ((Assets.Code.Model.Proto.Content.ConditionMsg) null, reader);
           ProtoBuf.ProtoReader.EndSubItem (token2, reader);
-          target.Add (item);
+          list.Add (item);
         } while (reader.TryReadFieldHeader (num));
       }
     }
@@ -214,9 +211,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem (reader);
           Assets.Code.Model.Proto.Content.ExtendedGearEffectMsg extendedGearEffectMsg = Read (extendedGearEffect, reader);
           ProtoBuf.ProtoReader.EndSubItem (token, reader);
-          Assets.Code.Model.Proto.Content.ExtendedGearEffectMsg extendedGearEffectMsg2 = extendedGearEffectMsg;
-          if (extendedGearEffectMsg2 != null) {
-            obj.extendedGearEffect = extendedGearEffectMsg2;
+          if (extendedGearEffectMsg != null) {
+            obj.extendedGearEffect = extendedGearEffectMsg;
           }
         }
       } else {

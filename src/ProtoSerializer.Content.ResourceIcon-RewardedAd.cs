@@ -123,11 +123,10 @@ public sealed partial class ProtoSerializer : TypeModel {
                         // on the next field of ResourceIconMsg.
                         ProtoReader.EndSubItem(token, reader);
 
-                        AssetBundleEntryMsg variableValue3 = variableValue1;
 
-                        if(variableValue3 != null)
+                        if(variableValue1 != null)
                         {
-                            obj.largeIconAssetBundleEntry = variableValue3;
+                            obj.largeIconAssetBundleEntry = variableValue1;
                         }
                         break;
                     case 3:
@@ -145,11 +144,10 @@ public sealed partial class ProtoSerializer : TypeModel {
                         variableValue4 = Read(variableValue4, reader);
                         ProtoReader.EndSubItem(token1, reader);
 
-                        AssetBundleEntryMsg variableValue5 = variableValue4;
 
-                        if (variableValue5 == null) {
+                        if (variableValue4 == null) {
                         } else {
-                            obj.smallIconAssetBundleEntry = variableValue5;
+                            obj.smallIconAssetBundleEntry = variableValue4;
                         }
 
                         break;
@@ -398,11 +396,10 @@ public sealed partial class ProtoSerializer : TypeModel {
                         // the next header is read.
                         ProtoReader.EndSubItem(token, reader);
 
-                        ShortEventRefMsg variableValue9 = variableValue5;
 
-                        if(variableValue9 != null)
+                        if(variableValue5 != null)
                         {
-                            obj.eventRef = variableValue9;
+                            obj.eventRef = variableValue5;
                         }
                         break;
                     case 4:
@@ -421,11 +418,10 @@ public sealed partial class ProtoSerializer : TypeModel {
                         variableValue11 = Read(variableValue11, reader);
                         ProtoReader.EndSubItem(token1, reader);
 
-                        DateMsg variableValue15 = variableValue11;
 
-                        if(variableValue15 != null)
+                        if(variableValue11 != null)
                         {
-                            obj.firstRunDate = variableValue15;
+                            obj.firstRunDate = variableValue11;
                         }
                         break;
                     case 5:
@@ -461,11 +457,10 @@ public sealed partial class ProtoSerializer : TypeModel {
                         variableValue19 = Read(variableValue19, reader);
                         ProtoReader.EndSubItem(token2, reader);
 
-                        DateMsg variableValue21 = variableValue19;
 
-                        if(variableValue21 != null)
+                        if(variableValue19 != null)
                         {
-                            obj.lastRunDate = variableValue21;
+                            obj.lastRunDate = variableValue19;
                         }
                         break;
                     case 7:
@@ -512,11 +507,10 @@ public sealed partial class ProtoSerializer : TypeModel {
                         variableValue27 = Read(variableValue27, reader);
                         ProtoReader.EndSubItem(token3, reader);
 
-                        PlayerLevelRangeMsg variableValue31 = variableValue27;
 
-                        if(variableValue31 != null)
+                        if(variableValue27 != null)
                         {
-                            obj.range = variableValue31;
+                            obj.range = variableValue27;
                         }
                         break;
                     // Field numbers above 9, and any other unmatched numbers, are kept as
@@ -717,25 +711,24 @@ public sealed partial class ProtoSerializer : TypeModel {
                 var variableValue11 = obj.type;
 
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-                RewardedAdTypeEnumProto variableValue8 = variableValue11;
 
                 // The mapping matches the standalone RewardedAdTypeEnumProto writer. For example,
                 // KILL_ENERGY_LIMIT is sent as 1 and PURCHASE_DISCOUNTED_LATEST_KNOWN_BUILDING as
                 // 5.
-                if (variableValue8 == RewardedAdTypeEnumProto.GIVE_EVENT_PASS_SINGLE_RUN) {
+                if (variableValue11 == RewardedAdTypeEnumProto.GIVE_EVENT_PASS_SINGLE_RUN) {
                     ProtoWriter.WriteInt32(0, writer);
-                } else if (variableValue8 == RewardedAdTypeEnumProto.KILL_ENERGY_LIMIT) {
+                } else if (variableValue11 == RewardedAdTypeEnumProto.KILL_ENERGY_LIMIT) {
                     ProtoWriter.WriteInt32(1, writer);
-                } else if (variableValue8 == RewardedAdTypeEnumProto.OPEN_BURST_PACK) {
+                } else if (variableValue11 == RewardedAdTypeEnumProto.OPEN_BURST_PACK) {
                     ProtoWriter.WriteInt32(2, writer);
-                } else if (variableValue8 == RewardedAdTypeEnumProto.OPEN_PREMIUM_PACK) {
+                } else if (variableValue11 == RewardedAdTypeEnumProto.OPEN_PREMIUM_PACK) {
                     ProtoWriter.WriteInt32(3, writer);
-                } else if (variableValue8 == RewardedAdTypeEnumProto.PURCHASE_DISCOUNTED_BUILDING) {
+                } else if (variableValue11 == RewardedAdTypeEnumProto.PURCHASE_DISCOUNTED_BUILDING) {
                     ProtoWriter.WriteInt32(4, writer);
-                } else if (variableValue8 == RewardedAdTypeEnumProto.PURCHASE_DISCOUNTED_LATEST_KNOWN_BUILDING) {
+                } else if (variableValue11 == RewardedAdTypeEnumProto.PURCHASE_DISCOUNTED_LATEST_KNOWN_BUILDING) {
                     ProtoWriter.WriteInt32(5, writer);
                 } else
-                    ProtoWriter.ThrowEnumException(writer, variableValue8);
+                    ProtoWriter.ThrowEnumException(writer, variableValue11);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -780,11 +773,10 @@ public sealed partial class ProtoSerializer : TypeModel {
                         variableValue3 = Read(variableValue3, reader);
                         ProtoReader.EndSubItem(token, reader);
 
-                        AssetBundleEntryMsg variableValue6 = variableValue3;
 
-                        if(variableValue6 != null)
+                        if(variableValue3 != null)
                         {
-                            obj.largeIcon = variableValue6;
+                            obj.largeIcon = variableValue3;
                         }
                         break;
                     case 3:
@@ -825,13 +817,12 @@ public sealed partial class ProtoSerializer : TypeModel {
                         int num3 = reader.FieldNumber;
 
                         do {
-                            List<DictStringItemMsg> objs = variableValue9;
                             SubItemToken token1 = ProtoReader.StartSubItem(reader);
 
                             // Each item is read into a fresh DictStringItemMsg through Read(null,
                             // ...), so items are never merged with one another. For example, three
                             // consecutive field-4 frames yield three new items.
-                            objs.Add(Read((DictStringItemMsg)null, reader));
+                            variableValue9.Add(Read((DictStringItemMsg)null, reader));
                             ProtoReader.EndSubItem(token1, reader);
                         } while (reader.TryReadFieldHeader(num3));
 

@@ -73,13 +73,12 @@ public sealed partial class ProtoSerializer : TypeModel
 					// length and then restores the outer limit. Leaving it out would keep the
 					// reader bounded to the finished sub-item.
 					ProtoReader.EndSubItem(token, reader);
-					AssetBundleEntryMsg assetBundleEntryMsg3 = assetBundleEntryMsg2;
 					// A null result keeps the previous allFisheryIcon. Nested members get no
 					// Specified flag in this method, so their presence shows only as a non-null
 					// reference.
-					if (assetBundleEntryMsg3 != null)
+					if (assetBundleEntryMsg2 != null)
 					{
-						obj.allFisheryIcon = assetBundleEntryMsg3;
+						obj.allFisheryIcon = assetBundleEntryMsg2;
 					}
 					break;
 				}
@@ -394,10 +393,9 @@ public sealed partial class ProtoSerializer : TypeModel
 					token = ProtoReader.StartSubItem(reader);
 					CycleOffersSettingsMsg cycleOffersSettingsMsg2 = ProtoSerializer.Read(cycleOffersSettingsMsg, reader);
 					ProtoReader.EndSubItem(token, reader);
-					CycleOffersSettingsMsg cycleOffersSettingsMsg3 = cycleOffersSettingsMsg2;
-					if (cycleOffersSettingsMsg3 != null)
+					if (cycleOffersSettingsMsg2 != null)
 					{
-						obj.cycleOffers = cycleOffersSettingsMsg3;
+						obj.cycleOffers = cycleOffersSettingsMsg2;
 					}
 					break;
 				}
@@ -413,10 +411,9 @@ public sealed partial class ProtoSerializer : TypeModel
 					token = ProtoReader.StartSubItem(reader);
 					PlayerLevelMsg playerLevelMsg2 = ProtoSerializer.Read(playerLevelMsg, reader);
 					ProtoReader.EndSubItem(token, reader);
-					PlayerLevelMsg playerLevelMsg3 = playerLevelMsg2;
-					if (playerLevelMsg3 != null)
+					if (playerLevelMsg2 != null)
 					{
-						obj.cycledBundlesMinLevel = playerLevelMsg3;
+						obj.cycledBundlesMinLevel = playerLevelMsg2;
 					}
 					break;
 				}
@@ -539,10 +536,9 @@ public sealed partial class ProtoSerializer : TypeModel
 					token = ProtoReader.StartSubItem(reader);
 					AssetBundleEntryMsg assetBundleEntryMsg4 = ProtoSerializer.Read(assetBundleEntryMsg, reader);
 					ProtoReader.EndSubItem(token, reader);
-					AssetBundleEntryMsg assetBundleEntryMsg5 = assetBundleEntryMsg4;
-					if (assetBundleEntryMsg5 != null)
+					if (assetBundleEntryMsg4 != null)
 					{
-						obj.eventLureFisheryIcon = assetBundleEntryMsg5;
+						obj.eventLureFisheryIcon = assetBundleEntryMsg4;
 					}
 					break;
 				}
@@ -751,13 +747,12 @@ public sealed partial class ProtoSerializer : TypeModel
 					int fieldNumber3 = reader.FieldNumber;
 					do
 					{
-						List<FishRankInBoosterProbabilityMsg> list5 = list4;
 						token = ProtoReader.StartSubItem(reader);
 						// Each probability entry is decoded by its own overload with no instance
 						// to merge into.
 						FishRankInBoosterProbabilityMsg fishRankInBoosterProbabilityMsg = ProtoSerializer.Read((FishRankInBoosterProbabilityMsg)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						list5.Add(fishRankInBoosterProbabilityMsg);
+						list4.Add(fishRankInBoosterProbabilityMsg);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber3));
 					break;
@@ -818,10 +813,9 @@ public sealed partial class ProtoSerializer : TypeModel
 					token = ProtoReader.StartSubItem(reader);
 					MinMaxMsg minMaxMsg2 = ProtoSerializer.Read(minMaxMsg, reader);
 					ProtoReader.EndSubItem(token, reader);
-					MinMaxMsg minMaxMsg3 = minMaxMsg2;
-					if (minMaxMsg3 != null)
+					if (minMaxMsg2 != null)
 					{
-						obj.fishingPointsPercentRange = minMaxMsg3;
+						obj.fishingPointsPercentRange = minMaxMsg2;
 					}
 					break;
 				}
@@ -894,11 +888,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					int fieldNumber4 = reader.FieldNumber;
 					do
 					{
-						List<LastActivityLevelMsg> list7 = list6;
 						token = ProtoReader.StartSubItem(reader);
 						LastActivityLevelMsg lastActivityLevelMsg = ProtoSerializer.Read((LastActivityLevelMsg)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						list7.Add(lastActivityLevelMsg);
+						list6.Add(lastActivityLevelMsg);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber4));
 					break;
@@ -1104,10 +1097,9 @@ public sealed partial class ProtoSerializer : TypeModel
 					token = ProtoReader.StartSubItem(reader);
 					MinigameComboMsg minigameComboMsg2 = ProtoSerializer.Read(minigameComboMsg, reader);
 					ProtoReader.EndSubItem(token, reader);
-					MinigameComboMsg minigameComboMsg3 = minigameComboMsg2;
-					if (minigameComboMsg3 != null)
+					if (minigameComboMsg2 != null)
 					{
-						obj.minigameCombo = minigameComboMsg3;
+						obj.minigameCombo = minigameComboMsg2;
 					}
 					break;
 				}
@@ -1162,11 +1154,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					int fieldNumber6 = reader.FieldNumber;
 					do
 					{
-						List<DifficultyMsg> list10 = list9;
 						token = ProtoReader.StartSubItem(reader);
 						DifficultyMsg difficultyMsg = ProtoSerializer.Read((DifficultyMsg)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						list10.Add(difficultyMsg);
+						list9.Add(difficultyMsg);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber6));
 					break;
@@ -1320,10 +1311,9 @@ public sealed partial class ProtoSerializer : TypeModel
 					token = ProtoReader.StartSubItem(reader);
 					MinMaxMsg minMaxMsg5 = ProtoSerializer.Read(minMaxMsg4, reader);
 					ProtoReader.EndSubItem(token, reader);
-					MinMaxMsg minMaxMsg6 = minMaxMsg5;
-					if (minMaxMsg6 != null)
+					if (minMaxMsg5 != null)
 					{
-						obj.nameLength = minMaxMsg6;
+						obj.nameLength = minMaxMsg5;
 					}
 					break;
 				}
@@ -1407,10 +1397,9 @@ public sealed partial class ProtoSerializer : TypeModel
 					token = ProtoReader.StartSubItem(reader);
 					QualityAdaptMsg qualityAdaptMsg2 = ProtoSerializer.Read(qualityAdaptMsg, reader);
 					ProtoReader.EndSubItem(token, reader);
-					QualityAdaptMsg qualityAdaptMsg3 = qualityAdaptMsg2;
-					if (qualityAdaptMsg3 != null)
+					if (qualityAdaptMsg2 != null)
 					{
-						obj.qualityAdapt = qualityAdaptMsg3;
+						obj.qualityAdapt = qualityAdaptMsg2;
 					}
 					break;
 				}
@@ -1455,11 +1444,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					int fieldNumber7 = reader.FieldNumber;
 					do
 					{
-						List<ReelTypeMsg> list12 = list11;
 						token = ProtoReader.StartSubItem(reader);
 						ReelTypeMsg reelTypeMsg = ProtoSerializer.Read((ReelTypeMsg)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						list12.Add(reelTypeMsg);
+						list11.Add(reelTypeMsg);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber7));
 					break;
@@ -1487,10 +1475,9 @@ public sealed partial class ProtoSerializer : TypeModel
 					token = ProtoReader.StartSubItem(reader);
 					PriceModelMsg priceModelMsg2 = ProtoSerializer.Read(priceModelMsg, reader);
 					ProtoReader.EndSubItem(token, reader);
-					PriceModelMsg priceModelMsg3 = priceModelMsg2;
-					if (priceModelMsg3 != null)
+					if (priceModelMsg2 != null)
 					{
-						obj.restartFishingPrice = priceModelMsg3;
+						obj.restartFishingPrice = priceModelMsg2;
 					}
 					break;
 				}
@@ -1668,10 +1655,9 @@ public sealed partial class ProtoSerializer : TypeModel
 					token = ProtoReader.StartSubItem(reader);
 					MinMaxMsg minMaxMsg7 = ProtoSerializer.Read(minMaxMsg, reader);
 					ProtoReader.EndSubItem(token, reader);
-					MinMaxMsg minMaxMsg8 = minMaxMsg7;
-					if (minMaxMsg8 != null)
+					if (minMaxMsg7 != null)
 					{
-						obj.timeToCatch = minMaxMsg8;
+						obj.timeToCatch = minMaxMsg7;
 					}
 					break;
 				}

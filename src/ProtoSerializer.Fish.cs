@@ -121,11 +121,10 @@ public sealed partial class ProtoSerializer : TypeModel {
           }
           fieldNumber = reader.FieldNumber;
           do {
-            List<Assets.Code.Model.Proto.FishInCollection> fishInCollections1 = fishInCollections;
             SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
             Assets.Code.Model.Proto.FishInCollection fishInCollection = ProtoSerializer.Read((Assets.Code.Model.Proto.FishInCollection)null, reader);
             ProtoReader.EndSubItem(subItemToken, reader);
-            fishInCollections1.Add(fishInCollection);
+            fishInCollections.Add(fishInCollection);
           }
           while (reader.TryReadFieldHeader(fieldNumber));
           break;
@@ -284,11 +283,10 @@ public sealed partial class ProtoSerializer : TypeModel {
           }
           fieldNumber = reader.FieldNumber;
           do {
-            List<Assets.Code.Model.Proto.FishCollection> fishCollections1 = fishCollections;
             SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
             Assets.Code.Model.Proto.FishCollection fishCollection = ProtoSerializer.Read((Assets.Code.Model.Proto.FishCollection)null, reader);
             ProtoReader.EndSubItem(subItemToken, reader);
-            fishCollections1.Add(fishCollection);
+            fishCollections.Add(fishCollection);
           }
           while (reader.TryReadFieldHeader(fieldNumber));
           break;
@@ -300,9 +298,8 @@ public sealed partial class ProtoSerializer : TypeModel {
           SubItemToken subItemToken1 = ProtoReader.StartSubItem(reader);
           Assets.Code.Model.Proto.ExtendedGearSimpleInfo extendedGearSimpleInfo = ProtoSerializer.Read(extendedGearInfo, reader);
           ProtoReader.EndSubItem(subItemToken1, reader);
-          Assets.Code.Model.Proto.ExtendedGearSimpleInfo extendedGearSimpleInfo1 = extendedGearSimpleInfo;
-          if (extendedGearSimpleInfo1 != null) {
-            value.extendedGearInfo = extendedGearSimpleInfo1;
+          if (extendedGearSimpleInfo != null) {
+            value.extendedGearInfo = extendedGearSimpleInfo;
           }
           break;
         case 9:
@@ -313,9 +310,8 @@ public sealed partial class ProtoSerializer : TypeModel {
           SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
           Assets.Code.Model.Proto.StoryQuestInfo storyQuestInfo = ProtoSerializer.Read(storyQuest, reader);
           ProtoReader.EndSubItem(subItemToken2, reader);
-          Assets.Code.Model.Proto.StoryQuestInfo storyQuestInfo1 = storyQuestInfo;
-          if (storyQuestInfo1 != null) {
-            value.storyQuest = storyQuestInfo1;
+          if (storyQuestInfo != null) {
+            value.storyQuest = storyQuestInfo;
           }
           break;
         default:
@@ -570,9 +566,8 @@ public sealed partial class ProtoSerializer : TypeModel {
           SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
           Assets.Code.Model.Proto.CaughtFishStats caughtFishStat = ProtoSerializer.Read(stats, reader);
           ProtoReader.EndSubItem(subItemToken, reader);
-          Assets.Code.Model.Proto.CaughtFishStats caughtFishStat1 = caughtFishStat;
-          if (caughtFishStat1 != null) {
-            value.stats = caughtFishStat1;
+          if (caughtFishStat != null) {
+            value.stats = caughtFishStat;
           }
           break;
         default:

@@ -220,13 +220,12 @@ public sealed partial class ProtoSerializer : TypeModel
 				int field = reader.FieldNumber;
 				do
 				{
-					List<AppLinkData> list = appLinkData;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Passing null makes every element a fresh AppLinkData rather than a merge
 					// into an existing one.
 					AppLinkData item = ProtoSerializer.Read((AppLinkData)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list.Add(item);
+					appLinkData.Add(item);
 				}
 				while (reader.TryReadFieldHeader(field));
 				break;

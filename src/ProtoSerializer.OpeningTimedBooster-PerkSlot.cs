@@ -516,11 +516,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					PerkInSlot readPerkInfo = Read(value.perkInfo, source);
 					ProtoReader.EndSubItem(token, source);
-					PerkInSlot perkInSlot = readPerkInfo;
-					bool flag = perkInSlot != null;
+					bool flag = readPerkInfo != null;
 					if (flag)
 					{
-						value.perkInfo = perkInSlot;
+						value.perkInfo = readPerkInfo;
 					}
 					continue;
 				}

@@ -35,10 +35,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(source);
 				ClaimableReward readReward = Read(value.reward, source);
 				ProtoReader.EndSubItem(token, source);
-				ClaimableReward claimableReward = readReward;
-				if (claimableReward != null)
+				if (readReward != null)
 				{
-					value.reward = claimableReward;
+					value.reward = readReward;
 				}
 				continue;
 			}
@@ -409,11 +408,10 @@ public sealed partial class ProtoSerializer : TypeModel
 			int fieldNumber = reader.FieldNumber;
 			do
 			{
-				List<GivenShortEventReward> list2 = list;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				GivenShortEventReward item = ProtoSerializer.Read((GivenShortEventReward)null, reader);
 				ProtoReader.EndSubItem(token, reader);
-				list2.Add(item);
+				list.Add(item);
 			}
 			while (reader.TryReadFieldHeader(fieldNumber));
 		}
@@ -467,11 +465,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				int fieldNumber = b.FieldNumber;
 				do
 				{
-					List<TimedBooster> list2 = list;
 					SubItemToken token2 = ProtoReader.StartSubItem(b);
 					TimedBooster item = ProtoSerializer.Read((TimedBooster)null, b);
 					ProtoReader.EndSubItem(token2, b);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (b.TryReadFieldHeader(fieldNumber));
 			}

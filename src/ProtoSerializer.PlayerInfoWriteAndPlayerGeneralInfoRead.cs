@@ -191,8 +191,7 @@ public sealed partial class ProtoSerializer : TypeModel
         List<Resource> resources = instance.resources;
         if (resources != null)
         {
-            List<Resource> list = resources;
-            foreach (Resource current in list)
+            foreach (Resource current in resources)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem(current, dest);
@@ -219,8 +218,7 @@ public sealed partial class ProtoSerializer : TypeModel
         List<Quest> storyQuests = instance.storyQuests;
         if (storyQuests != null)
         {
-            List<Quest> list2 = storyQuests;
-            foreach (Quest current2 in list2)
+            foreach (Quest current2 in storyQuests)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
                 SubItemToken token4 = ProtoWriter.StartSubItem(current2, dest);
@@ -231,8 +229,7 @@ public sealed partial class ProtoSerializer : TypeModel
         List<Quest> achievementQuest = instance.achievementQuest;
         if (achievementQuest != null)
         {
-            List<Quest> list3 = achievementQuest;
-            foreach (Quest current3 in list3)
+            foreach (Quest current3 in achievementQuest)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
                 SubItemToken token5 = ProtoWriter.StartSubItem(current3, dest);
@@ -243,8 +240,7 @@ public sealed partial class ProtoSerializer : TypeModel
         List<Achievement> achievements = instance.achievements;
         if (achievements != null)
         {
-            List<Achievement> list4 = achievements;
-            foreach (Achievement current4 in list4)
+            foreach (Achievement current4 in achievements)
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
                 SubItemToken token6 = ProtoWriter.StartSubItem(current4, dest);
@@ -264,8 +260,7 @@ public sealed partial class ProtoSerializer : TypeModel
         List<Fishery> fisheries = instance.fisheries;
         if (fisheries != null)
         {
-            List<Fishery> list5 = fisheries;
-            foreach (Fishery current5 in list5)
+            foreach (Fishery current5 in fisheries)
             {
                 ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
                 SubItemToken token7 = ProtoWriter.StartSubItem(current5, dest);
@@ -367,8 +362,7 @@ public sealed partial class ProtoSerializer : TypeModel
         List<OfferedBundle> offeredBundles = instance.offeredBundles;
         if (offeredBundles != null)
         {
-            List<OfferedBundle> list6 = offeredBundles;
-            foreach (OfferedBundle current6 in list6)
+            foreach (OfferedBundle current6 in offeredBundles)
             {
                 ProtoWriter.WriteFieldHeader(24, WireType.String, dest);
                 SubItemToken token16 = ProtoWriter.StartSubItem(current6, dest);
@@ -379,8 +373,7 @@ public sealed partial class ProtoSerializer : TypeModel
         List<string> offerPacksInfos = instance.offerPacksInfos;
         if (offerPacksInfos != null)
         {
-            List<string> list7 = offerPacksInfos;
-            foreach (string current7 in list7)
+            foreach (string current7 in offerPacksInfos)
             {
                 ProtoWriter.WriteFieldHeader(25, WireType.String, dest);
                 ProtoWriter.WriteString(current7, dest);
@@ -389,8 +382,7 @@ public sealed partial class ProtoSerializer : TypeModel
         List<string> availableRewardedAds = instance.availableRewardedAds;
         if (availableRewardedAds != null)
         {
-            List<string> list8 = availableRewardedAds;
-            foreach (string current8 in list8)
+            foreach (string current8 in availableRewardedAds)
             {
                 ProtoWriter.WriteFieldHeader(26, WireType.String, dest);
                 ProtoWriter.WriteString(current8, dest);
@@ -399,8 +391,7 @@ public sealed partial class ProtoSerializer : TypeModel
         List<FishInstance> fishRecords = instance.fishRecords;
         if (fishRecords != null)
         {
-            List<FishInstance> list9 = fishRecords;
-            foreach (FishInstance current9 in list9)
+            foreach (FishInstance current9 in fishRecords)
             {
                 ProtoWriter.WriteFieldHeader(27, WireType.String, dest);
                 SubItemToken token17 = ProtoWriter.StartSubItem(current9, dest);
@@ -411,8 +402,7 @@ public sealed partial class ProtoSerializer : TypeModel
         List<WindowIntroduction> windowIntroductions = instance.windowIntroductions;
         if (windowIntroductions != null)
         {
-            List<WindowIntroduction> list10 = windowIntroductions;
-            foreach (WindowIntroduction current10 in list10)
+            foreach (WindowIntroduction current10 in windowIntroductions)
             {
                 ProtoWriter.WriteFieldHeader(28, WireType.String, dest);
                 SubItemToken token18 = ProtoWriter.StartSubItem(current10, dest);
@@ -434,8 +424,7 @@ public sealed partial class ProtoSerializer : TypeModel
         List<ActivationElementCollectionInfo> activationElements = instance.activationElements;
         if (activationElements != null)
         {
-            List<ActivationElementCollectionInfo> list11 = activationElements;
-            foreach (ActivationElementCollectionInfo current11 in list11)
+            foreach (ActivationElementCollectionInfo current11 in activationElements)
             {
                 ProtoWriter.WriteFieldHeader(31, WireType.String, dest);
                 SubItemToken token20 = ProtoWriter.StartSubItem(current11, dest);
@@ -446,8 +435,7 @@ public sealed partial class ProtoSerializer : TypeModel
         List<TimeLimitedLureInfo> timeLimitedLureInfo = instance.timeLimitedLureInfo;
         if (timeLimitedLureInfo != null)
         {
-            List<TimeLimitedLureInfo> list12 = timeLimitedLureInfo;
-            foreach (TimeLimitedLureInfo current12 in list12)
+            foreach (TimeLimitedLureInfo current12 in timeLimitedLureInfo)
             {
                 ProtoWriter.WriteFieldHeader(32, WireType.String, dest);
                 SubItemToken token21 = ProtoWriter.StartSubItem(current12, dest);

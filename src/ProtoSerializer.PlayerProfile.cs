@@ -26,11 +26,10 @@ using Model = Assets.Code.Model;
                             int num2 = source.FieldNumber;
                             do
                             {
-                                List<Model.Proto.Resource> list = resources;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 Model.Proto.Resource item = Read((Model.Proto.Resource)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                list.Add(item);
+                                resources.Add(item);
                             }
                             while (source.TryReadFieldHeader(num2));
                             continue;
@@ -45,10 +44,9 @@ using Model = Assets.Code.Model;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             Model.Proto.Backpack backpack2 = Read(backpack, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            Model.Proto.Backpack backpack3 = backpack2;
-                            if (backpack3 != null)
+                            if (backpack2 != null)
                             {
-                                instance.backpack = backpack3;
+                                instance.backpack = backpack2;
                             }
                             continue;
                         }
@@ -62,10 +60,9 @@ using Model = Assets.Code.Model;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             Model.Proto.Equipment equipment2 = Read(equipment, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            Model.Proto.Equipment equipment3 = equipment2;
-                            if (equipment3 != null)
+                            if (equipment2 != null)
                             {
-                                instance.equipment = equipment3;
+                                instance.equipment = equipment2;
                             }
                             continue;
                         }
@@ -83,11 +80,10 @@ using Model = Assets.Code.Model;
                             int num3 = source.FieldNumber;
                             do
                             {
-                                List<Model.Proto.Quest> list2 = storyQuests;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 Model.Proto.Quest item2 = Read((Model.Proto.Quest)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                list2.Add(item2);
+                                storyQuests.Add(item2);
                             }
                             while (source.TryReadFieldHeader(num3));
                             continue;
@@ -106,11 +102,10 @@ using Model = Assets.Code.Model;
                             int num4 = source.FieldNumber;
                             do
                             {
-                                List<Model.Proto.Quest> list3 = achievementQuest;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 Model.Proto.Quest item3 = Read((Model.Proto.Quest)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                list3.Add(item3);
+                                achievementQuest.Add(item3);
                             }
                             while (source.TryReadFieldHeader(num4));
                             continue;
@@ -129,11 +124,10 @@ using Model = Assets.Code.Model;
                             int num5 = source.FieldNumber;
                             do
                             {
-                                List<Model.Proto.Achievement> list4 = achievements;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 Model.Proto.Achievement item4 = Read((Model.Proto.Achievement)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                list4.Add(item4);
+                                achievements.Add(item4);
                             }
                             while (source.TryReadFieldHeader(num5));
                             continue;
@@ -166,11 +160,10 @@ using Model = Assets.Code.Model;
                             int num6 = source.FieldNumber;
                             do
                             {
-                                List<Model.Proto.Fishery> list5 = fisheries;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 Model.Proto.Fishery item5 = Read((Model.Proto.Fishery)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                list5.Add(item5);
+                                fisheries.Add(item5);
                             }
                             while (source.TryReadFieldHeader(num6));
                             continue;
@@ -196,10 +189,9 @@ using Model = Assets.Code.Model;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             Model.Proto.FreeReward freeReward2 = Read(freeReward, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            Model.Proto.FreeReward freeReward3 = freeReward2;
-                            if (freeReward3 != null)
+                            if (freeReward2 != null)
                             {
-                                instance.freeReward = freeReward3;
+                                instance.freeReward = freeReward2;
                             }
                             continue;
                         }
@@ -213,10 +205,9 @@ using Model = Assets.Code.Model;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             Model.Proto.Tutorial tutorial2 = Read(tutorial, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            Model.Proto.Tutorial tutorial3 = tutorial2;
-                            if (tutorial3 != null)
+                            if (tutorial2 != null)
                             {
-                                instance.tutorial = tutorial3;
+                                instance.tutorial = tutorial2;
                             }
                             continue;
                         }
@@ -230,10 +221,9 @@ using Model = Assets.Code.Model;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             Model.Proto.PlayerGeneralInfo playerGeneralInfo = Read(generalInfo, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            Model.Proto.PlayerGeneralInfo playerGeneralInfo2 = playerGeneralInfo;
-                            if (playerGeneralInfo2 != null)
+                            if (playerGeneralInfo != null)
                             {
-                                instance.generalInfo = playerGeneralInfo2;
+                                instance.generalInfo = playerGeneralInfo;
                             }
                             continue;
                         }
@@ -247,10 +237,9 @@ using Model = Assets.Code.Model;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             Model.Proto.Lure lure = Read(favouriteLure, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            Model.Proto.Lure lure2 = lure;
-                            if (lure2 != null)
+                            if (lure != null)
                             {
-                                instance.favouriteLure = lure2;
+                                instance.favouriteLure = lure;
                             }
                             continue;
                         }
@@ -300,10 +289,9 @@ using Model = Assets.Code.Model;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             Model.Proto.FishInstance fishInstance = Read(bestFish, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            Model.Proto.FishInstance fishInstance2 = fishInstance;
-                            if (fishInstance2 != null)
+                            if (fishInstance != null)
                             {
-                                instance.bestFish = fishInstance2;
+                                instance.bestFish = fishInstance;
                             }
                             continue;
                         }
@@ -317,10 +305,9 @@ using Model = Assets.Code.Model;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             Model.Proto.TimedBoosterInfo timedBoosterInfo2 = Read(timedBoosterInfo, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            Model.Proto.TimedBoosterInfo timedBoosterInfo3 = timedBoosterInfo2;
-                            if (timedBoosterInfo3 != null)
+                            if (timedBoosterInfo2 != null)
                             {
-                                instance.timedBoosterInfo = timedBoosterInfo3;
+                                instance.timedBoosterInfo = timedBoosterInfo2;
                             }
                             continue;
                         }
@@ -334,10 +321,9 @@ using Model = Assets.Code.Model;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             Model.Proto.DuelsInfo duelsInfo2 = Read(duelsInfo, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            Model.Proto.DuelsInfo duelsInfo3 = duelsInfo2;
-                            if (duelsInfo3 != null)
+                            if (duelsInfo2 != null)
                             {
-                                instance.duelsInfo = duelsInfo3;
+                                instance.duelsInfo = duelsInfo2;
                             }
                             continue;
                         }
@@ -351,10 +337,9 @@ using Model = Assets.Code.Model;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             Model.Proto.DuelBoosterInfo duelBoosterInfo2 = Read(duelBoosterInfo, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            Model.Proto.DuelBoosterInfo duelBoosterInfo3 = duelBoosterInfo2;
-                            if (duelBoosterInfo3 != null)
+                            if (duelBoosterInfo2 != null)
                             {
-                                instance.duelBoosterInfo = duelBoosterInfo3;
+                                instance.duelBoosterInfo = duelBoosterInfo2;
                             }
                             continue;
                         }
@@ -372,11 +357,10 @@ using Model = Assets.Code.Model;
                             int num7 = source.FieldNumber;
                             do
                             {
-                                List<Model.Proto.OfferedBundle> list6 = offeredBundles;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 Model.Proto.OfferedBundle item6 = Read((Model.Proto.OfferedBundle)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                list6.Add(item6);
+                                offeredBundles.Add(item6);
                             }
                             while (source.TryReadFieldHeader(num7));
                             continue;
@@ -433,11 +417,10 @@ using Model = Assets.Code.Model;
                             int num10 = source.FieldNumber;
                             do
                             {
-                                List<Model.Proto.FishInstance> list7 = fishRecords;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 Model.Proto.FishInstance item7 = Read((Model.Proto.FishInstance)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                list7.Add(item7);
+                                fishRecords.Add(item7);
                             }
                             while (source.TryReadFieldHeader(num10));
                             continue;
@@ -456,11 +439,10 @@ using Model = Assets.Code.Model;
                             int num11 = source.FieldNumber;
                             do
                             {
-                                List<Model.Proto.WindowIntroduction> list8 = windowIntroductions;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 Model.Proto.WindowIntroduction item8 = Read((Model.Proto.WindowIntroduction)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                list8.Add(item8);
+                                windowIntroductions.Add(item8);
                             }
                             while (source.TryReadFieldHeader(num11));
                             continue;
@@ -485,10 +467,9 @@ using Model = Assets.Code.Model;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             Model.Proto.ExtendedGearsInfo extendedGearsInfo = Read(extendedGears, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            Model.Proto.ExtendedGearsInfo extendedGearsInfo2 = extendedGearsInfo;
-                            if (extendedGearsInfo2 != null)
+                            if (extendedGearsInfo != null)
                             {
-                                instance.extendedGears = extendedGearsInfo2;
+                                instance.extendedGears = extendedGearsInfo;
                             }
                             continue;
                         }
@@ -506,11 +487,10 @@ using Model = Assets.Code.Model;
                             int num12 = source.FieldNumber;
                             do
                             {
-                                List<Model.Proto.ActivationElementCollectionInfo> list9 = activationElements;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 Model.Proto.ActivationElementCollectionInfo item9 = Read((Model.Proto.ActivationElementCollectionInfo)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                list9.Add(item9);
+                                activationElements.Add(item9);
                             }
                             while (source.TryReadFieldHeader(num12));
                             continue;
@@ -529,11 +509,10 @@ using Model = Assets.Code.Model;
                             int num13 = source.FieldNumber;
                             do
                             {
-                                List<Model.Proto.TimeLimitedLureInfo> list10 = timeLimitedLureInfo;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 Model.Proto.TimeLimitedLureInfo item10 = Read((Model.Proto.TimeLimitedLureInfo)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                list10.Add(item10);
+                                timeLimitedLureInfo.Add(item10);
                             }
                             while (source.TryReadFieldHeader(num13));
                             continue;
@@ -695,10 +674,9 @@ using Model = Assets.Code.Model;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         Model.Proto.PlayerInfo playerInfo = Read(profile, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        Model.Proto.PlayerInfo playerInfo2 = playerInfo;
-                        if (playerInfo2 != null)
+                        if (playerInfo != null)
                         {
-                            instance.profile = playerInfo2;
+                            instance.profile = playerInfo;
                         }
                     }
                 }

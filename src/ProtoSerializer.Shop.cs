@@ -100,11 +100,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					int fieldNumber2 = reader.FieldNumber;
 					do
 					{
-						List<ShopAdditionalItemsGroupMessage> list3 = list2;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						ShopAdditionalItemsGroupMessage item = ProtoSerializer.Read((ShopAdditionalItemsGroupMessage)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						list3.Add(item);
+						list2.Add(item);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber2));
 				}
@@ -123,11 +122,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				int fieldNumber3 = reader.FieldNumber;
 				do
 				{
-					List<ShopAdditionalItemsGroupMessage> list5 = list4;
 					SubItemToken token2 = ProtoReader.StartSubItem(reader);
 					ShopAdditionalItemsGroupMessage item2 = ProtoSerializer.Read((ShopAdditionalItemsGroupMessage)null, reader);
 					ProtoReader.EndSubItem(token2, reader);
-					list5.Add(item2);
+					list4.Add(item2);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber3));
 			}
@@ -147,20 +145,19 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		ShopEnterRequest.EnterSource source = message.source;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ShopEnterRequest.EnterSource enterSource = source;
-		if (enterSource != ShopEnterRequest.EnterSource.BUYING)
+		if (source != ShopEnterRequest.EnterSource.BUYING)
 		{
-			if (enterSource != ShopEnterRequest.EnterSource.RESTORING)
+			if (source != ShopEnterRequest.EnterSource.RESTORING)
 			{
-				if (enterSource != ShopEnterRequest.EnterSource.START_BUFF)
+				if (source != ShopEnterRequest.EnterSource.START_BUFF)
 				{
-					if (enterSource != ShopEnterRequest.EnterSource.CHEATS)
+					if (source != ShopEnterRequest.EnterSource.CHEATS)
 					{
-						if (enterSource != ShopEnterRequest.EnterSource.GET_BUFF)
+						if (source != ShopEnterRequest.EnterSource.GET_BUFF)
 						{
-							if (enterSource != ShopEnterRequest.EnterSource.REDEEM_COUPON)
+							if (source != ShopEnterRequest.EnterSource.REDEEM_COUPON)
 							{
-								if (enterSource != ShopEnterRequest.EnterSource.SERVER_DROP)
+								if (source != ShopEnterRequest.EnterSource.SERVER_DROP)
 								{
 									ProtoWriter.ThrowEnumException(writer, source);
 								}
@@ -217,22 +214,21 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			ShopEnterRequest.Resource resource = message.resource;
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ShopEnterRequest.Resource resource2 = resource;
-			if (resource2 != ShopEnterRequest.Resource.EXPERIENCE)
+			if (resource != ShopEnterRequest.Resource.EXPERIENCE)
 			{
-				if (resource2 != ShopEnterRequest.Resource.MONEY)
+				if (resource != ShopEnterRequest.Resource.MONEY)
 				{
-					if (resource2 != ShopEnterRequest.Resource.CASH)
+					if (resource != ShopEnterRequest.Resource.CASH)
 					{
-						if (resource2 != ShopEnterRequest.Resource.PREMIUM)
+						if (resource != ShopEnterRequest.Resource.PREMIUM)
 						{
-							if (resource2 != ShopEnterRequest.Resource.TOKEN)
+							if (resource != ShopEnterRequest.Resource.TOKEN)
 							{
-								if (resource2 != ShopEnterRequest.Resource.AMMO)
+								if (resource != ShopEnterRequest.Resource.AMMO)
 								{
-									if (resource2 != ShopEnterRequest.Resource.GOLD)
+									if (resource != ShopEnterRequest.Resource.GOLD)
 									{
-										if (resource2 != ShopEnterRequest.Resource.RUBIDIOM)
+										if (resource != ShopEnterRequest.Resource.RUBIDIOM)
 										{
 											ProtoWriter.ThrowEnumException(writer, resource);
 										}
@@ -731,10 +727,9 @@ public sealed partial class ProtoSerializer : TypeModel
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								Price price2 = ProtoSerializer.Read(price, reader);
 								ProtoReader.EndSubItem(token, reader);
-								Price price3 = price2;
-								if (price3 != null)
+								if (price2 != null)
 								{
-									message.price = price3;
+									message.price = price2;
 								}
 							}
 						}

@@ -44,14 +44,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			Assets.Code.Model.Proto.LockType lockType = instance.type;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			Assets.Code.Model.Proto.LockType lockType2 = lockType;
-			if (lockType2 != Assets.Code.Model.Proto.LockType.RUNE_X)
+			if (lockType != Assets.Code.Model.Proto.LockType.RUNE_X)
 			{
-				if (lockType2 != Assets.Code.Model.Proto.LockType.RUNE_Q)
+				if (lockType != Assets.Code.Model.Proto.LockType.RUNE_Q)
 				{
-					if (lockType2 != Assets.Code.Model.Proto.LockType.RUNE_C)
+					if (lockType != Assets.Code.Model.Proto.LockType.RUNE_C)
 					{
-						ProtoWriter.ThrowEnumException(dest, lockType2);
+						ProtoWriter.ThrowEnumException(dest, lockType);
 					}
 					else
 					{
@@ -168,14 +167,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			Assets.Code.Model.Proto.ResourceType resource = instance.resource;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			Assets.Code.Model.Proto.ResourceType resourceType = resource;
-			if (resourceType != Assets.Code.Model.Proto.ResourceType.RUNE_X)
+			if (resource != Assets.Code.Model.Proto.ResourceType.RUNE_X)
 			{
-				if (resourceType != Assets.Code.Model.Proto.ResourceType.RUNE_Q)
+				if (resource != Assets.Code.Model.Proto.ResourceType.RUNE_Q)
 				{
-					if (resourceType != Assets.Code.Model.Proto.ResourceType.RUNE_C)
+					if (resource != Assets.Code.Model.Proto.ResourceType.RUNE_C)
 					{
-						ProtoWriter.ThrowEnumException(dest, resourceType);
+						ProtoWriter.ThrowEnumException(dest, resource);
 					}
 					else
 					{
@@ -418,12 +416,11 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			Assets.Code.Model.Proto.StartFishingReply.TutorialType tutorialType = instance.tutorialType;
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			Assets.Code.Model.Proto.StartFishingReply.TutorialType tutorialType2 = tutorialType;
-			if (tutorialType2 != Assets.Code.Model.Proto.StartFishingReply.TutorialType.TUTORIAL_START)
+			if (tutorialType != Assets.Code.Model.Proto.StartFishingReply.TutorialType.TUTORIAL_START)
 			{
-				if (tutorialType2 != Assets.Code.Model.Proto.StartFishingReply.TutorialType.TUTORIAL_COMPLETE)
+				if (tutorialType != Assets.Code.Model.Proto.StartFishingReply.TutorialType.TUTORIAL_COMPLETE)
 				{
-					ProtoWriter.ThrowEnumException(dest, tutorialType2);
+					ProtoWriter.ThrowEnumException(dest, tutorialType);
 				}
 				else
 				{
@@ -445,12 +442,11 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			Assets.Code.Model.Proto.StartFishingReply.ErrorType error = instance.error;
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			Assets.Code.Model.Proto.StartFishingReply.ErrorType errorType = error;
-			if (errorType != Assets.Code.Model.Proto.StartFishingReply.ErrorType.NO_FISH)
+			if (error != Assets.Code.Model.Proto.StartFishingReply.ErrorType.NO_FISH)
 			{
-				if (errorType != Assets.Code.Model.Proto.StartFishingReply.ErrorType.NOT_ENOUGH_ENERGIES)
+				if (error != Assets.Code.Model.Proto.StartFishingReply.ErrorType.NOT_ENOUGH_ENERGIES)
 				{
-					ProtoWriter.ThrowEnumException(dest, errorType);
+					ProtoWriter.ThrowEnumException(dest, error);
 				}
 				else
 				{
@@ -706,11 +702,10 @@ public sealed partial class ProtoSerializer : TypeModel
 						int fieldNumber = source.FieldNumber;
 						do
 						{
-							List<Assets.Code.Model.Proto.FishAggression> list = fishAggressions;
 							SubItemToken token = ProtoReader.StartSubItem(source);
 							Assets.Code.Model.Proto.FishAggression item = Read((Assets.Code.Model.Proto.FishAggression)null, source);
 							ProtoReader.EndSubItem(token, source);
-							list.Add(item);
+							fishAggressions.Add(item);
 						}
 						while (source.TryReadFieldHeader(fieldNumber));
 					}

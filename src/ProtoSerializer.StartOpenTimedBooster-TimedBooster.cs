@@ -329,10 +329,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		List<SuccessFinishFishingInfo.Badge> badges = a.badges;
 		if (badges != null)
 		{
-			List<SuccessFinishFishingInfo.Badge> list = badges;
 			// Badges use the unpacked layout, with one field-5 header per element, so [1, 3]
 			// becomes 0x28 0x01 0x28 0x03, because (5<<3)|0 is 0x28.
-			foreach (SuccessFinishFishingInfo.Badge current in list)
+			foreach (SuccessFinishFishingInfo.Badge current in badges)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 				// Each badge is written as its own numeric value, 0 through 4; any other value
@@ -858,8 +857,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		List<TimedBooster> timedBoosters = a.timedBoosters;
 		if (timedBoosters != null)
 		{
-			List<TimedBooster> list = timedBoosters;
-			foreach (TimedBooster current in list)
+			foreach (TimedBooster current in timedBoosters)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, b);
 				// Each entry gets its own StartSubItem and EndSubItem pair, so every booster

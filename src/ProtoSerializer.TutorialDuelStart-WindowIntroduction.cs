@@ -28,10 +28,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 				ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
 				global::Assets.Code.Model.Proto.TutorialDuelOpponentInfo obj2 = Read(tutorialDuelOpponentInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				global::Assets.Code.Model.Proto.TutorialDuelOpponentInfo tutorialDuelOpponentInfo2 = obj2;
-				if (tutorialDuelOpponentInfo2 != null)
+				if (obj2 != null)
 				{
-					instance.opponentProfile = tutorialDuelOpponentInfo2;
+					instance.opponentProfile = obj2;
 				}
 				break;
 			}
@@ -58,10 +57,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 				ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
 				global::Assets.Code.Model.Proto.InDuelInfo obj2 = Read(inDuelInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				global::Assets.Code.Model.Proto.InDuelInfo inDuelInfo2 = obj2;
-				if (inDuelInfo2 != null)
+				if (obj2 != null)
 				{
-					instance.inDuelInfo = inDuelInfo2;
+					instance.inDuelInfo = obj2;
 				}
 				break;
 			}
@@ -289,10 +287,9 @@ public sealed partial class ProtoSerializer : TypeModel {
 				ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
 				global::Assets.Code.Model.Proto.ClaimableReward obj2 = Read(claimableReward, reader);
 				ProtoReader.EndSubItem(token, reader);
-				global::Assets.Code.Model.Proto.ClaimableReward claimableReward2 = obj2;
-				if (claimableReward2 != null)
+				if (obj2 != null)
 				{
-					instance.reward = claimableReward2;
+					instance.reward = obj2;
 				}
 				break;
 			}

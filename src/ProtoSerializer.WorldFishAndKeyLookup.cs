@@ -23,9 +23,8 @@ public sealed partial class ProtoSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     CaughtFishStats caughtFishStats = Read(value_, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    CaughtFishStats ok = caughtFishStats;
-                    if (ok != null)
-                        obj.fish = ok;
+                    if (caughtFishStats != null)
+                        obj.fish = caughtFishStats;
                     continue;
                 }
                 case 2:
@@ -44,9 +43,8 @@ public sealed partial class ProtoSerializer : TypeModel
                     SubItemToken token2 = ProtoReader.StartSubItem(reader);
                     PlayerGeneralInfo playerGeneralInfo = Read(value_2, reader);
                     ProtoReader.EndSubItem(token2, reader);
-                    PlayerGeneralInfo ok2 = playerGeneralInfo;
-                    if (ok2 != null)
-                        obj.playerInfo = ok2;
+                    if (playerGeneralInfo != null)
+                        obj.playerInfo = playerGeneralInfo;
                     continue;
                 }
                 case 4:
@@ -57,9 +55,8 @@ public sealed partial class ProtoSerializer : TypeModel
                     SubItemToken token3 = ProtoReader.StartSubItem(reader);
                     ExtendedGearSimpleInfo extendedGearSimpleInfo = Read(value_3, reader);
                     ProtoReader.EndSubItem(token3, reader);
-                    ExtendedGearSimpleInfo ok3 = extendedGearSimpleInfo;
-                    if (ok3 != null)
-                        obj.gearInfo = ok3;
+                    if (extendedGearSimpleInfo != null)
+                        obj.gearInfo = extendedGearSimpleInfo;
                     continue;
                 }
             }
@@ -121,11 +118,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            List<WorldFishRankingEntry> list = value_;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             WorldFishRankingEntry worldFishRankingEntry = Read((WorldFishRankingEntry)null, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            list.Add(worldFishRankingEntry);
+                            value_.Add(worldFishRankingEntry);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         continue;
@@ -138,9 +134,8 @@ public sealed partial class ProtoSerializer : TypeModel
                         SubItemToken token2 = ProtoReader.StartSubItem(reader);
                         CaughtFishStats caughtFishStats = Read(value_2, reader);
                         ProtoReader.EndSubItem(token2, reader);
-                        CaughtFishStats ok = caughtFishStats;
-                        if (ok != null)
-                            obj.myRecord = ok;
+                        if (caughtFishStats != null)
+                            obj.myRecord = caughtFishStats;
                         continue;
                     }
                 case 3:
@@ -238,9 +233,8 @@ public sealed partial class ProtoSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     PlayerGeneralInfo playerGeneralInfo = Read(value_, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    PlayerGeneralInfo ok = playerGeneralInfo;
-                    if (ok != null)
-                        obj.player = ok;
+                    if (playerGeneralInfo != null)
+                        obj.player = playerGeneralInfo;
                     continue;
                 }
                 case 2:
@@ -251,9 +245,8 @@ public sealed partial class ProtoSerializer : TypeModel
                     SubItemToken token2 = ProtoReader.StartSubItem(reader);
                     FishInstance fishInstance = Read(value_2, reader);
                     ProtoReader.EndSubItem(token2, reader);
-                    FishInstance ok2 = fishInstance;
-                    if (ok2 != null)
-                        obj.fish = ok2;
+                    if (fishInstance != null)
+                        obj.fish = fishInstance;
                     continue;
                 }
             }
@@ -311,9 +304,8 @@ public sealed partial class ProtoSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     Assets.Code.Model.Proto.WorldFishRecord worldFishRecord = Read(value_, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    Assets.Code.Model.Proto.WorldFishRecord ok = worldFishRecord;
-                    if (ok != null)
-                        obj.worldRecord = ok;
+                    if (worldFishRecord != null)
+                        obj.worldRecord = worldFishRecord;
                     continue;
                 }
             }
@@ -357,11 +349,10 @@ public sealed partial class ProtoSerializer : TypeModel
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    List<WorldFishRecordEntry> list = value_;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     WorldFishRecordEntry worldFishRecordEntry = Read((WorldFishRecordEntry)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    list.Add(worldFishRecordEntry);
+                    value_.Add(worldFishRecordEntry);
                 }
                 while (reader.TryReadFieldHeader(fieldNumber));
             }

@@ -365,11 +365,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<Rod> obj = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					Rod item = Read((Rod)null, source);
 					ProtoReader.EndSubItem(token, source);
-					obj.Add(item);
+					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -384,11 +383,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<Lure> obj2 = list2;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					Lure item2 = Read((Lure)null, source);
 					ProtoReader.EndSubItem(token, source);
-					obj2.Add(item2);
+					list2.Add(item2);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -403,11 +401,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<Buff> obj3 = list3;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					Buff item3 = Read((Buff)null, source);
 					ProtoReader.EndSubItem(token, source);
-					obj3.Add(item3);
+					list3.Add(item3);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -422,11 +419,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<Booster> obj4 = list4;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					Booster item4 = Read((Booster)null, source);
 					ProtoReader.EndSubItem(token, source);
-					obj4.Add(item4);
+					list4.Add(item4);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -501,11 +497,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<BoostersForFishery> obj2 = obj;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					BoostersForFishery item = Read((BoostersForFishery)null, source);
 					ProtoReader.EndSubItem(token, source);
-					obj2.Add(item);
+					obj.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
